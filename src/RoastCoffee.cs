@@ -7,7 +7,6 @@ using System.Windows.Forms;
 using Microsoft.VisualBasic;
 using Microsoft.VisualBasic.CompilerServices;
 using RoasterThingishV3.My;
-using VistaDB.Diagnostic;
 using VistaDB.Provider;
 
 namespace RoasterThingishV3

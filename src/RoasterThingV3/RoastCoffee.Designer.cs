@@ -5,7 +5,6 @@ using System.Diagnostics;
 using System.Drawing;
 using System.IO.Ports;
 using System.Windows.Forms;
-using VistaDB.DDA;
 using VistaDB.Provider;
 
 namespace RoasterThingishV3

@@ -1,4 +1,3 @@
-using Microsoft.VisualBasic.ApplicationServices;
 using Microsoft.VisualBasic.CompilerServices;
 using System;
 using System.Collections.Generic;

@@ -9,7 +9,6 @@ namespace RoasterThingishV3
     using System.Windows.Forms;
     using System.Globalization;
     using VistaDB;
-    using VistaDB.DDA;
     using VistaDB.Provider;
 
     public partial class CoffeeDetail2 : System.Windows.Forms.Form

@@ -6,7 +6,6 @@ using System.Linq;
 using System.Windows.Forms;
 using Microsoft.VisualBasic;
 using Microsoft.VisualBasic.CompilerServices;
-using VistaDB.DDA;
 using VistaDB.Provider;
 using VistaDB;
 using RoasterThingishV3.My;

@@ -2,7 +2,6 @@ using System;
 using System.Drawing;
 using System.Windows.Forms;
 using System.Drawing.Imaging;
-using VistaDB.DDA;
 using VistaDB.Provider;
 using Microsoft.VisualBasic;
 using Microsoft.VisualBasic.CompilerServices;
