@@ -1,0 +1,229 @@
+using System;
+using System.IO;
+using System.Windows.Forms;
+using Microsoft.VisualBasic;
+using Microsoft.VisualBasic.CompilerServices;
+
+namespace RoasterThingishV3
+{
+	// The main MDI window: opens a database (its settings through BTFunctions), keeps the list of open windows,
+	// and opens the windows that nothing else opens.
+	public partial class BradarexForm
+	{
+		public string ConnectionString;
+		public string UserName;
+		public string DataFile;
+		public bool EditRoasters;
+
+		public BradarexForm()
+		{
+			Shown += BradarexForm_Shown;
+			FormClosing += BradarexForm_FormClosing;
+			ConnectionString = "";
+			UserName = "";
+			DataFile = "";
+			InitializeComponent();
+		}
+
+		private void BradarexForm_Shown(object sender, EventArgs e)
+		{
+			string LastFile = Interaction.GetSetting("RoasterThing", "data", "datapath5", "").Trim();
+			if (!LastFile.Equals("") && File.Exists(LastFile))
+			{
+				OpenDataFile(LastFile);
+				return;
+			}
+			switch (Interaction.MsgBox("There is no coffee database open.\r\n\r\nShall I make a new one?  (No opens one you already have)", MsgBoxStyle.YesNoCancel, "Welcome"))
+			{
+				case MsgBoxResult.Yes:
+					NewDatabaseToolStripMenuItem.PerformClick();
+					break;
+				case MsgBoxResult.No:
+					OpenDatabaseToolStripMenuItem.PerformClick();
+					break;
+			}
+		}
+
+		private void BradarexForm_FormClosing(object sender, FormClosingEventArgs e)
+		{
+			BTFunctions.saveAllConfigs();
+		}
+
+		public void OpenDataFile(string FileName)
+		{
+			DataFile = FileName;
+			ConnectionString = "Data Source=" + FileName;
+			UserName = Path.GetFileNameWithoutExtension(FileName);
+			BTFunctions.LoadConfig(ConnectionString);
+			Text = "RoasterThing - " + UserName;
+			WindowTabStrip.Visible = BTFunctions.GetBoolean("ILikeTabs", ConnectionString, true);
+		}
+
+		public void NewDataFile(string FileName)
+		{
+			if (File.Exists(FileName))
+				File.Delete(FileName);
+			Database.BuildNewDatabase(FileName);
+			OpenDataFile(FileName);
+		}
+
+		private void NewDatabaseToolStripMenuItem_Click(object sender, EventArgs e)
+		{
+			using (SaveFileDialog dialog = new SaveFileDialog())
+			{
+				dialog.Title = "New coffee database";
+				dialog.Filter = "Coffee database (*.vdb4)|*.vdb4|All files (*.*)|*.*";
+				if (dialog.ShowDialog(this) == DialogResult.OK)
+					NewDataFile(dialog.FileName);
+			}
+		}
+
+		private void OpenDatabaseToolStripMenuItem_Click(object sender, EventArgs e)
+		{
+			using (OpenFileDialog dialog = new OpenFileDialog())
+			{
+				dialog.Title = "Open coffee database";
+				dialog.Filter = "Coffee database (*.vdb4)|*.vdb4|All files (*.*)|*.*";
+				if (dialog.ShowDialog(this) == DialogResult.OK)
+					OpenDataFile(dialog.FileName);
+			}
+		}
+
+		private void PageSetupToolStripMenuItem_Click(object sender, EventArgs e)
+		{
+			try
+			{
+				PageSetupDialog1.ShowDialog(this);
+			}
+			catch (Exception ex)
+			{
+				ProjectData.SetProjectError(ex);
+				Interaction.MsgBox("No printer is available: " + ex.Message, MsgBoxStyle.Information, "Page Setup");
+				ProjectData.ClearProjectError();
+			}
+		}
+
+		private void ExitToolStripMenuItem_Click(object sender, EventArgs e)
+		{
+			Close();
+		}
+
+		private void TablesToolStripMenuItem_Click(object sender, EventArgs e)
+		{
+			foreach (Form F in MdiChildren)
+			{
+				if (F is TableList)
+				{
+					F.BringToFront();
+					return;
+				}
+			}
+			TableList f = new TableList();
+			f.MdiParent = this;
+			f.ConnectionString = ConnectionString;
+			f.UserName = UserName;
+			f.Column0Header = "Roast Levels";
+			f.TableType = 110;
+			f.Show();
+		}
+
+		private void DrumSpeedToolStripMenuItem_Click(object sender, EventArgs e)
+		{
+			DrumSpeed f = new DrumSpeed();
+			f.MdiParent = this;
+			f.Show();
+		}
+
+		private void ResetAllTableSelectionsToolStripMenuItem_Click(object sender, EventArgs e)
+		{
+		}
+
+		private void CloseAllToolStripMenuItem_Click(object sender, EventArgs e)
+		{
+		}
+
+		private void DangerousTimer_Tick(object sender, EventArgs e)
+		{
+			DangerousTimer.Stop();
+			WindowTabStrip.Visible = BTFunctions.GetBoolean("ILikeTabs", ConnectionString, true);
+		}
+
+		// The window list: a Window menu item and a tab for each open window, found by its key.
+		public void WindowTabListAdd(string Caption, string Key)
+		{
+			WindowTabListDelete(Key);
+			ToolStripMenuItem item = new ToolStripMenuItem(Caption.Trim());
+			item.Name = Key;
+			item.Tag = Caption.Trim();
+			item.Click += WindowTabList_Click;
+			WindowToolStripMenuItem.DropDownItems.Add(item);
+			ToolStripButton tab = new ToolStripButton(Caption.Trim());
+			tab.Name = Key;
+			tab.Tag = Caption.Trim();
+			tab.Click += WindowTabList_Click;
+			WindowTabStrip.Items.Add(tab);
+		}
+
+		public void WindowTabListChange(string Caption, string Key)
+		{
+			if (!WindowTabStrip.Items.ContainsKey(Key))
+				WindowTabListAdd(Caption, Key);
+			foreach (ToolStripItem item in WindowToolStripMenuItem.DropDownItems)
+			{
+				ToolStripMenuItem menuItem = item as ToolStripMenuItem;
+				if (menuItem != null && menuItem.Tag != null)
+				{
+					menuItem.Checked = menuItem.Name.Equals(Key);
+					if (menuItem.Checked)
+					{
+						menuItem.Text = Caption.Trim();
+						menuItem.Tag = Caption.Trim();
+					}
+				}
+			}
+			foreach (ToolStripItem item in WindowTabStrip.Items)
+			{
+				ToolStripButton tab = (ToolStripButton)item;
+				tab.Checked = tab.Name.Equals(Key);
+				if (tab.Checked)
+				{
+					tab.Text = Caption.Trim();
+					tab.Tag = Caption.Trim();
+				}
+			}
+		}
+
+		public void WindowTabListDelete(string Key)
+		{
+			WindowToolStripMenuItem.DropDownItems.RemoveByKey(Key);
+			WindowTabStrip.Items.RemoveByKey(Key);
+		}
+
+		public void WindowTabListRename(string NewCaption, string OldKey)
+		{
+			foreach (ToolStripItem item in new ToolStripItem[] { WindowToolStripMenuItem.DropDownItems[OldKey], WindowTabStrip.Items[OldKey] })
+			{
+				if (item != null)
+				{
+					item.Name = NewCaption;
+					item.Text = NewCaption.Trim();
+					item.Tag = NewCaption.Trim();
+				}
+			}
+		}
+
+		private void WindowTabList_Click(object sender, EventArgs e)
+		{
+			string Caption = Conversions.ToString(((ToolStripItem)sender).Tag);
+			foreach (Form F in MdiChildren)
+			{
+				if (F.Text.Trim().Equals(Caption))
+				{
+					F.Activate();
+					F.BringToFront();
+					break;
+				}
+			}
+		}
+	}
+}
