@@ -6,7 +6,7 @@ namespace RoasterThingishV3.My
 {
 	// VB's My.MyProject: the default instance of each form that the files reach as MyProject.Forms.X
 	// (a new one when there is none yet or the last one was closed and disposed).
-	internal static class MyProject
+	internal static partial class MyProject
 	{
 		private static readonly MyForms m_MyFormsObjectProvider = new MyForms();
 
@@ -16,7 +16,7 @@ namespace RoasterThingishV3.My
 		}
 
 		[EditorBrowsable(EditorBrowsableState.Never)]
-		internal sealed class MyForms
+		internal sealed partial class MyForms
 		{
 			private static T Create__Instance__<T>(T Instance) where T : Form, new()
 			{

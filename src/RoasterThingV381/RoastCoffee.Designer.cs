@@ -6,7 +6,6 @@ using Microsoft.VisualBasic.CompilerServices;
 
 namespace RoasterThingishV3
 {
-    [global::Microsoft.VisualBasic.CompilerServices.DesignerGenerated()]
     public partial class RoastCoffee : Form
     {
         #region Fields

@@ -197,17 +197,17 @@ namespace RoasterThingishV3
                                     }
                                     else
                                     {
-                                        re.NextResult();
+                                        re.NextResult(); re.Read();
                                         this.PreferedRoasterBox.Text = re.GetString(0).Trim();
                                     }
 
-                                    if (((re.NextResult() & re.HasRows)))
+                                    if (((re.NextResult() & re.Read())))
                                     {
                                         this.ProfileBox.Text = re.GetString(0).Trim();
                                     }
                                     else
                                     {
-                                        if (((re.NextResult() & re.HasRows)))
+                                        if (((re.NextResult() & re.Read())))
                                         {
                                             this.ProfileBox.Text = re.GetString(0).Trim();
                                         }
