@@ -237,6 +237,12 @@ namespace Microsoft.VisualBasic
 			keys.RemoveAt(at);
 		}
 
+		public void Clear()
+		{
+			items.Clear();
+			keys.Clear();
+		}
+
 		public object this[int Index]
 		{
 			get { return items[IndexOf(Index)]; }
