@@ -24,11 +24,8 @@ namespace VistaDB.Provider
 		public VistaDBConnection() { }
 		public VistaDBConnection(string connectionString) { this.connectionString = connectionString; }
 
-		public void Open()
-		{
-			Match m = Regex.Match(connectionString ?? "", @"Data\s*Source\s*=\s*([^;]*)", RegexOptions.IgnoreCase);
-			OpenFile(m.Success ? m.Groups[1].Value.Trim() : connectionString, false);
-		}
+		// "Data Source=<file>": the file is all after the first '=', as the program's report code reads it too.
+		public void Open() { OpenFile(connectionString.Substring(connectionString.IndexOf('=') + 1), false); }
 
 		internal void OpenFile(string path, bool create)
 		{
@@ -182,7 +179,7 @@ namespace VistaDB.Provider
 			using (var command = new SqliteCommand(sql, Connection.Sqlite))
 			{
 				foreach (VistaDBParameter p in Parameters.Items)
-					command.Parameters.Add(new SqliteParameter("@" + p.ParameterName.TrimStart('@'), Sql.Bind(p.Value)));
+					command.Parameters.Add(new SqliteParameter("@" + p.ParameterName.TrimStart('@').ToLowerInvariant(), Sql.Bind(p.Value)));
 				using (SqliteDataReader reader = command.ExecuteReader())
 				{
 					if (reader.FieldCount > 0)
@@ -392,6 +389,7 @@ namespace VistaDB.Provider
 			sql = Regex.Replace(sql, @"\bCODE\s+PAGE\s+\d+", "", I);
 			sql = Regex.Replace(sql, @"\bVarChar\s*\(\s*MAX\s*\)", "TEXT", I);
 			sql = Regex.Replace(sql, @"@@IDENTITY\b", "last_insert_rowid()", I);
+			sql = Regex.Replace(sql, @"@(\w+)", m => "@" + m.Groups[1].Value.ToLowerInvariant()); // one name whatever its case
 			sql = Regex.Replace(sql, @"\bAS\s+\d+\b", "", I);
 			sql = Regex.Replace(sql, @"\bmaxof\s*\(", "max(", I);
 			sql = Regex.Replace(sql, @"\bisnull\s*\(", "ifnull(", I);

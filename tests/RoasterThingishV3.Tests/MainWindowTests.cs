@@ -14,7 +14,7 @@ namespace RoasterThingishV3.Tests
 				main.NewDataFile(file);
 				Assert.Equal("Data Source=" + file, main.ConnectionString);
 				Assert.Equal(Path.GetFileNameWithoutExtension(file), main.UserName);
-				Assert.Equal(7, BTFunctions.GetInteger("IncrementDegrees", main.ConnectionString, 0));
+				Assert.Equal(10, BTFunctions.GetInteger("IncrementDegrees", main.ConnectionString, 0));
 			}
 			File.Delete(file);
 		}

@@ -1,1 +1,0 @@
-namespace RoasterThingishV3.Tests { public class Smoke { [Xunit.Fact] public void Runs() { Xunit.Assert.True(true); } } }
