@@ -128,8 +128,8 @@ namespace RoasterThingishV3
 
                                     this.WeightOnHandBox.SetText(Convert.ToDouble(BTFunctions.FixWeights(re.GetDecimal(3), this.MeasureIn)));
                                     this.WeightOnHandBox2.SetText(Convert.ToDouble(BTFunctions.FixWeights(re.GetDecimal(3), this.MeasureIn)));
-                                    this.AddDateText.Text = re.GetDateTime(4).ToString();
-                                    this.AddDateText2.Text = re.GetDateTime(4).ToString();
+                                    this.AddDateText.Value = re.GetDateTime(4);
+                                    this.AddDateText2.Value = re.GetDateTime(4);
                                     using (VistaDBCommand cmd = new VistaDBCommand("", cn))
                                     {
                                         BTFunctions.LoadComboBox(this.RegionBox, 100, re.GetString(13).Trim(), cmd);
@@ -294,7 +294,7 @@ namespace RoasterThingishV3
             BTFunctions.InsertPicture(this.Picture, this.TabControl1);
             if ((!BTFunctions.GetBoolean("ShowCoffeeOrders", this.ConnectionString, false)))
             {
-                this.TabControl1.TabPages.RemoveByKey("CoffeeOrders");
+                this.TabControl1.TabPages.RemoveByKey("Orders");
             }
 
             this.AddDateText.CustomFormat = DateTimeFormatInfo.CurrentInfo.ShortDatePattern + "  " + DateTimeFormatInfo.CurrentInfo.ShortTimePattern;
