@@ -45,6 +45,20 @@ namespace RoasterThingishV3.My
 				get { m_ExportDialog = Create__Instance__(m_ExportDialog); return m_ExportDialog; }
 				set { if (value != m_ExportDialog) Dispose__Instance__(ref m_ExportDialog); }
 			}
+
+			public RosettaTimerDialog m_RosettaTimerDialog;
+			public RosettaTimerDialog RosettaTimerDialog
+			{
+				get { m_RosettaTimerDialog = Create__Instance__(m_RosettaTimerDialog); return m_RosettaTimerDialog; }
+				set { if (value != m_RosettaTimerDialog) Dispose__Instance__(ref m_RosettaTimerDialog); }
+			}
+
+			public RoastCoffeeDialog m_RoastCoffeeDialog;
+			public RoastCoffeeDialog RoastCoffeeDialog
+			{
+				get { m_RoastCoffeeDialog = Create__Instance__(m_RoastCoffeeDialog); return m_RoastCoffeeDialog; }
+				set { if (value != m_RoastCoffeeDialog) Dispose__Instance__(ref m_RoastCoffeeDialog); }
+			}
 		}
 	}
 
