@@ -161,7 +161,7 @@ namespace RoasterThingishV3
         {
             get { return _PreHeat; }
             [MethodImpl(MethodImplOptions.Synchronized)]
-            set { _PreHeat = value; }
+            set { if (_PreHeat != null) _PreHeat.CheckedChanged -= PreHeat_CheckedChanged; _PreHeat = value; if (_PreHeat != null) _PreHeat.CheckedChanged += PreHeat_CheckedChanged; }
         }
         internal virtual Label Label7
         {
@@ -227,7 +227,7 @@ namespace RoasterThingishV3
         {
             get { return _FileOpenButton; }
             [MethodImpl(MethodImplOptions.Synchronized)]
-            set { _FileOpenButton = value; }
+            set { if (_FileOpenButton != null) _FileOpenButton.Click -= FileOpenButton_Click; _FileOpenButton = value; if (_FileOpenButton != null) _FileOpenButton.Click += FileOpenButton_Click; }
         }
 
         private void Preferences_Activated(object sender, EventArgs e)

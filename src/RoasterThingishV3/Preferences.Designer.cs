@@ -3,7 +3,6 @@ using Microsoft.VisualBasic;
 
 namespace RoasterThingishV3
 {
-	[global::Microsoft.VisualBasic.CompilerServices.DesignerGenerated()]
 	public partial class Preferences : System.Windows.Forms.Form
 	{
 

@@ -6,7 +6,6 @@ using System.Windows.Forms;
 
 namespace RoasterThingishV3
 {
-	[DesignerGenerated()]
 	public partial class Preferences : System.Windows.Forms.Form
 	{
 		internal virtual System.Windows.Forms.Button SlopeColor3 {

@@ -8,7 +8,6 @@ using System.Drawing.Drawing2D;
 
 namespace RoasterThingishV3
 {
-    [DesignerGenerated()]
     public partial class Preferences : Form
     {
         public Preferences()
