@@ -226,7 +226,7 @@ namespace RoasterThingishV3
 
         private void DrumSpeed_Activated(object sender, global::System.EventArgs e)
         {
-            Diameter.UpButton();
+            NumericUpDown1_ValueChanged(Diameter, e);
         }
     }
 }
