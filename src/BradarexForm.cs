@@ -1,5 +1,7 @@
 using System;
 using System.IO;
+using System.Net;
+using System.Text;
 using System.Windows.Forms;
 using Microsoft.VisualBasic;
 using Microsoft.VisualBasic.CompilerServices;
@@ -57,6 +59,26 @@ namespace RoasterThingishV3
 			BTFunctions.LoadConfig(ConnectionString);
 			Text = "RoasterThing - " + UserName;
 			WindowTabStrip.Visible = BTFunctions.GetBoolean("ILikeTabs", ConnectionString, true);
+		}
+
+		// The text at a vendor's URL (catalogue XML, RSS feed), "ERROR" when it can't be had.
+		// WebClient goes through the proxy named by the standard http_proxy variable, when it is set.
+		public string Download(string url)
+		{
+			try
+			{
+				using (WebClient client = new WebClient())
+				{
+					client.Encoding = Encoding.UTF8;
+					return client.DownloadString(url);
+				}
+			}
+			catch (Exception ex)
+			{
+				ProjectData.SetProjectError(ex);
+				ProjectData.ClearProjectError();
+				return "ERROR";
+			}
 		}
 
 		public void NewDataFile(string FileName)

@@ -371,6 +371,7 @@ namespace RoasterThingishV3
             prog.Visible = false;
             fillgrid();
             this.Cursor = Cursors.Default;
+            if (RoasterThingishV3.My.MyProject.Forms.HiThere.label1.Text.Contains("\r\n")) RoasterThingishV3.My.MyProject.Forms.HiThere.Show();
         }
     }
 }

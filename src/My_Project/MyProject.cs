@@ -45,6 +45,20 @@ namespace RoasterThingishV3.My
 				get { m_ExportDialog = Create__Instance__(m_ExportDialog); return m_ExportDialog; }
 				set { if (value != m_ExportDialog) Dispose__Instance__(ref m_ExportDialog); }
 			}
+
+			public HeaderRename m_HeaderRename;
+			public HeaderRename HeaderRename
+			{
+				get { m_HeaderRename = Create__Instance__(m_HeaderRename); return m_HeaderRename; }
+				set { if (value != m_HeaderRename) Dispose__Instance__(ref m_HeaderRename); }
+			}
+
+			public HiThere m_HiThere;
+			public HiThere HiThere
+			{
+				get { m_HiThere = Create__Instance__(m_HiThere); return m_HiThere; }
+				set { if (value != m_HiThere) Dispose__Instance__(ref m_HiThere); }
+			}
 		}
 	}
 
