@@ -67,9 +67,8 @@ namespace RoasterThingishV3
 			OK_Button = new Button();
 			SuspendLayout();
 			label1.AutoSize = true;
-			label1.Dock = DockStyle.Top;
+			label1.Location = new Point(12, 12);
 			label1.Name = "label1";
-			label1.Padding = new Padding(12);
 			label1.Text = "Hi there, new arrivals:";
 			OK_Button.Dock = DockStyle.Bottom;
 			OK_Button.Name = "OK_Button";
@@ -78,13 +77,10 @@ namespace RoasterThingishV3
 			OK_Button.Text = "OK";
 			AcceptButton = OK_Button;
 			CancelButton = OK_Button;
-			AutoSize = true;
-			AutoSizeMode = AutoSizeMode.GrowAndShrink;
-			ClientSize = new Size(300, 80);
+			AutoScroll = true;
+			ClientSize = new Size(420, 240);
 			Controls.Add(label1);
 			Controls.Add(OK_Button);
-			FormBorderStyle = FormBorderStyle.FixedDialog;
-			MaximizeBox = false;
 			MinimizeBox = false;
 			Name = "HiThere";
 			StartPosition = FormStartPosition.CenterScreen;

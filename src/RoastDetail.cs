@@ -90,7 +90,7 @@ namespace RoasterThingishV3
 							decimal EndingWeight = rdr.GetDecimal(5);
 							int iRoastIn = rdr.GetInt32(6);
 							int Decimals = BTFunctions.GetInteger("RoastDecimals", ConnectionString, 1);
-							WeightLabel.Text = Math.Round(BTFunctions.FixWeights(Weight, iRoastIn), Decimals).ToString() + " in, " + Math.Round(BTFunctions.FixWeights(EndingWeight, iRoastIn), Decimals).ToString() + " out " + BTConstants.WeightStrings[iRoastIn];
+							WeightLabel.Text = BTFunctions.FixWeights(Weight, iRoastIn).ToString("F" + Decimals.ToString()) + " in, " + BTFunctions.FixWeights(EndingWeight, iRoastIn).ToString("F" + Decimals.ToString()) + " out " + BTConstants.WeightStrings[iRoastIn];
 							if (Weight > 0m)
 							{
 								WeightLabel.Text += ",  " + Math.Round((Weight - EndingWeight) * 100m / Weight, 1).ToString() + "% loss";

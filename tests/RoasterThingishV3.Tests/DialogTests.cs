@@ -6,6 +6,7 @@ using System.Net.Sockets;
 using System.Threading;
 using System.Windows.Forms;
 using RoasterThingishV3.My;
+using VistaDB.Provider;
 using Xunit;
 
 namespace RoasterThingishV3.Tests
@@ -79,6 +80,95 @@ namespace RoasterThingishV3.Tests
 			Assert.True(MyProject.Forms.HeaderRename.HideHeader.Checked);
 			Assert.True(MyProject.Forms.HeaderRename.RadioButtonRight.Checked);
 			Assert.False(MyProject.Forms.HeaderRename.RadioButtonLeft.Checked);
+		}
+
+		// A new database (as the main window makes one) holding two roasters, a coffee and one roast of it.
+		private static int NewDatabaseWithARoast(BradarexForm main)
+		{
+			main.NewDataFile(Path.Combine(Path.GetTempPath(), Path.GetRandomFileName() + ".vdb4"));
+			using (VistaDBConnection conn = new VistaDBConnection(main.ConnectionString))
+			{
+				conn.Open();
+				using (VistaDBCommand cmd = new VistaDBCommand("insert into Roasters (Roaster, isBradarex) values ('Hottop', FALSE); insert into Roasters (Roaster, isBradarex) values ('Behmor', FALSE); insert into Tables (TableType, ItemName, ShowInLists) values (110, 'Full City', TRUE); insert into CoffeeInventory (Coffee, CoffeeNumber, Weight) values ('Kenya Gatomboya', 7, 0); select @@IDENTITY", conn))
+				{
+					cmd.Parameters.Add("Coffee", Convert.ToInt32(cmd.ExecuteScalar()));
+					cmd.Parameters.Add("RoastDate", new DateTime(2026, 11, 3, 9, 30, 0));
+					cmd.CommandText = "insert into Roasts (RoastNumber, CoffeeUnique, RoasterID, Drum, RoastDate, Weight, EndingWeight, iRoastIn, FirstCrack, FirstCrackEnd, SecondCrack, SecondCrackEnd, RoastTime, RoastLevel, ActualRoast, Notes, Day0, Day3) values (12, @Coffee, 1, 'Hottop', @RoastDate, 45359.237, 36287.3896, 0, 570, 645, 700, 0, 730, 'City+', 'City', 'Even color', 'grassy', 'sweet'); select @@IDENTITY";
+					return Convert.ToInt32(cmd.ExecuteScalar());
+				}
+			}
+		}
+
+		private static RoastDetail OpenRoastDetail(BradarexForm main, int roastUnique, bool editRoasters)
+		{
+			// as BradarexFunctions.EditThisRoast opens it, but not as a child of the main window, which is not shown here
+			RoastDetail f = new RoastDetail();
+			f.RoastUnique = roastUnique;
+			f.ConnectionString = main.ConnectionString;
+			f.UserName = main.UserName;
+			f.EditRoasters = editRoasters;
+			f.Show();
+			return f;
+		}
+
+		[Fact]
+		public void RoastDetailShowsASavedRoast()
+		{
+			BradarexForm main = MyProject.Forms.BradarexForm;
+			int roast = NewDatabaseWithARoast(main);
+			RoastDetail f = OpenRoastDetail(main, roast, false);
+			string title = "Roast Results: Kenya Gatomboya (" + roast + ") " + main.UserName;
+			Assert.Equal(title, f.Text);
+			Assert.NotNull(main.WindowTabStrip.Items[title]);
+			Assert.Contains("Roast #12", f.DateLabel.Text);
+			Assert.Equal(new DateTime(2026, 11, 3).ToShortDateString(), f.DateLabel.Text.Substring(0, new DateTime(2026, 11, 3).ToShortDateString().Length));
+			Assert.Equal("Hottop", f.Roasters.Text);
+			Assert.False(f.Roasters.Enabled);
+			Assert.Equal("1.0 in, 0.8 out Pounds,  20.0% loss", f.WeightLabel.Text);
+			Assert.Equal("1st 9:30 to 10:45     2nd 11:40 to 0:00", f.CracksLabel.Text);
+			Assert.Equal("12:10", f.EndLabel.Text);
+			Assert.Equal("City+", f.TargetLabel.Text);
+			Assert.Equal("City", f.ActualRoastBox.Text);
+			Assert.Equal("Even color", f.NotesBox.Text);
+			Assert.Equal("grassy", f.DaysGrid.Rows[0].Cells["Day0"].Value);
+			Assert.Equal("sweet", f.DaysGrid.Rows[0].Cells["Day3"].Value);
+			Assert.Equal("", f.DaysGrid.Rows[0].Cells["Day12"].Value);
+			f.Close();
+			Assert.True(f.IsDisposed);
+			Assert.Null(main.WindowTabStrip.Items[title]);
+		}
+
+		[Fact]
+		public void RoastDetailSavesChangedResultsAndInExpertModeTheRoaster()
+		{
+			BradarexForm main = MyProject.Forms.BradarexForm;
+			int roast = NewDatabaseWithARoast(main);
+			RoastDetail f = OpenRoastDetail(main, roast, true);
+			f.Roasters.Text = "Behmor";
+			f.ActualRoastBox.Text = "Full City";
+			f.NotesBox.Text = "Dark spots";
+			f.DaysGrid.Rows[0].Cells["Day5"].Value = "chocolate";
+			f.SaveButton.PerformClick();
+			f.Close();
+			Assert.True(f.IsDisposed);
+			using (VistaDBConnection conn = new VistaDBConnection(main.ConnectionString))
+			{
+				conn.Open();
+				using (VistaDBCommand cmd = new VistaDBCommand("select RoasterID, Drum, ActualRoast, Notes, Day5, Day0 from Roasts where UniqueID = @RoastUnique", conn))
+				{
+					cmd.Parameters.Add("RoastUnique", roast);
+					using (VistaDBDataReader rdr = cmd.ExecuteReader())
+					{
+						Assert.True(rdr.Read());
+						Assert.Equal(2, rdr.GetInt32(0));
+						Assert.Equal("Behmor", rdr.GetString(1).Trim());
+						Assert.Equal("Full City", rdr.GetString(2).Trim());
+						Assert.Equal("Dark spots", rdr.GetString(3));
+						Assert.Equal("chocolate", rdr.GetString(4).Trim());
+						Assert.Equal("grassy", rdr.GetString(5).Trim());
+					}
+				}
+			}
 		}
 	}
 }
