@@ -54,6 +54,7 @@ namespace RoasterThingishV3
 
 		private void RoastDetail_FormClosing(object sender, FormClosingEventArgs e)
 		{
+			DaysGrid.EndEdit();
 			if (!Results().Equals(SavedResults))
 			{
 				switch (Interaction.MsgBox("Save before closing?", MsgBoxStyle.YesNoCancel))
