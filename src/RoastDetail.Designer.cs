@@ -184,7 +184,16 @@ namespace RoasterThingishV3
 		internal virtual PictureBox GraphBox
 		{
 			get { return _GraphBox; }
-			set { _GraphBox = value; }
+			[MethodImpl(MethodImplOptions.Synchronized)]
+			set
+			{
+				PaintEventHandler handler = GraphBox_Paint;
+				if (_GraphBox != null)
+					_GraphBox.Paint -= handler;
+				_GraphBox = value;
+				if (_GraphBox != null)
+					_GraphBox.Paint += handler;
+			}
 		}
 
 		internal virtual Button SaveButton
@@ -309,7 +318,7 @@ namespace RoasterThingishV3
 			NotesBox.Multiline = true;
 			NotesBox.Name = "NotesBox";
 			NotesBox.ScrollBars = ScrollBars.Vertical;
-			NotesBox.Size = new Size(330, 150);
+			NotesBox.Size = new Size(330, 292);
 			NotesBox.TabIndex = 2;
 			DaysGrid.AllowUserToAddRows = false;
 			DaysGrid.AllowUserToDeleteRows = false;
@@ -327,25 +336,25 @@ namespace RoasterThingishV3
 				DaysGrid.Columns.Add(Column);
 			}
 			DaysGrid.Rows.Add();
-			DaysGrid.Location = new Point(12, 384);
+			DaysGrid.Location = new Point(12, 527);
 			DaysGrid.Name = "DaysGrid";
 			DaysGrid.RowHeadersVisible = false;
 			DaysGrid.ScrollBars = ScrollBars.None;
-			DaysGrid.Size = new Size(876, 48);
+			DaysGrid.Size = new Size(1076, 48);
 			DaysGrid.TabIndex = 3;
 			GraphBox.Anchor = AnchorStyles.Top | AnchorStyles.Bottom | AnchorStyles.Left | AnchorStyles.Right;
 			GraphBox.BorderStyle = BorderStyle.FixedSingle;
 			GraphBox.Location = new Point(440, 9);
 			GraphBox.Name = "GraphBox";
-			GraphBox.Size = new Size(448, 363);
+			GraphBox.Size = new Size(648, 505);
 			GraphBox.TabStop = false;
 			SaveButton.Anchor = AnchorStyles.Bottom | AnchorStyles.Right;
-			SaveButton.Location = new Point(813, 442);
+			SaveButton.Location = new Point(1013, 585);
 			SaveButton.Name = "SaveButton";
 			SaveButton.Size = new Size(75, 23);
 			SaveButton.TabIndex = 4;
 			SaveButton.Text = "Save";
-			ClientSize = new Size(900, 477);
+			ClientSize = new Size(1100, 620);
 			Controls.Add(CoffeeLabel);
 			Controls.Add(Label1);
 			Controls.Add(DateLabel);

@@ -6,8 +6,8 @@ using VistaDB.Provider;
 
 namespace RoasterThingishV3
 {
-	// "Roast Results": one saved roast (Roasts row RoastUnique) as it went, with its results (roast level, notes,
-	// tasting days) to change and save; with EditRoasters (expert mode) its roaster too.
+	// "Roast Results": one saved roast (Roasts row RoastUnique) as it went, with its temperature graph, and its results
+	// (roast level, notes, tasting days) to change and save; with EditRoasters (expert mode) its roaster too.
 	public partial class RoastDetail
 	{
 		public int RoastUnique;
@@ -16,6 +16,7 @@ namespace RoasterThingishV3
 		public bool EditRoasters;
 		public bool BradarexFeatures;
 		private string CoffeeName;
+		internal BTGraph BTGraph1;
 		private string SavedResults;
 
 		private static readonly string[] Days = { "Day0", "Day1", "Day2", "Day3", "Day4", "Day5", "Day6", "Day7", "Day8", "Day9", "Day10", "Day12" };
@@ -70,51 +71,82 @@ namespace RoasterThingishV3
 			My.MyProject.Forms.BradarexForm.WindowTabListDelete(Text);
 		}
 
+		// the roast as Roast reads it back, and its temperature logs on the graph
 		private void LoadRoast()
 		{
-			string Roaster = "";
-			string ActualRoast = "";
+			Roast ThisRoast = new Roast(ConnectionString, UserName);
+			ThisRoast.NewRoastFromRoast(RoastUnique);
+			CoffeeName = ThisRoast.CoffeeName;
+			CoffeeLabel.Text = CoffeeName;
+			DateLabel.Text = ThisRoast.RoastDate.ToShortDateString() + "  " + ThisRoast.RoastDate.ToShortTimeString() + "     Roast #" + ThisRoast.RoastNumber.ToString();
+			string Format = "F" + ThisRoast.Decimals.ToString();
+			WeightLabel.Text = BTFunctions.FixWeights(ThisRoast.Weight, ThisRoast.iRoastIn).ToString(Format) + " in, " + BTFunctions.FixWeights(ThisRoast.EndingWeight, ThisRoast.iRoastIn).ToString(Format) + " out " + BTConstants.WeightStrings[ThisRoast.iRoastIn];
+			if (ThisRoast.Weight > 0m)
+			{
+				WeightLabel.Text += ",  " + Math.Round((ThisRoast.Weight - ThisRoast.EndingWeight) * 100m / ThisRoast.Weight, 1).ToString() + "% loss";
+			}
+			CracksLabel.Text = "1st " + BTFunctions.StrTime(ThisRoast.FirstCrack) + " to " + BTFunctions.StrTime(ThisRoast.FirstCrackEnd) + "     2nd " + BTFunctions.StrTime(ThisRoast.SecondCrack) + " to " + BTFunctions.StrTime(ThisRoast.SecondCrackEnd);
+			EndLabel.Text = BTFunctions.StrTime(ThisRoast.RoastTime);
+			TargetLabel.Text = ThisRoast.RoastLevel;
+			NotesBox.Text = ThisRoast.RoastNotes;
+			string[] DayNotes = { ThisRoast.Day0, ThisRoast.Day1, ThisRoast.Day2, ThisRoast.Day3, ThisRoast.Day4, ThisRoast.Day5, ThisRoast.Day6, ThisRoast.Day7, ThisRoast.Day8, ThisRoast.Day9, ThisRoast.Day10, ThisRoast.Day12 };
+			for (int i = 0; i < Days.Length; i++)
+			{
+				DaysGrid.Rows[0].Cells[Days[i]].Value = DayNotes[i];
+			}
 			using (VistaDBConnection conn = new VistaDBConnection(ConnectionString))
 			{
 				conn.Open();
-				using (VistaDBCommand cmd = new VistaDBCommand("select isnull(c.Coffee,''), r.RoastNumber, r.RoastDate, isnull((select Roaster from Roasters where UniqueID = r.RoasterID),''), r.Weight, r.EndingWeight, r.iRoastIn, r.FirstCrack, r.FirstCrackEnd, r.SecondCrack, r.SecondCrackEnd, r.RoastTime, isnull(r.RoastLevel,''), isnull(r.ActualRoast,''), isnull(r.Notes,''), " + string.Join(", ", Array.ConvertAll(Days, Day => "isnull(r." + Day + ",'')")) + " from Roasts r, CoffeeInventory c where r.UniqueID = @RoastUnique and c.UniqueID = r.CoffeeUnique", conn))
+				using (VistaDBCommand cmd = new VistaDBCommand("", conn))
 				{
-					cmd.Parameters.Add("RoastUnique", RoastUnique);
-					using (VistaDBDataReader rdr = cmd.ExecuteReader())
-					{
-						if (rdr.Read())
-						{
-							CoffeeName = rdr.GetString(0).Trim();
-							DateLabel.Text = rdr.GetDateTime(2).ToShortDateString() + "  " + rdr.GetDateTime(2).ToShortTimeString() + "     Roast #" + rdr.GetInt32(1).ToString();
-							Roaster = rdr.GetString(3).Trim();
-							decimal Weight = rdr.GetDecimal(4);
-							decimal EndingWeight = rdr.GetDecimal(5);
-							int iRoastIn = rdr.GetInt32(6);
-							int Decimals = BTFunctions.GetInteger("RoastDecimals", ConnectionString, 1);
-							WeightLabel.Text = BTFunctions.FixWeights(Weight, iRoastIn).ToString("F" + Decimals.ToString()) + " in, " + BTFunctions.FixWeights(EndingWeight, iRoastIn).ToString("F" + Decimals.ToString()) + " out " + BTConstants.WeightStrings[iRoastIn];
-							if (Weight > 0m)
-							{
-								WeightLabel.Text += ",  " + Math.Round((Weight - EndingWeight) * 100m / Weight, 1).ToString() + "% loss";
-							}
-							CracksLabel.Text = "1st " + BTFunctions.StrTime(rdr.GetInt32(7)) + " to " + BTFunctions.StrTime(rdr.GetInt32(8)) + "     2nd " + BTFunctions.StrTime(rdr.GetInt32(9)) + " to " + BTFunctions.StrTime(rdr.GetInt32(10));
-							EndLabel.Text = BTFunctions.StrTime(rdr.GetInt32(11));
-							TargetLabel.Text = rdr.GetString(12).Trim();
-							ActualRoast = rdr.GetString(13).Trim();
-							NotesBox.Text = rdr.GetString(14).Trim();
-							for (int i = 0; i < Days.Length; i++)
-							{
-								DaysGrid.Rows[0].Cells[Days[i]].Value = rdr.GetString(15 + i).Trim();
-							}
-						}
-					}
-					BTFunctions.LoadComboBox(Roasters, BTConstants.TableTypeRoaster, Roaster, cmd);
-					BTFunctions.LoadComboBox(ActualRoastBox, BTConstants.TableTypeRoast, ActualRoast, cmd);
+					BTFunctions.LoadComboBox(Roasters, BTConstants.TableTypeRoaster, ThisRoast.Drum, cmd);
+					BTFunctions.LoadComboBox(ActualRoastBox, BTConstants.TableTypeRoast, ThisRoast.ActualRoast, cmd);
 				}
 			}
-			CoffeeLabel.Text = CoffeeName;
-			BradarexFeatures = BTFunctions.IsBradarexRoaster(ref Roaster, ConnectionString);
 			Roasters.Enabled = EditRoasters;
+			BradarexFeatures = ThisRoast.isBradarex;
+			BTGraph1 = new BTGraph();
+			BTGraph1.ConnectionString = ConnectionString;
+			BTGraph1.Initialize(ThisRoast.RoasterID);
+			BTGraph1.BradarexFeatures = BradarexFeatures;
+			BTGraph1.TargetRoast = ThisRoast.RoastLevel;
+			BTGraph1.PreHeatLevel = ThisRoast.PreHeatProfile;
+			BTGraph1.PreHeatTime = ThisRoast.PreHeatTime;
+			if (BradarexFeatures)
+			{
+				BTGraph1.Whichmode = BTFunctions.LimitTo(ThisRoast.Profile, 1, 5);
+			}
+			BTGraph1.StartSec = ThisRoast.StartTime;
+			BTGraph1.AddSec = ThisRoast.AddTime;
+			BTGraph1.FirstCrackStart = ThisRoast.FirstCrack;
+			BTGraph1.FirstCrackEnd = ThisRoast.FirstCrackEnd;
+			BTGraph1.SecondCrackStart = ThisRoast.SecondCrack;
+			BTGraph1.SecondCrackEnd = ThisRoast.SecondCrackEnd;
+			BTGraph1.RoastLength = ThisRoast.RoastTime;
+			BTGraph1.Duration = ThisRoast.RoastTime;
+			BTGraph1.StoppedAt = ThisRoast.StoppedAt;
+			BTGraph1.DoorTimes = ThisRoast.DoorTimes;
+			BTGraph1.TimeMarks = ThisRoast.TimeMarks;
+			BTGraph1.PlusList = ThisRoast.PlusList;
+			// Roast reads the logs back as an earlier roast's (50 and up); here they are this roast's own
+			foreach (TemperatureLog Earlier in ThisRoast.TemperatureList.Values)
+			{
+				TemperatureLog Log = new TemperatureLog(Earlier.GetListNumber - 50, ThisRoast.RoasterID, ConnectionString);
+				float[] Times = Earlier.GetTimeList;
+				float[] Temperatures = Earlier.GetTemperatureList;
+				float[] Slopes = Earlier.GetSlopeList;
+				for (int i = 0; i < Times.Length; i++)
+				{
+					Log.AddPoint(Times[i], Temperatures[i], Slopes[i]);
+				}
+				BTGraph1.TemperatureLists.Add(Log.GetListNumber.ToString(), Log);
+			}
 			SavedResults = Results();
+		}
+
+		private void GraphBox_Paint(object sender, PaintEventArgs e)
+		{
+			BTGraph1.OnPaint(e, GraphBox);
 		}
 
 		// what may be changed here, to see whether it was

@@ -1,5 +1,6 @@
 using System;
 using System.Diagnostics;
+using System.Drawing;
 using System.IO;
 using System.Net;
 using System.Net.Sockets;
@@ -94,7 +95,11 @@ namespace RoasterThingishV3.Tests
 					cmd.Parameters.Add("Coffee", Convert.ToInt32(cmd.ExecuteScalar()));
 					cmd.Parameters.Add("RoastDate", new DateTime(2026, 11, 3, 9, 30, 0));
 					cmd.CommandText = "insert into Roasts (RoastNumber, CoffeeUnique, RoasterID, Drum, RoastDate, Weight, EndingWeight, iRoastIn, FirstCrack, FirstCrackEnd, SecondCrack, SecondCrackEnd, RoastTime, RoastLevel, ActualRoast, Notes, Day0, Day3) values (12, @Coffee, 1, 'Hottop', @RoastDate, 45359.237, 36287.3896, 0, 570, 645, 700, 0, 730, 'City+', 'City', 'Even color', 'grassy', 'sweet'); select @@IDENTITY";
-					return Convert.ToInt32(cmd.ExecuteScalar());
+					cmd.Parameters.Add("Roast", Convert.ToInt32(cmd.ExecuteScalar()));
+					// its probe's log as Roast.save writes it: temperatures (LogType 1) and their rate of rise (LogType 2)
+					cmd.CommandText = "insert into TemperatureData (RoastUnique, LogNumber, LogType, Legend, Temperature, TimePoint) values (@Roast, 1, 1, 'Temperature 1', '200~300~400', '60~210~400'); insert into TemperatureData (RoastUnique, LogNumber, LogType, Legend, Temperature, TimePoint) values (@Roast, 1, 2, 'Temperature 1', '20~24~30', '60~210~400')";
+					cmd.ExecuteNonQuery();
+					return Convert.ToInt32(cmd.Parameters["Roast"].Value);
 				}
 			}
 		}
@@ -133,9 +138,29 @@ namespace RoasterThingishV3.Tests
 			Assert.Equal("grassy", f.DaysGrid.Rows[0].Cells["Day0"].Value);
 			Assert.Equal("sweet", f.DaysGrid.Rows[0].Cells["Day3"].Value);
 			Assert.Equal("", f.DaysGrid.Rows[0].Cells["Day12"].Value);
+			// the graph: its log as this roast's Temperature 1, drawn in the graph box (the middle point, 300 degrees at 3:30)
+			TemperatureLog log = f.BTGraph1.TemperatureLists["1"];
+			Assert.Equal("Temperature 1", log.Legend);
+			Assert.Equal(new float[] { 200, 300, 400 }, log.GetTemperatureList);
+			int[] withLog = Around(f, 210f, 300 / 5.5);
+			f.BTGraph1.TemperatureLists.Clear();
+			Assert.NotEqual(withLog, Around(f, 210f, 300 / 5.5));
 			f.Close();
 			Assert.True(f.IsDisposed);
 			Assert.Null(main.WindowTabStrip.Items[title]);
+		}
+
+		// the colours of the graph box's pixels within 2 of a time and a percent of the graph's height
+		private static int[] Around(RoastDetail f, float seconds, double percent)
+		{
+			using (Bitmap bmp = new Bitmap(f.GraphBox.Width, f.GraphBox.Height))
+			{
+				f.GraphBox.DrawToBitmap(bmp, new Rectangle(0, 0, bmp.Width, bmp.Height));
+				int[] colors = new int[25];
+				for (int i = 0; i < 25; i++)
+					colors[i] = bmp.GetPixel((int)f.BTGraph1.FindTime(seconds) + i % 5 - 2, (int)f.BTGraph1.FindPercent(percent) + i / 5 - 2).ToArgb();
+				return colors;
+			}
 		}
 
 		[Fact]
