@@ -125,8 +125,8 @@ namespace RoasterThingishV3.Tests
 			string title = "Roast Results: Kenya Gatomboya (" + roast + ") " + main.UserName;
 			Assert.Equal(title, f.Text);
 			Assert.NotNull(main.WindowTabStrip.Items[title]);
-			Assert.Contains("Roast #12", f.DateLabel.Text);
-			Assert.Equal(new DateTime(2026, 11, 3).ToShortDateString(), f.DateLabel.Text.Substring(0, new DateTime(2026, 11, 3).ToShortDateString().Length));
+			Assert.StartsWith(new DateTime(2026, 11, 3).ToShortDateString(), f.DateLabel.Text);
+			Assert.EndsWith("Roast #12", f.DateLabel.Text);
 			Assert.Equal("Hottop", f.Roasters.Text);
 			Assert.False(f.Roasters.Enabled);
 			Assert.Equal("1.0 in, 0.8 out Pounds,  20.0% loss", f.WeightLabel.Text);
