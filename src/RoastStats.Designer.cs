@@ -1,5 +1,5 @@
 using System;
-using BTFunctions;
+using static RoasterThingishV3.BTFunctions;
 
 using System.Data.Common;
 using System.Runtime.CompilerServices;

@@ -8,7 +8,7 @@ using VistaDB;
 using VistaDB.Provider;
 using Microsoft.VisualBasic;
 using Microsoft.VisualBasic.CompilerServices;
-using BTFunctions;
+using static RoasterThingishV3.BTFunctions;
 
 namespace RoasterThingishV3
 {
