@@ -31,6 +31,13 @@ internal static class Database {
                 BuyCoffeeCMD(cmd);
                 CoffeeRoasts(cmd);
                 TemperatureDataCMD(cmd);
+                GridColumnsCMD(cmd);
+                CoffeeGridViewCMD(cmd);
+                RoastGridViewCMD(cmd);
+                CoffeeOrdersViewCMD(cmd);
+                CoffeeRoastsViewCMD(cmd);
+                CuppingListViewCMD(cmd);
+                ProfileEditCMD(cmd);
 
                 cmd.CommandText = "insert into CleaningCycle (CleanedAt, RoastNumber) values (0,0); insert into coffeeinventory (Coffee,CoffeeNumber,Arrived,Weight) values ('****** Cleaning Cycle ******',-999,'" + DateAndTime.Now + "',1);insert into coffeeinventory (Coffee,CoffeeNumber,Arrived,Weight) values ('*|*|*|* SUPER CLEAN *|*|*|*',-998,'" + DateAndTime.Now + "',1);";
                 try {
@@ -111,6 +118,61 @@ internal static class Database {
         }
     }
 
+    // stored weight units in a pound, ounce, kilo, gram: BTConstants.WeightStrings order, as BTFunctions.FixWeights
+    private static readonly string[] StoredPerUnit = { "45359.237", "2834.9523125", "100000.0", "100.0" };
+
+    // CostPerPound and Price hold money per kilo; pounds and ounces show it per pound (CoffeeDetail2)
+    private static string PerUnit(string money, int unit) {
+        return unit <= 1 ? money + " * 0.45359237" : money;
+    }
+
+    public static void CoffeeGridViewCMD(VistaDBCommand cmd) {
+        for (int unit = 0; unit <= 3; unit++) {
+            string select = "SELECT Weight / " + StoredPerUnit[unit] + " AS XWeight, " + PerUnit("CostPerPound", unit) + " AS Cost, CostPerPound * Weight / 100000.0 AS [Value], Coffee, Arrived, Vendor, Notes, TargetRoast, Coffeemaker, Profile, CoffeeNumber, Region, Decaf, CuppingScore, Elevation, Farm, Country, Process, UniqueID, Weight, BlendPercent1, Hide, Reorder FROM [CoffeeInventory]";
+            ViewCMD(cmd, "CoffeeGridView" + BTConstants.WeightStrings[unit], select);
+            if (unit == 0) {
+                ViewCMD(cmd, "CoffeeGridView", select);
+                ViewCMD(cmd, "CoffeeGridViewDecimal", select);
+            }
+        }
+    }
+
+    public static void RoastGridViewCMD(VistaDBCommand cmd) {
+        for (int unit = 0; unit <= 3; unit++) {
+            ViewCMD(cmd, "RoastGridView" + BTConstants.WeightStrings[unit], "SELECT r.Weight / " + StoredPerUnit[unit] + " AS xWeight, r.RoastNumber, r.RoastDate, c.Coffee, r.ActualRoast, ROUND(r.RoastTime / 60.0, 2) AS DisplayRoastTime, ROUND(r.FirstCrack / 60.0, 2) AS DisplayFirstCrack, ROUND(r.SecondCrack / 60.0, 2) AS DisplaySecondCrack, r.Profile, r.Drum, r.Coffeemaker, r.KWH, r.Voltage, c.Region, r.CuppingScore, r.MasterRoast, c.Country, c.Decaf, CASE WHEN r.Weight > 0 AND r.EndingWeight > 0 THEN (r.Weight - r.EndingWeight) / r.Weight ELSE 0 END AS WeightLoss, r.UniqueID, r.CoffeeUnique FROM [Roasts] r, [CoffeeInventory] c WHERE r.CoffeeUnique = c.UniqueID");
+        }
+    }
+
+    public static void CoffeeOrdersViewCMD(VistaDBCommand cmd) {
+        for (int unit = 0; unit <= 3; unit++) {
+            ViewCMD(cmd, "CoffeeOrders" + BTConstants.WeightStrings[unit], "SELECT Weight / " + StoredPerUnit[unit] + " AS xWeight, " + PerUnit("Price", unit) + " AS Cost, Arrived, Invoice, Description, UniqueID, CoffeeUnique FROM [CoffeeOrders]");
+        }
+    }
+
+    public static void CoffeeRoastsViewCMD(VistaDBCommand cmd) {
+        for (int unit = 0; unit <= 3; unit++) {
+            ViewCMD(cmd, "CoffeeRoasts" + BTConstants.WeightStrings[unit], "SELECT Weight / " + StoredPerUnit[unit] + " AS xWeight, GreenValue AS Price, CASE WHEN isRoast = TRUE THEN 'Roast' ELSE 'Blend' END AS amRoast, Roasted, UniqueID, RoastUnique, CoffeeUnique FROM [CoffeeRoasts]");
+        }
+    }
+
+    public static void CuppingListViewCMD(VistaDBCommand cmd) {
+        ViewCMD(cmd, "CuppingListView", "SELECT c.Coffee, p.CupDate, p.UniqueID, p.CoffeeUnique, p.RoastUnique FROM [Cupping] p, [CoffeeInventory] c WHERE p.CoffeeUnique = c.UniqueID");
+    }
+
+    public static void ProfileEditCMD(VistaDBCommand cmd) {
+        ViewCMD(cmd, "ProfileEdit", "SELECT DISTINCT ProfileName, Roaster, ProfileUnique FROM [Profiles]");
+    }
+
+    private static void ViewCMD(VistaDBCommand cmd, string view, string select) {
+        cmd.CommandText = "CREATE VIEW [" + view + "] AS " + select + ";";
+        try {
+            cmd.ExecuteNonQuery();
+        } catch (Exception ex) {
+            ProjectData.SetProjectError(ex);
+            ProjectData.ClearProjectError();
+        }
+    }
+
     public static void CoffeeOrders(VistaDBCommand cmd) {
         try {
             cmd.CommandText = "CREATE TABLE [CoffeeOrders]([UniqueID] INT NOT NULL,[CoffeeUnique] INT NOT NULL,[Arrived] SMALLDATETIME,[Weight] FLOAT NOT NULL DEFAULT 0,[Invoice] CHAR (12) NOT NULL DEFAULT ' ',[Description] CHAR (100) NOT NULL DEFAULT ' ',[Price] MONEY DEFAULT 0);";
@@ -136,7 +198,7 @@ internal static class Database {
 
     public static void BuildRoasters(VistaDBCommand cmd) {
         try {
-            cmd.CommandText = "CREATE TABLE [Roasters]([UniqueID] INT NOT NULL,[Roaster] CHAR (32) CODE PAGE 1252 NOT NULL DEFAULT ' ',[isBradarex] BIT NOT NULL DEFAULT TRUE,[DisableDone] BIT NOT NULL DEFAULT FALSE,[isPlus] BIT NOT NULL DEFAULT FALSE,[inUse] BIT NOT NULL DEFAULT TRUE,[ShowCoolButton] BIT NOT NULL DEFAULT TRUE,[IRoastIn] INT NOT NULL DEFAULT 1,[RoasterRoastNo] INT NOT NULL DEFAULT 1,[CleanInterval] INT NOT NULL DEFAULT 5,[SuperCleanInterval]  INT NOT NULL DEFAULT 40,[RoastCount]  INT NOT NULL DEFAULT 0,[NextClean]  INT NOT NULL DEFAULT 5,[PWMOne] CHAR (8) CODE PAGE 1252 DEFAULT 'PWM 1',[PWMTwo] CHAR (8) CODE PAGE 1252 DEFAULT 'PWM 2',[Output3] CHAR (8) CODE PAGE 1252 DEFAULT 'Pin 3',[Output4] CHAR (8) CODE PAGE 1252 DEFAULT 'Pin 4',[Output5] CHAR (8) CODE PAGE 1252 DEFAULT 'Pin 5',[Output6] CHAR (8) CODE PAGE 1252 DEFAULT 'Pin 6',[Output7] CHAR (8) CODE PAGE 1252 DEFAULT 'Pin 7',[NumericUpDown1]  INT NOT NULL DEFAULT 0,[NumericUpDown2]  INT NOT NULL DEFAULT 0,[NumericUpDown3]  INT NOT NULL DEFAULT 0,[NumericUpDown4]  INT NOT NULL DEFAULT 0,[NextSuperClean]  INT NOT NULL DEFAULT 40,[RosettaString] CHAR (24) CODE PAGE 1252 default '040060090100120100',[RosettaSound1] VARCHAR (200) CODE PAGE 1252 default ' ',[RosettaSound2] VARCHAR (200) CODE PAGE 1252 default ' ',[RosettaSound3] VARCHAR (200) CODE PAGE 1252 default ' ',[RosettaSound4] VARCHAR (200) CODE PAGE 1252 default ' ',[RosettaSound5] VARCHAR (200) CODE PAGE 1252 default ' ',[PlaySounds] BIT NOT NULL DEFAULT TRUE, [ShowRosettaTimer] BIT NOT NULL default FALSE);";
+            cmd.CommandText = "CREATE TABLE [Roasters]([UniqueID] INT NOT NULL,[Roaster] CHAR (32) CODE PAGE 1252 NOT NULL DEFAULT ' ',[isBradarex] BIT NOT NULL DEFAULT TRUE,[DisableDone] BIT NOT NULL DEFAULT FALSE,[isPlus] BIT NOT NULL DEFAULT FALSE,[inUse] BIT NOT NULL DEFAULT TRUE,[ShowCoolButton] BIT NOT NULL DEFAULT TRUE,[IRoastIn] INT NOT NULL DEFAULT 1,[RoasterRoastNo] INT NOT NULL DEFAULT 1,[CleanInterval] INT NOT NULL DEFAULT 5,[SuperCleanInterval]  INT NOT NULL DEFAULT 40,[RoastCount]  INT NOT NULL DEFAULT 0,[NextClean]  INT NOT NULL DEFAULT 5,[PWMOne] CHAR (8) CODE PAGE 1252 DEFAULT 'PWM 1',[PWMTwo] CHAR (8) CODE PAGE 1252 DEFAULT 'PWM 2',[Output3] CHAR (8) CODE PAGE 1252 DEFAULT 'Pin 3',[Output4] CHAR (8) CODE PAGE 1252 DEFAULT 'Pin 4',[Output5] CHAR (8) CODE PAGE 1252 DEFAULT 'Pin 5',[Output6] CHAR (8) CODE PAGE 1252 DEFAULT 'Pin 6',[Output7] CHAR (8) CODE PAGE 1252 DEFAULT 'Pin 7',[NumericUpDown1]  INT NOT NULL DEFAULT 0,[NumericUpDown2]  INT NOT NULL DEFAULT 0,[NumericUpDown3]  INT NOT NULL DEFAULT 0,[NumericUpDown4]  INT NOT NULL DEFAULT 0,[NextSuperClean]  INT NOT NULL DEFAULT 40,[RosettaString] CHAR (24) CODE PAGE 1252 default '040060090100120100',[RosettaSound1] VARCHAR (200) CODE PAGE 1252 default ' ',[RosettaSound2] VARCHAR (200) CODE PAGE 1252 default ' ',[RosettaSound3] VARCHAR (200) CODE PAGE 1252 default ' ',[RosettaSound4] VARCHAR (200) CODE PAGE 1252 default ' ',[RosettaSound5] VARCHAR (200) CODE PAGE 1252 default ' ',[PlaySounds] BIT NOT NULL DEFAULT TRUE, [ShowRosettaTimer] BIT NOT NULL default FALSE,[TemperatureOffset1] INT DEFAULT 0,[TemperatureOffset2] INT DEFAULT 0,[TemperatureOffset3] INT DEFAULT 0,[TemperatureOffset4] INT DEFAULT 0);";
             try {
                 cmd.ExecuteNonQuery();
             } catch (Exception ex) {
@@ -256,7 +318,7 @@ internal static class Database {
 
     private static void CoffeeInventoryCMD(VistaDBCommand Cmd) {
         try {
-            Cmd.CommandText = "CREATE TABLE [CoffeeInventory]([UniqueID] INT NOT NULL,[CoffeeNumber] INT DEFAULT 1,[Coffee] CHAR (72) CODE PAGE 1252 NOT NULL,[Decaf] INT DEFAULT 0,[Reorder] INT DEFAULT 0,[Region] CHAR (32) CODE PAGE 1252,[Country] CHAR (32) CODE PAGE 1252,[AdditionalTime] INT DEFAULT 0,[TargetRoast] CHAR (32) CODE PAGE 1252,[RoastSize] FLOAT DEFAULT 0,[Coffeemaker] CHAR (32) CODE PAGE 1252,[Process] CHAR (32) CODE PAGE 1252,[StartTime] INT DEFAULT 0,[Profile] INT DEFAULT 0,[ButtonABCD] INT DEFAULT 0,[ButtonWeight] INT DEFAULT 0,[Weight] FLOAT NOT NULL DEFAULT 0,[Arrived] SMALLDATETIME,[CostPerPound] MONEY DEFAULT 0,[MarkUp] INT DEFAULT 25,[Vendor] CHAR (35) CODE PAGE 1252,[Notes] VarChar(MAX) CODE PAGE 1252 DEFAULT ' ',[CuppingScore] FLOAT DEFAULT 0,[Elevation] INT DEFAULT 900,[BlendCoffee1] INT DEFAULT 0,[BlendPercent1] INT DEFAULT 0,[BlendCoffee2] INT DEFAULT 0,[BlendPercent2] INT DEFAULT 0,[BlendCoffee3] INT DEFAULT 0,[BlendPercent3] INT DEFAULT 0,[BlendCoffee4] INT DEFAULT 0,[BlendPercent4] INT DEFAULT 0,[BlendCoffee5] INT DEFAULT 0,[BlendPercent5] INT DEFAULT 0,[BlendCoffee6] INT DEFAULT 0,[BlendPercent6] INT DEFAULT 0,[Picture] CHAR (100) CODE PAGE 1252,[SMCode] CHAR (7) CODE PAGE 1252,[Hide] BIT NOT NULL DEFAULT FALSE,[Farm] CHAR (40) CODE PAGE 1252);";
+            Cmd.CommandText = "CREATE TABLE [CoffeeInventory]([UniqueID] INT NOT NULL,[CoffeeNumber] INT DEFAULT 1,[Coffee] CHAR (72) CODE PAGE 1252 NOT NULL,[Decaf] INT DEFAULT 0,[Reorder] INT DEFAULT 0,[Region] CHAR (32) CODE PAGE 1252,[Country] CHAR (32) CODE PAGE 1252,[AdditionalTime] INT DEFAULT 0,[TargetRoast] CHAR (32) CODE PAGE 1252,[RoastSize] FLOAT DEFAULT 0,[Coffeemaker] CHAR (32) CODE PAGE 1252,[Process] CHAR (32) CODE PAGE 1252,[StartTime] INT DEFAULT 0,[Profile] INT DEFAULT 0,[ButtonABCD] INT DEFAULT 0,[ButtonWeight] INT DEFAULT 0,[Weight] FLOAT NOT NULL DEFAULT 0,[Arrived] SMALLDATETIME,[CostPerPound] MONEY DEFAULT 0,[MarkUp] INT DEFAULT 25,[Vendor] CHAR (35) CODE PAGE 1252,[Notes] VarChar(MAX) CODE PAGE 1252 DEFAULT ' ',[CuppingScore] FLOAT DEFAULT 0,[Elevation] INT DEFAULT 900,[BlendCoffee1] INT DEFAULT 0,[BlendPercent1] INT DEFAULT 0,[BlendCoffee2] INT DEFAULT 0,[BlendPercent2] INT DEFAULT 0,[BlendCoffee3] INT DEFAULT 0,[BlendPercent3] INT DEFAULT 0,[BlendCoffee4] INT DEFAULT 0,[BlendPercent4] INT DEFAULT 0,[BlendCoffee5] INT DEFAULT 0,[BlendPercent5] INT DEFAULT 0,[BlendCoffee6] INT DEFAULT 0,[BlendPercent6] INT DEFAULT 0,[Picture] CHAR (100) CODE PAGE 1252,[SMCode] CHAR (7) CODE PAGE 1252,[Hide] BIT NOT NULL DEFAULT FALSE,[Farm] CHAR (40) CODE PAGE 1252,[RoasterID] INT DEFAULT 0,[ProfileUnique] INT DEFAULT 0);";
             try {
                 Cmd.ExecuteNonQuery();
             } catch (Exception ex) {
