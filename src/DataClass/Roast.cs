@@ -362,7 +362,9 @@ namespace RoasterThingishV3
 							command.Parameters.Clear();
 							command.Parameters.Add("CoffeeUnique", CoffeeUnique);
 							command.Parameters.Add("Weight", VistaDBType.Float).Value = Weight;
-							command.CommandText = "update CoffeeInventory set Weight = maxof(0, Weight - @Weight) where UniqueID = @CoffeeUnique";
+							command.Parameters.Add("UniqueID", UniqueID);
+							command.Parameters.Add("RoastDate", VistaDBType.DateTime).Value = RoastDate;
+							command.CommandText = "insert into CoffeeRoasts (CoffeeUnique, RoastUnique, Roasted, Weight, GreenValue) values (@CoffeeUnique, @UniqueID, @RoastDate, @Weight, (select CostPerPound from CoffeeInventory where UniqueID = @CoffeeUnique) * @Weight / 100000); update CoffeeInventory set Weight = maxof(0, Weight - @Weight) where UniqueID = @CoffeeUnique";
 							command.ExecuteNonQuery();
 							DeductInventory = false;
 						}

@@ -118,6 +118,7 @@ namespace RoasterThingishV3.Tests
             Assert.Equal((double)(before - r.Weight), (double)OnHand(), 3);
             Assert.Equal(1, Scalar("select count(*) from Roasts where CoffeeUnique = " + coffee, 0m, 0m));
             Assert.Equal(4, Scalar("select count(*) from TemperatureData where RoastUnique = " + id, 0m, 0m));
+            Assert.Equal(1, Scalar("select count(*) from CoffeeRoasts where RoastUnique = " + id, 0m, 0m));
             var back = new Roast(cs, "me");
             back.NewRoastFromRoast(id);
             Assert.Equal(750, back.RoastTime);
