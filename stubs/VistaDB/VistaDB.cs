@@ -239,7 +239,8 @@ namespace VistaDB.Provider
 			}
 		}
 
-		// Declared type, or for an expression the type its values share (whole and real numbers widen to Double).
+		// Declared type, or for an expression the type its values share (whole and real numbers widen to Double);
+		// with no rows to tell, Object, so that a table filled again later keeps its values as they come.
 		public Type ColumnType(int i)
 		{
 			Type type = Types[i];
@@ -251,7 +252,7 @@ namespace VistaDB.Provider
 				if (type == null || type == t) type = t;
 				else type = (type == typeof(long) || type == typeof(double)) && (t == typeof(long) || t == typeof(double)) ? typeof(double) : typeof(object);
 			}
-			return type ?? typeof(string);
+			return type ?? typeof(object);
 		}
 	}
 
