@@ -45,6 +45,20 @@ namespace RoasterThingishV3.My
 				get { m_ExportDialog = Create__Instance__(m_ExportDialog); return m_ExportDialog; }
 				set { if (value != m_ExportDialog) Dispose__Instance__(ref m_ExportDialog); }
 			}
+
+			public CuppingList m_CuppingList;
+			public CuppingList CuppingList
+			{
+				get { m_CuppingList = Create__Instance__(m_CuppingList); return m_CuppingList; }
+				set { if (value != m_CuppingList) Dispose__Instance__(ref m_CuppingList); }
+			}
+
+			public RoastStats m_RoastStats;
+			public RoastStats RoastStats
+			{
+				get { m_RoastStats = Create__Instance__(m_RoastStats); return m_RoastStats; }
+				set { if (value != m_RoastStats) Dispose__Instance__(ref m_RoastStats); }
+			}
 		}
 	}
 
