@@ -46,6 +46,20 @@ namespace RoasterThingishV3.My
 				set { if (value != m_ExportDialog) Dispose__Instance__(ref m_ExportDialog); }
 			}
 
+			public CuppingList m_CuppingList;
+			public CuppingList CuppingList
+			{
+				get { m_CuppingList = Create__Instance__(m_CuppingList); return m_CuppingList; }
+				set { if (value != m_CuppingList) Dispose__Instance__(ref m_CuppingList); }
+			}
+
+			public RoastStats m_RoastStats;
+			public RoastStats RoastStats
+			{
+				get { m_RoastStats = Create__Instance__(m_RoastStats); return m_RoastStats; }
+				set { if (value != m_RoastStats) Dispose__Instance__(ref m_RoastStats); }
+			}
+
 			public HeaderRename m_HeaderRename;
 			public HeaderRename HeaderRename
 			{
