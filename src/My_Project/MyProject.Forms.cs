@@ -21,13 +21,6 @@ namespace RoasterThingishV3.My
 				set { if (value != m_CuppingForm) Dispose__Instance__(ref m_CuppingForm); }
 			}
 
-			public CuppingList m_CuppingList;
-			public CuppingList CuppingList
-			{
-				get { m_CuppingList = Create__Instance__(m_CuppingList); return m_CuppingList; }
-				set { if (value != m_CuppingList) Dispose__Instance__(ref m_CuppingList); }
-			}
-
 			public LabelDesign m_LabelDesign;
 			public LabelDesign LabelDesign
 			{
@@ -40,13 +33,6 @@ namespace RoasterThingishV3.My
 			{
 				get { m_ManualEnterRoast = Create__Instance__(m_ManualEnterRoast); return m_ManualEnterRoast; }
 				set { if (value != m_ManualEnterRoast) Dispose__Instance__(ref m_ManualEnterRoast); }
-			}
-
-			public RoastStats m_RoastStats;
-			public RoastStats RoastStats
-			{
-				get { m_RoastStats = Create__Instance__(m_RoastStats); return m_RoastStats; }
-				set { if (value != m_RoastStats) Dispose__Instance__(ref m_RoastStats); }
 			}
 		}
 	}
