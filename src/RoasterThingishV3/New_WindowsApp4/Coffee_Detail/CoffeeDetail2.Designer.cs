@@ -15,7 +15,6 @@ namespace RoasterThingishV3
 			using (VistaDBConnection con = new VistaDBConnection(this.ConnectionString)) {
 				con.Open();
 				
-				CoffeeOrdersDataGridView.DataSource = CoffeeOrdersBindingSource;
 				
 				using (VistaDBDataAdapter da = new VistaDBDataAdapter("select * from " + CoffeeOrdersView + " where CoffeeUnique=@CoffeeUnique", con)) {
 					
@@ -44,6 +43,7 @@ namespace RoasterThingishV3
 						}
 						this.CoffeeOrdersBindingSource.DataSource = this.DataSet1;
 						this.CoffeeOrdersBindingSource.DataMember = this.CoffeeOrdersView;
+						CoffeeOrdersDataGridView.DataSource = CoffeeOrdersBindingSource;
 					} catch (Exception ex) {
 						ProjectData.SetProjectError(ex);
 						Exception e = ex;
@@ -57,7 +57,6 @@ namespace RoasterThingishV3
 		private void FillRoastGrid()
 		{
 			CoffeeRoastsBindingSource.DataMember = CoffeeRoastsView;
-			CoffeeRoastsDataGridView.DataSource = CoffeeRoastsBindingSource;
 			
 			int rowIndex;
 			using (VistaDBConnection con = new VistaDBConnection(this.ConnectionString)) {
@@ -86,6 +85,7 @@ namespace RoasterThingishV3
 						
 						this.CoffeeRoastsBindingSource.DataSource = this.DataSet1;
 						this.CoffeeRoastsBindingSource.DataMember = this.CoffeeRoastsView;
+						CoffeeRoastsDataGridView.DataSource = CoffeeRoastsBindingSource;
 						
 						CoffeeRoastsDataGridView.Refresh();
 						if (CoffeeRoastsDataGridView.RowCount > 0) {
