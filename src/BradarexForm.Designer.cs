@@ -33,6 +33,8 @@ namespace RoasterThingishV3
 		private ToolStripMenuItem _TablesToolStripMenuItem;
 		[AccessedThroughProperty("DrumSpeedToolStripMenuItem")]
 		private ToolStripMenuItem _DrumSpeedToolStripMenuItem;
+		[AccessedThroughProperty("ConnectToRoasterToolStripMenuItem")]
+		private ToolStripMenuItem _ConnectToRoasterToolStripMenuItem;
 		[AccessedThroughProperty("ResetAllTableSelectionsToolStripMenuItem")]
 		private ToolStripMenuItem _ResetAllTableSelectionsToolStripMenuItem;
 		[AccessedThroughProperty("DangerousMenuItem")]
@@ -166,6 +168,21 @@ namespace RoasterThingishV3
 			}
 		}
 
+		internal virtual ToolStripMenuItem ConnectToRoasterToolStripMenuItem
+		{
+			get { return _ConnectToRoasterToolStripMenuItem; }
+			[MethodImpl(MethodImplOptions.Synchronized)]
+			set
+			{
+				EventHandler handler = ConnectToRoasterToolStripMenuItem_Click;
+				if (_ConnectToRoasterToolStripMenuItem != null)
+					_ConnectToRoasterToolStripMenuItem.Click -= handler;
+				_ConnectToRoasterToolStripMenuItem = value;
+				if (_ConnectToRoasterToolStripMenuItem != null)
+					_ConnectToRoasterToolStripMenuItem.Click += handler;
+			}
+		}
+
 		internal virtual ToolStripMenuItem ResetAllTableSelectionsToolStripMenuItem
 		{
 			get { return _ResetAllTableSelectionsToolStripMenuItem; }
@@ -266,6 +283,7 @@ namespace RoasterThingishV3
 			UtilitiesToolStripMenuItem = new ToolStripMenuItem();
 			TablesToolStripMenuItem = new ToolStripMenuItem();
 			DrumSpeedToolStripMenuItem = new ToolStripMenuItem();
+			ConnectToRoasterToolStripMenuItem = new ToolStripMenuItem();
 			ResetAllTableSelectionsToolStripMenuItem = new ToolStripMenuItem();
 			DangerousMenuItem = new ToolStripMenuItem();
 			WindowToolStripMenuItem = new ToolStripMenuItem();
@@ -293,13 +311,15 @@ namespace RoasterThingishV3
 			PageSetupToolStripMenuItem.Text = "Page set&up...";
 			ExitToolStripMenuItem.Name = "ExitToolStripMenuItem";
 			ExitToolStripMenuItem.Text = "E&xit";
-			UtilitiesToolStripMenuItem.DropDownItems.AddRange(new ToolStripItem[] { TablesToolStripMenuItem, DrumSpeedToolStripMenuItem, ResetAllTableSelectionsToolStripMenuItem });
+			UtilitiesToolStripMenuItem.DropDownItems.AddRange(new ToolStripItem[] { TablesToolStripMenuItem, DrumSpeedToolStripMenuItem, ConnectToRoasterToolStripMenuItem, ResetAllTableSelectionsToolStripMenuItem });
 			UtilitiesToolStripMenuItem.Name = "UtilitiesToolStripMenuItem";
 			UtilitiesToolStripMenuItem.Text = "&Utilities";
 			TablesToolStripMenuItem.Name = "TablesToolStripMenuItem";
 			TablesToolStripMenuItem.Text = "&Tables";
 			DrumSpeedToolStripMenuItem.Name = "DrumSpeedToolStripMenuItem";
 			DrumSpeedToolStripMenuItem.Text = "&Drum Speed";
+			ConnectToRoasterToolStripMenuItem.Name = "ConnectToRoasterToolStripMenuItem";
+			ConnectToRoasterToolStripMenuItem.Text = "Connect to Roaster";
 			ResetAllTableSelectionsToolStripMenuItem.Name = "ResetAllTableSelectionsToolStripMenuItem";
 			ResetAllTableSelectionsToolStripMenuItem.Text = "Forget all Table Settings";
 			DangerousMenuItem.ForeColor = Color.Red;

@@ -14,6 +14,10 @@ namespace RoasterThingishV3
 		public string UserName;
 		public string DataFile;
 		public bool EditRoasters;
+		// the roaster boards, one per port in setting SerialPorts (elements may be null), and the acaia scale
+		public SerialInterface[] SerialInterfaces = new SerialInterface[1];
+		public int SerialCount;
+		public System.IO.Ports.SerialPort acaiaPort;
 
 		public BradarexForm()
 		{
@@ -65,6 +69,81 @@ namespace RoasterThingishV3
 				File.Delete(FileName);
 			Database.BuildNewDatabase(FileName);
 			OpenDataFile(FileName);
+		}
+
+		// Opens a SerialInterface on each port in setting SerialPorts (names split by "~" or blanks) that has no live
+		// one yet, its window minimized; true when a board answers.
+		public bool OpenSerial()
+		{
+			string[] Ports = BTFunctions.GetString("SerialPorts", ConnectionString, " ").Split(new char[] { '~', ' ' }, StringSplitOptions.RemoveEmptyEntries);
+			SerialCount = Ports.Length;
+			if (SerialInterfaces.Length < SerialCount)
+				Array.Resize(ref SerialInterfaces, SerialCount);
+			bool Answered = false;
+			int i;
+			for (i = 0; i < SerialCount; i++)
+			{
+				SerialInterface Board = SerialInterfaces[i];
+				if (i == 0)
+					Board = My.MyProject.Forms.SerialInterface;
+				else if (Board == null || Board.IsDisposed)
+					Board = new SerialInterface();
+				if (!Board.ImAlive)
+				{
+					Board.ConnectionString = ConnectionString;
+					if (Board.OpenPort(Ports[i]) && !Board.Visible)
+					{
+						Board.MdiParent = this;
+						Board.WindowState = FormWindowState.Minimized;
+						Board.Show();
+					}
+				}
+				SerialInterfaces[i] = Board;
+				Answered = Answered | Board.ImAlive;
+			}
+			return Answered;
+		}
+
+		private void ConnectToRoasterToolStripMenuItem_Click(object sender, EventArgs e)
+		{
+			if (!OpenSerial())
+			{
+				Interaction.MsgBox("No roaster answered on the serial ports of setting SerialPorts (\"" + BTFunctions.GetString("SerialPorts", ConnectionString, " ").Trim() + "\").", MsgBoxStyle.Information, "Connect to Roaster");
+				return;
+			}
+			foreach (SerialInterface Board in SerialInterfaces)
+			{
+				if (Board != null && Board.ImAlive)
+				{
+					Board.WindowState = FormWindowState.Normal;
+					Board.BringToFront();
+				}
+			}
+		}
+
+		// Opens acaiaPort on PortName, or on the port that setting acaiaPort names when PortName is "None".
+		public bool Startacaia(string PortName)
+		{
+			if (Operators.CompareString(PortName, "None", false) == 0)
+				PortName = BTFunctions.GetString("acaiaPort", ConnectionString, "None").Trim();
+			try
+			{
+				if (acaiaPort != null && acaiaPort.IsOpen && Operators.CompareString(acaiaPort.PortName, PortName, false) == 0)
+					return true;
+				if (acaiaPort != null)
+					acaiaPort.Dispose();
+				acaiaPort = new System.IO.Ports.SerialPort(PortName, 9600);
+				acaiaPort.NewLine = "\n";
+				acaiaPort.ReadTimeout = 2000;
+				acaiaPort.Open();
+				return true;
+			}
+			catch (Exception ex)
+			{
+				ProjectData.SetProjectError(ex);
+				ProjectData.ClearProjectError();
+			}
+			return false;
 		}
 
 		private void NewDatabaseToolStripMenuItem_Click(object sender, EventArgs e)

@@ -45,6 +45,13 @@ namespace RoasterThingishV3.My
 				get { m_ExportDialog = Create__Instance__(m_ExportDialog); return m_ExportDialog; }
 				set { if (value != m_ExportDialog) Dispose__Instance__(ref m_ExportDialog); }
 			}
+
+			public SerialInterface m_SerialInterface;
+			public SerialInterface SerialInterface
+			{
+				get { m_SerialInterface = Create__Instance__(m_SerialInterface); return m_SerialInterface; }
+				set { if (value != m_SerialInterface) Dispose__Instance__(ref m_SerialInterface); }
+			}
 		}
 	}
 
