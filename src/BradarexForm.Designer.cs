@@ -33,6 +33,8 @@ namespace RoasterThingishV3
 		private ToolStripMenuItem _TablesToolStripMenuItem;
 		[AccessedThroughProperty("DrumSpeedToolStripMenuItem")]
 		private ToolStripMenuItem _DrumSpeedToolStripMenuItem;
+		[AccessedThroughProperty("ConnectToRoasterToolStripMenuItem")]
+		private ToolStripMenuItem _ConnectToRoasterToolStripMenuItem;
 		[AccessedThroughProperty("ResetAllTableSelectionsToolStripMenuItem")]
 		private ToolStripMenuItem _ResetAllTableSelectionsToolStripMenuItem;
 		[AccessedThroughProperty("DangerousMenuItem")]
@@ -43,6 +45,30 @@ namespace RoasterThingishV3
 		private ToolStripMenuItem _CloseAllToolStripMenuItem;
 		[AccessedThroughProperty("WindowSeparator")]
 		private ToolStripSeparator _WindowSeparator;
+		[AccessedThroughProperty("ExportRoastsToolStripMenuItem")]
+		private ToolStripMenuItem _ExportRoastsToolStripMenuItem;
+		[AccessedThroughProperty("ViewToolStripMenuItem")]
+		private ToolStripMenuItem _ViewToolStripMenuItem;
+		[AccessedThroughProperty("CoffeeListToolStripMenuItem")]
+		private ToolStripMenuItem _CoffeeListToolStripMenuItem;
+		[AccessedThroughProperty("RoastHistoryToolStripMenuItem")]
+		private ToolStripMenuItem _RoastHistoryToolStripMenuItem;
+		[AccessedThroughProperty("RoastersToolStripMenuItem")]
+		private ToolStripMenuItem _RoastersToolStripMenuItem;
+		[AccessedThroughProperty("BuyCoffeeToolStripMenuItem")]
+		private ToolStripMenuItem _BuyCoffeeToolStripMenuItem;
+		[AccessedThroughProperty("ProfileDesignerToolStripMenuItem")]
+		private ToolStripMenuItem _ProfileDesignerToolStripMenuItem;
+		[AccessedThroughProperty("PreferencesToolStripMenuItem")]
+		private ToolStripMenuItem _PreferencesToolStripMenuItem;
+		[AccessedThroughProperty("CleaningToolStripMenuItem")]
+		private ToolStripMenuItem _CleaningToolStripMenuItem;
+		[AccessedThroughProperty("CleaningCycleToolStripMenuItem")]
+		private ToolStripMenuItem _CleaningCycleToolStripMenuItem;
+		[AccessedThroughProperty("SuperCleanToolStripMenuItem")]
+		private ToolStripMenuItem _SuperCleanToolStripMenuItem;
+		[AccessedThroughProperty("HelpToolStripMenuItem")]
+		private ToolStripMenuItem _HelpToolStripMenuItem;
 		[AccessedThroughProperty("PageSetupDialog1")]
 		private PageSetupDialog _PageSetupDialog1;
 		[AccessedThroughProperty("DangerousTimer")]
@@ -166,6 +192,21 @@ namespace RoasterThingishV3
 			}
 		}
 
+		internal virtual ToolStripMenuItem ConnectToRoasterToolStripMenuItem
+		{
+			get { return _ConnectToRoasterToolStripMenuItem; }
+			[MethodImpl(MethodImplOptions.Synchronized)]
+			set
+			{
+				EventHandler handler = ConnectToRoasterToolStripMenuItem_Click;
+				if (_ConnectToRoasterToolStripMenuItem != null)
+					_ConnectToRoasterToolStripMenuItem.Click -= handler;
+				_ConnectToRoasterToolStripMenuItem = value;
+				if (_ConnectToRoasterToolStripMenuItem != null)
+					_ConnectToRoasterToolStripMenuItem.Click += handler;
+			}
+		}
+
 		internal virtual ToolStripMenuItem ResetAllTableSelectionsToolStripMenuItem
 		{
 			get { return _ResetAllTableSelectionsToolStripMenuItem; }
@@ -217,6 +258,154 @@ namespace RoasterThingishV3
 			set { _WindowSeparator = value; }
 		}
 
+		internal virtual ToolStripMenuItem ExportRoastsToolStripMenuItem
+		{
+			get { return _ExportRoastsToolStripMenuItem; }
+			[MethodImpl(MethodImplOptions.Synchronized)]
+			set
+			{
+				EventHandler handler = ExportRoastsToolStripMenuItem_Click;
+				if (_ExportRoastsToolStripMenuItem != null)
+					_ExportRoastsToolStripMenuItem.Click -= handler;
+				_ExportRoastsToolStripMenuItem = value;
+				if (_ExportRoastsToolStripMenuItem != null)
+					_ExportRoastsToolStripMenuItem.Click += handler;
+			}
+		}
+
+		internal virtual ToolStripMenuItem ViewToolStripMenuItem
+		{
+			get { return _ViewToolStripMenuItem; }
+			[MethodImpl(MethodImplOptions.Synchronized)]
+			set { _ViewToolStripMenuItem = value; }
+		}
+
+		internal virtual ToolStripMenuItem CoffeeListToolStripMenuItem
+		{
+			get { return _CoffeeListToolStripMenuItem; }
+			[MethodImpl(MethodImplOptions.Synchronized)]
+			set
+			{
+				EventHandler handler = CoffeeListToolStripMenuItem_Click;
+				if (_CoffeeListToolStripMenuItem != null)
+					_CoffeeListToolStripMenuItem.Click -= handler;
+				_CoffeeListToolStripMenuItem = value;
+				if (_CoffeeListToolStripMenuItem != null)
+					_CoffeeListToolStripMenuItem.Click += handler;
+			}
+		}
+
+		internal virtual ToolStripMenuItem RoastHistoryToolStripMenuItem
+		{
+			get { return _RoastHistoryToolStripMenuItem; }
+			[MethodImpl(MethodImplOptions.Synchronized)]
+			set
+			{
+				EventHandler handler = RoastHistoryToolStripMenuItem_Click;
+				if (_RoastHistoryToolStripMenuItem != null)
+					_RoastHistoryToolStripMenuItem.Click -= handler;
+				_RoastHistoryToolStripMenuItem = value;
+				if (_RoastHistoryToolStripMenuItem != null)
+					_RoastHistoryToolStripMenuItem.Click += handler;
+			}
+		}
+
+		internal virtual ToolStripMenuItem RoastersToolStripMenuItem
+		{
+			get { return _RoastersToolStripMenuItem; }
+			[MethodImpl(MethodImplOptions.Synchronized)]
+			set
+			{
+				EventHandler handler = RoastersToolStripMenuItem_Click;
+				if (_RoastersToolStripMenuItem != null)
+					_RoastersToolStripMenuItem.Click -= handler;
+				_RoastersToolStripMenuItem = value;
+				if (_RoastersToolStripMenuItem != null)
+					_RoastersToolStripMenuItem.Click += handler;
+			}
+		}
+
+		internal virtual ToolStripMenuItem BuyCoffeeToolStripMenuItem
+		{
+			get { return _BuyCoffeeToolStripMenuItem; }
+			[MethodImpl(MethodImplOptions.Synchronized)]
+			set
+			{
+				EventHandler handler = BuyCoffeeToolStripMenuItem_Click;
+				if (_BuyCoffeeToolStripMenuItem != null)
+					_BuyCoffeeToolStripMenuItem.Click -= handler;
+				_BuyCoffeeToolStripMenuItem = value;
+				if (_BuyCoffeeToolStripMenuItem != null)
+					_BuyCoffeeToolStripMenuItem.Click += handler;
+			}
+		}
+
+		internal virtual ToolStripMenuItem ProfileDesignerToolStripMenuItem
+		{
+			get { return _ProfileDesignerToolStripMenuItem; }
+			[MethodImpl(MethodImplOptions.Synchronized)]
+			set
+			{
+				EventHandler handler = ProfileDesignerToolStripMenuItem_Click;
+				if (_ProfileDesignerToolStripMenuItem != null)
+					_ProfileDesignerToolStripMenuItem.Click -= handler;
+				_ProfileDesignerToolStripMenuItem = value;
+				if (_ProfileDesignerToolStripMenuItem != null)
+					_ProfileDesignerToolStripMenuItem.Click += handler;
+			}
+		}
+
+		internal virtual ToolStripMenuItem PreferencesToolStripMenuItem
+		{
+			get { return _PreferencesToolStripMenuItem; }
+			[MethodImpl(MethodImplOptions.Synchronized)]
+			set
+			{
+				EventHandler handler = PreferencesToolStripMenuItem_Click;
+				if (_PreferencesToolStripMenuItem != null)
+					_PreferencesToolStripMenuItem.Click -= handler;
+				_PreferencesToolStripMenuItem = value;
+				if (_PreferencesToolStripMenuItem != null)
+					_PreferencesToolStripMenuItem.Click += handler;
+			}
+		}
+
+		internal virtual ToolStripMenuItem CleaningToolStripMenuItem
+		{
+			get { return _CleaningToolStripMenuItem; }
+			[MethodImpl(MethodImplOptions.Synchronized)]
+			set { _CleaningToolStripMenuItem = value; }
+		}
+
+		internal virtual ToolStripMenuItem CleaningCycleToolStripMenuItem
+		{
+			get { return _CleaningCycleToolStripMenuItem; }
+			[MethodImpl(MethodImplOptions.Synchronized)]
+			set { _CleaningCycleToolStripMenuItem = value; }
+		}
+
+		internal virtual ToolStripMenuItem SuperCleanToolStripMenuItem
+		{
+			get { return _SuperCleanToolStripMenuItem; }
+			[MethodImpl(MethodImplOptions.Synchronized)]
+			set { _SuperCleanToolStripMenuItem = value; }
+		}
+
+		internal virtual ToolStripMenuItem HelpToolStripMenuItem
+		{
+			get { return _HelpToolStripMenuItem; }
+			[MethodImpl(MethodImplOptions.Synchronized)]
+			set
+			{
+				EventHandler handler = HelpToolStripMenuItem_Click;
+				if (_HelpToolStripMenuItem != null)
+					_HelpToolStripMenuItem.Click -= handler;
+				_HelpToolStripMenuItem = value;
+				if (_HelpToolStripMenuItem != null)
+					_HelpToolStripMenuItem.Click += handler;
+			}
+		}
+
 		internal virtual PageSetupDialog PageSetupDialog1
 		{
 			get { return _PageSetupDialog1; }
@@ -266,23 +455,36 @@ namespace RoasterThingishV3
 			UtilitiesToolStripMenuItem = new ToolStripMenuItem();
 			TablesToolStripMenuItem = new ToolStripMenuItem();
 			DrumSpeedToolStripMenuItem = new ToolStripMenuItem();
+			ConnectToRoasterToolStripMenuItem = new ToolStripMenuItem();
 			ResetAllTableSelectionsToolStripMenuItem = new ToolStripMenuItem();
 			DangerousMenuItem = new ToolStripMenuItem();
 			WindowToolStripMenuItem = new ToolStripMenuItem();
 			CloseAllToolStripMenuItem = new ToolStripMenuItem();
 			WindowSeparator = new ToolStripSeparator();
+			ExportRoastsToolStripMenuItem = new ToolStripMenuItem();
+			ViewToolStripMenuItem = new ToolStripMenuItem();
+			CoffeeListToolStripMenuItem = new ToolStripMenuItem();
+			RoastHistoryToolStripMenuItem = new ToolStripMenuItem();
+			RoastersToolStripMenuItem = new ToolStripMenuItem();
+			BuyCoffeeToolStripMenuItem = new ToolStripMenuItem();
+			ProfileDesignerToolStripMenuItem = new ToolStripMenuItem();
+			PreferencesToolStripMenuItem = new ToolStripMenuItem();
+			CleaningToolStripMenuItem = new ToolStripMenuItem();
+			CleaningCycleToolStripMenuItem = new ToolStripMenuItem();
+			SuperCleanToolStripMenuItem = new ToolStripMenuItem();
+			HelpToolStripMenuItem = new ToolStripMenuItem();
 			WindowTabStrip = new ToolStrip();
 			PageSetupDialog1 = new PageSetupDialog();
 			DangerousTimer = new Timer(components);
 			MenuStrip1.SuspendLayout();
 			SuspendLayout();
-			MenuStrip1.Items.AddRange(new ToolStripItem[] { FileToolStripMenuItem, UtilitiesToolStripMenuItem, WindowToolStripMenuItem, DangerousMenuItem });
+			MenuStrip1.Items.AddRange(new ToolStripItem[] { FileToolStripMenuItem, ViewToolStripMenuItem, CleaningToolStripMenuItem, UtilitiesToolStripMenuItem, WindowToolStripMenuItem, HelpToolStripMenuItem, DangerousMenuItem });
 			MenuStrip1.Location = new Point(0, 0);
 			MenuStrip1.MdiWindowListItem = null;
 			MenuStrip1.Name = "MenuStrip1";
 			MenuStrip1.Size = new Size(1016, 24);
 			MenuStrip1.TabIndex = 0;
-			FileToolStripMenuItem.DropDownItems.AddRange(new ToolStripItem[] { NewDatabaseToolStripMenuItem, OpenDatabaseToolStripMenuItem, PageSetupToolStripMenuItem, ExitToolStripMenuItem });
+			FileToolStripMenuItem.DropDownItems.AddRange(new ToolStripItem[] { NewDatabaseToolStripMenuItem, OpenDatabaseToolStripMenuItem, ExportRoastsToolStripMenuItem, PageSetupToolStripMenuItem, ExitToolStripMenuItem });
 			FileToolStripMenuItem.Name = "FileToolStripMenuItem";
 			FileToolStripMenuItem.Text = "&File";
 			NewDatabaseToolStripMenuItem.Name = "NewDatabaseToolStripMenuItem";
@@ -293,13 +495,41 @@ namespace RoasterThingishV3
 			PageSetupToolStripMenuItem.Text = "Page set&up...";
 			ExitToolStripMenuItem.Name = "ExitToolStripMenuItem";
 			ExitToolStripMenuItem.Text = "E&xit";
-			UtilitiesToolStripMenuItem.DropDownItems.AddRange(new ToolStripItem[] { TablesToolStripMenuItem, DrumSpeedToolStripMenuItem, ResetAllTableSelectionsToolStripMenuItem });
+			ViewToolStripMenuItem.DropDownItems.AddRange(new ToolStripItem[] { CoffeeListToolStripMenuItem, RoastHistoryToolStripMenuItem, RoastersToolStripMenuItem, BuyCoffeeToolStripMenuItem, ProfileDesignerToolStripMenuItem });
+			CleaningToolStripMenuItem.DropDownItems.AddRange(new ToolStripItem[] { CleaningCycleToolStripMenuItem, SuperCleanToolStripMenuItem });
+			ExportRoastsToolStripMenuItem.Name = "ExportRoastsToolStripMenuItem";
+			ExportRoastsToolStripMenuItem.Text = "&Export Roasts...";
+			ViewToolStripMenuItem.Name = "ViewToolStripMenuItem";
+			ViewToolStripMenuItem.Text = "&View";
+			CoffeeListToolStripMenuItem.Name = "CoffeeListToolStripMenuItem";
+			CoffeeListToolStripMenuItem.Text = "&Coffee Inventory";
+			RoastHistoryToolStripMenuItem.Name = "RoastHistoryToolStripMenuItem";
+			RoastHistoryToolStripMenuItem.Text = "&Roast History";
+			RoastersToolStripMenuItem.Name = "RoastersToolStripMenuItem";
+			RoastersToolStripMenuItem.Text = "Roaste&rs";
+			BuyCoffeeToolStripMenuItem.Name = "BuyCoffeeToolStripMenuItem";
+			BuyCoffeeToolStripMenuItem.Text = "&Buy Coffee";
+			ProfileDesignerToolStripMenuItem.Name = "ProfileDesignerToolStripMenuItem";
+			ProfileDesignerToolStripMenuItem.Text = "&Profile Designer";
+			PreferencesToolStripMenuItem.Name = "PreferencesToolStripMenuItem";
+			PreferencesToolStripMenuItem.Text = "&Preferences";
+			CleaningToolStripMenuItem.Name = "CleaningToolStripMenuItem";
+			CleaningToolStripMenuItem.Text = "&Cleaning";
+			CleaningCycleToolStripMenuItem.Name = "CleaningCycleToolStripMenuItem";
+			CleaningCycleToolStripMenuItem.Text = "Cleaning Cycle Performed";
+			SuperCleanToolStripMenuItem.Name = "SuperCleanToolStripMenuItem";
+			SuperCleanToolStripMenuItem.Text = "Super Clean Performed";
+			HelpToolStripMenuItem.Name = "HelpToolStripMenuItem";
+			HelpToolStripMenuItem.Text = "&Help";
+			UtilitiesToolStripMenuItem.DropDownItems.AddRange(new ToolStripItem[] { PreferencesToolStripMenuItem, TablesToolStripMenuItem, DrumSpeedToolStripMenuItem, ConnectToRoasterToolStripMenuItem, ResetAllTableSelectionsToolStripMenuItem });
 			UtilitiesToolStripMenuItem.Name = "UtilitiesToolStripMenuItem";
 			UtilitiesToolStripMenuItem.Text = "&Utilities";
 			TablesToolStripMenuItem.Name = "TablesToolStripMenuItem";
 			TablesToolStripMenuItem.Text = "&Tables";
 			DrumSpeedToolStripMenuItem.Name = "DrumSpeedToolStripMenuItem";
 			DrumSpeedToolStripMenuItem.Text = "&Drum Speed";
+			ConnectToRoasterToolStripMenuItem.Name = "ConnectToRoasterToolStripMenuItem";
+			ConnectToRoasterToolStripMenuItem.Text = "Connect to Roaster";
 			ResetAllTableSelectionsToolStripMenuItem.Name = "ResetAllTableSelectionsToolStripMenuItem";
 			ResetAllTableSelectionsToolStripMenuItem.Text = "Forget all Table Settings";
 			DangerousMenuItem.ForeColor = Color.Red;

@@ -5,6 +5,7 @@ using System.Text;
 using System.Windows.Forms;
 using Microsoft.VisualBasic;
 using Microsoft.VisualBasic.CompilerServices;
+using VistaDB.Provider;
 
 namespace RoasterThingishV3
 {
@@ -16,6 +17,10 @@ namespace RoasterThingishV3
 		public string UserName;
 		public string DataFile;
 		public bool EditRoasters;
+		// the roaster boards, one per port in setting SerialPorts (elements may be null), and the acaia scale
+		public SerialInterface[] SerialInterfaces = new SerialInterface[1];
+		public int SerialCount;
+		public System.IO.Ports.SerialPort acaiaPort;
 
 		public BradarexForm()
 		{
@@ -59,6 +64,7 @@ namespace RoasterThingishV3
 			BTFunctions.LoadConfig(ConnectionString);
 			Text = "RoasterThing - " + UserName;
 			WindowTabStrip.Visible = BTFunctions.GetBoolean("ILikeTabs", ConnectionString, true);
+			UpdateCleaningMenus();
 		}
 
 		// The text at a vendor's URL (catalogue XML, RSS feed), "ERROR" when it can't be had.
@@ -89,8 +95,85 @@ namespace RoasterThingishV3
 			OpenDataFile(FileName);
 		}
 
+		// Opens a SerialInterface on each port in setting SerialPorts (names split by "~" or blanks) that has no live
+		// one yet, its window minimized; true when a board answers.
+		public bool OpenSerial()
+		{
+			string[] Ports = BTFunctions.GetString("SerialPorts", ConnectionString, " ").Split(new char[] { '~', ' ' }, StringSplitOptions.RemoveEmptyEntries);
+			SerialCount = Ports.Length;
+			if (SerialInterfaces.Length < SerialCount)
+				Array.Resize(ref SerialInterfaces, SerialCount);
+			bool Answered = false;
+			int i;
+			for (i = 0; i < SerialCount; i++)
+			{
+				SerialInterface Board = SerialInterfaces[i];
+				if (i == 0)
+					Board = My.MyProject.Forms.SerialInterface;
+				else if (Board == null || Board.IsDisposed)
+					Board = new SerialInterface();
+				if (!Board.ImAlive)
+				{
+					Board.ConnectionString = ConnectionString;
+					if (Board.OpenPort(Ports[i]) && !Board.Visible)
+					{
+						Board.MdiParent = this;
+						Board.WindowState = FormWindowState.Minimized;
+						Board.Show();
+					}
+				}
+				SerialInterfaces[i] = Board;
+				Answered = Answered | Board.ImAlive;
+			}
+			return Answered;
+		}
+
+		private void ConnectToRoasterToolStripMenuItem_Click(object sender, EventArgs e)
+		{
+			if (!OpenSerial())
+			{
+				Interaction.MsgBox("No roaster answered on the serial ports of setting SerialPorts (\"" + BTFunctions.GetString("SerialPorts", ConnectionString, " ").Trim() + "\").", MsgBoxStyle.Information, "Connect to Roaster");
+				return;
+			}
+			foreach (SerialInterface Board in SerialInterfaces)
+			{
+				if (Board != null && Board.ImAlive)
+				{
+					Board.WindowState = FormWindowState.Normal;
+					Board.BringToFront();
+				}
+			}
+		}
+
+		// Opens acaiaPort on PortName, or on the port that setting acaiaPort names when PortName is "None".
+		public bool Startacaia(string PortName)
+		{
+			if (Operators.CompareString(PortName, "None", false) == 0)
+				PortName = BTFunctions.GetString("acaiaPort", ConnectionString, "None").Trim();
+			try
+			{
+				if (acaiaPort != null && acaiaPort.IsOpen && Operators.CompareString(acaiaPort.PortName, PortName, false) == 0)
+					return true;
+				if (acaiaPort != null)
+					acaiaPort.Dispose();
+				acaiaPort = new System.IO.Ports.SerialPort(PortName, 9600);
+				acaiaPort.NewLine = "\n";
+				acaiaPort.ReadTimeout = 2000;
+				acaiaPort.Open();
+				return true;
+			}
+			catch (Exception ex)
+			{
+				ProjectData.SetProjectError(ex);
+				ProjectData.ClearProjectError();
+			}
+			return false;
+		}
+
 		private void NewDatabaseToolStripMenuItem_Click(object sender, EventArgs e)
 		{
+			if (!BradarexFunctions.CloseAllForms())
+				return;
 			using (SaveFileDialog dialog = new SaveFileDialog())
 			{
 				dialog.Title = "New coffee database";
@@ -102,6 +185,8 @@ namespace RoasterThingishV3
 
 		private void OpenDatabaseToolStripMenuItem_Click(object sender, EventArgs e)
 		{
+			if (!BradarexFunctions.CloseAllForms())
+				return;
 			using (OpenFileDialog dialog = new OpenFileDialog())
 			{
 				dialog.Title = "Open coffee database";
@@ -132,14 +217,8 @@ namespace RoasterThingishV3
 
 		private void TablesToolStripMenuItem_Click(object sender, EventArgs e)
 		{
-			foreach (Form F in MdiChildren)
-			{
-				if (F is TableList)
-				{
-					F.BringToFront();
-					return;
-				}
-			}
+			if (BringToFrontIfOpen(typeof(TableList)))
+				return;
 			TableList f = new TableList();
 			f.MdiParent = this;
 			f.ConnectionString = ConnectionString;
@@ -158,10 +237,142 @@ namespace RoasterThingishV3
 
 		private void ResetAllTableSelectionsToolStripMenuItem_Click(object sender, EventArgs e)
 		{
+			BradarexFunctions.ResetGridSelections("CoffeeInventory", ConnectionString);
+			BradarexFunctions.ResetGridSelections("RoastHistory", ConnectionString);
 		}
 
 		private void CloseAllToolStripMenuItem_Click(object sender, EventArgs e)
 		{
+			BradarexFunctions.CloseAllForms();
+		}
+
+		private void ExportRoastsToolStripMenuItem_Click(object sender, EventArgs e)
+		{
+			BradarexFunctions.RoastCSVexport(ConnectionString);
+		}
+
+		private void HelpToolStripMenuItem_Click(object sender, EventArgs e)
+		{
+			BradarexFunctions.HelpMePlease();
+		}
+
+		private bool BringToFrontIfOpen(Type FormType)
+		{
+			foreach (Form F in MdiChildren)
+			{
+				if (F.GetType() == FormType)
+				{
+					F.BringToFront();
+					return true;
+				}
+			}
+			return false;
+		}
+
+		private void CoffeeListToolStripMenuItem_Click(object sender, EventArgs e)
+		{
+			if (BringToFrontIfOpen(typeof(CoffeeList)))
+				return;
+			CoffeeList f = new CoffeeList();
+			f.MdiParent = this;
+			f.ConnectionString = ConnectionString;
+			f.UserName = UserName;
+			f.Show();
+		}
+
+		private void RoastHistoryToolStripMenuItem_Click(object sender, EventArgs e)
+		{
+			if (BringToFrontIfOpen(typeof(RoastList)))
+				return;
+			RoastList f = new RoastList();
+			f.MdiParent = this;
+			f.ConnectionString = ConnectionString;
+			f.UserName = UserName;
+			f.EditRoasters = EditRoasters;
+			f.Show();
+		}
+
+		private void RoastersToolStripMenuItem_Click(object sender, EventArgs e)
+		{
+			if (BringToFrontIfOpen(typeof(RoasterList)))
+				return;
+			RoasterList f = new RoasterList();
+			f.MdiParent = this;
+			f.ConnectionString = ConnectionString;
+			f.UserName = UserName;
+			f.Show();
+		}
+
+		private void BuyCoffeeToolStripMenuItem_Click(object sender, EventArgs e)
+		{
+			if (BringToFrontIfOpen(typeof(BuyCoffee)))
+				return;
+			BuyCoffee f = new BuyCoffee();
+			f.MdiParent = this;
+			f.ConnectionString = ConnectionString;
+			f.Show();
+		}
+
+		private void ProfileDesignerToolStripMenuItem_Click(object sender, EventArgs e)
+		{
+			if (BringToFrontIfOpen(typeof(ProfileDesigner)))
+				return;
+			ProfileDesigner f = new ProfileDesigner();
+			f.MdiParent = this;
+			f.ConnectionString = ConnectionString;
+			f.UserName = UserName;
+			f.Show();
+		}
+
+		private void PreferencesToolStripMenuItem_Click(object sender, EventArgs e)
+		{
+			if (BringToFrontIfOpen(typeof(Preferences)))
+				return;
+			Preferences f = new Preferences();
+			f.MdiParent = this;
+			f.ConnectionString = ConnectionString;
+			f.UserName = UserName;
+			f.Show();
+		}
+
+		// The Cleaning menu: the roasters in use, to record a cleaning cycle or a super clean.
+		public void UpdateCleaningMenus()
+		{
+			CleaningCycleToolStripMenuItem.DropDownItems.Clear();
+			SuperCleanToolStripMenuItem.DropDownItems.Clear();
+			try
+			{
+				using (VistaDBConnection con = new VistaDBConnection(ConnectionString))
+				{
+					con.Open();
+					using (VistaDBCommand cmd = new VistaDBCommand("select Roaster from Roasters where inUse = TRUE order by Roaster", con))
+					{
+						using (VistaDBDataReader rdr = cmd.ExecuteReader())
+						{
+							while (rdr.Read())
+							{
+								CleaningCycleToolStripMenuItem.DropDownItems.Add(rdr.GetString(0).Trim(), null, CleaningCycle_Click);
+								SuperCleanToolStripMenuItem.DropDownItems.Add(rdr.GetString(0).Trim(), null, SuperClean_Click);
+							}
+						}
+					}
+				}
+			}
+			catch (Exception ex)
+			{
+				ProjectData.SetProjectError(ex);
+				ProjectData.ClearProjectError();
+			}
+		}
+
+		private void CleaningCycle_Click(object sender, EventArgs e)
+		{
+			BradarexFunctions.CleaningCyclePerformed(((ToolStripItem)sender).Text, ConnectionString, UserName);
+		}
+
+		private void SuperClean_Click(object sender, EventArgs e)
+		{
+			BradarexFunctions.SuperCleaningCyclePerformed(((ToolStripItem)sender).Text, ConnectionString, UserName);
 		}
 
 		private void DangerousTimer_Tick(object sender, EventArgs e)

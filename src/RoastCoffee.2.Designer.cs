@@ -411,10 +411,12 @@ namespace RoasterThingishV3
                 return false;
             }
             if ((!RoasterThingishV3.My.MyProject.Forms.BradarexForm.SerialInterfaces[0].ImAlive)) {
-                this.SerialConnection.Close();
+                RoasterThingishV3.My.MyProject.Forms.BradarexForm.SerialInterfaces[0].Close();
                 return false;
             }
             this.SerialConnection = RoasterThingishV3.My.MyProject.Forms.BradarexForm.SerialInterfaces[0];
+            this.SerialConnection.Timer2.Tick -= this.SerialConnection_Tick;
+            this.SerialConnection.Timer2.Tick += this.SerialConnection_Tick;
             this.SerialConnection.LoadLabels(this.ThisRoast.RoasterID);
             if (!this.BTGraph1.TemperatureLists.ContainsKey("1")) {
                 RoasterThingishV3.TemperatureLog loglist;

@@ -6,7 +6,7 @@ namespace RoasterThingishV3.My
 {
 	// VB's My.MyProject: the default instance of each form that the files reach as MyProject.Forms.X
 	// (a new one when there is none yet or the last one was closed and disposed).
-	internal static partial class MyProject
+	internal static class MyProject
 	{
 		private static readonly MyForms m_MyFormsObjectProvider = new MyForms();
 
@@ -16,7 +16,7 @@ namespace RoasterThingishV3.My
 		}
 
 		[EditorBrowsable(EditorBrowsableState.Never)]
-		internal sealed partial class MyForms
+		internal sealed class MyForms
 		{
 			private static T Create__Instance__<T>(T Instance) where T : Form, new()
 			{
@@ -86,6 +86,41 @@ namespace RoasterThingishV3.My
 			{
 				get { m_HiThere = Create__Instance__(m_HiThere); return m_HiThere; }
 				set { if (value != m_HiThere) Dispose__Instance__(ref m_HiThere); }
+			}
+
+			public SerialInterface m_SerialInterface;
+			public SerialInterface SerialInterface
+			{
+				get { m_SerialInterface = Create__Instance__(m_SerialInterface); return m_SerialInterface; }
+				set { if (value != m_SerialInterface) Dispose__Instance__(ref m_SerialInterface); }
+			}
+
+			public SuperClean m_SuperClean;
+			public SuperClean SuperClean
+			{
+				get { m_SuperClean = Create__Instance__(m_SuperClean); return m_SuperClean; }
+				set { if (value != m_SuperClean) Dispose__Instance__(ref m_SuperClean); }
+			}
+
+			public CuppingForm m_CuppingForm;
+			public CuppingForm CuppingForm
+			{
+				get { m_CuppingForm = Create__Instance__(m_CuppingForm); return m_CuppingForm; }
+				set { if (value != m_CuppingForm) Dispose__Instance__(ref m_CuppingForm); }
+			}
+
+			public LabelDesign m_LabelDesign;
+			public LabelDesign LabelDesign
+			{
+				get { m_LabelDesign = Create__Instance__(m_LabelDesign); return m_LabelDesign; }
+				set { if (value != m_LabelDesign) Dispose__Instance__(ref m_LabelDesign); }
+			}
+
+			public ManualEnterRoast m_ManualEnterRoast;
+			public ManualEnterRoast ManualEnterRoast
+			{
+				get { m_ManualEnterRoast = Create__Instance__(m_ManualEnterRoast); return m_ManualEnterRoast; }
+				set { if (value != m_ManualEnterRoast) Dispose__Instance__(ref m_ManualEnterRoast); }
 			}
 		}
 	}
