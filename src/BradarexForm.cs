@@ -34,6 +34,8 @@ namespace RoasterThingishV3
 
 		private void BradarexForm_Shown(object sender, EventArgs e)
 		{
+			if (!ConnectionString.Equals(""))
+				return;
 			string LastFile = Interaction.GetSetting("RoasterThing", "data", "datapath5", "").Trim();
 			if (!LastFile.Equals("") && File.Exists(LastFile))
 			{
