@@ -84,9 +84,7 @@ namespace RoasterThingishV3
                 iSize = 11;
                 this.StartButton.Text = "PreHeat";
             }
-            using (System.Drawing.Font newFont = new System.Drawing.Font(this.StartButton.Font.Name, iSize, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point)) {
-                this.StartButton.Font = newFont;
-            }
+            this.StartButton.Font = new System.Drawing.Font(this.StartButton.Font.Name, iSize, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point);
             this.BTGraph1.PreHeatLevel = this.PreheatLevel.Text;
             this.PictureBox1.Invalidate();
         }

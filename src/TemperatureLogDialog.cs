@@ -85,7 +85,7 @@ namespace RoasterThingishV3
             float graphdur = BtGraph1.Duration;
             LogLastButton.Text = LoggingButton.Text;
             delta_t = Convert.ToSingle(Decimal.Subtract(RoastTemp.Value, LastMark)) / (graphdur - Lasttime) * 60f;
-            Temperature = LastMark;
+            Temperature = Convert.ToInt32(RoastTemp.Value);
             LastMark = Convert.ToInt32(RoastTemp.Value);
             if (Log.AddPoint((float)BtGraph1.Duration, GetTemperature, delta_t))
             {

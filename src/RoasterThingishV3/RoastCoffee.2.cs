@@ -87,10 +87,7 @@ namespace RoasterThingishV3
                 {
                     BTGraph1.PreHeating = true;
                     StartButton.Text = "Start";
-                    using (Font myFont = new Font(StartButton.Font.Name, (float)13, FontStyle.Bold))
-                    {
-                        StartButton.Font = myFont;
-                    }
+                    StartButton.Font = new Font(StartButton.Font.Name, (float)13, FontStyle.Bold);
                     PreheatLevel.Enabled = false;
                     RoastButtons1.Changed = true;
                     if (((SerialConnection != null) && SerialConnection.ImAlive))

@@ -31,6 +31,11 @@ namespace RoasterThingishV3
             BTGraph1.TargetRoast = ThisRoast.RoastLevel;
             BTGraph1.StartSec = StartSec;
             BTGraph1.AddSec = AddSec;
+            // a duplicated roast's logs (numbered 50 and up): the earlier roast's lines on the graph, not saved again
+            foreach (TemperatureLog log in ThisRoast.TemperatureList.Values)
+            {
+                BTGraph1.TemperatureLists.Add(log.GetListNumber.ToString(), log);
+            }
             BTFunctions.NotifyUpdate += BTGraph1.UpdatePens;
             BTFunctions.NotifyUpdate += InvalidateGraph;
             using (VistaDBConnection con = new VistaDBConnection(ConnectionString))
@@ -45,7 +50,7 @@ namespace RoasterThingishV3
                     BTFunctions.LoadComboBox(ActualRoastBox, 110, ActualRoastBox.Text.Trim(), cmd);
                     cmd.Parameters.Clear();
                     cmd.Parameters.Add("CoffeeUnique", CoffeeUnique);
-                    cmd.CommandText = "select top 1 RoastNotes from Roasts where CoffeeUnique = @CoffeeUnique order by RoastDate desc";
+                    cmd.CommandText = "select top 1 Notes from Roasts where CoffeeUnique = @CoffeeUnique order by RoastDate desc";
                     LastRoastNotesBox.Text = Conversions.ToString(cmd.ExecuteScalar());
                 }
             }

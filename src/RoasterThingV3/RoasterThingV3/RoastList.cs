@@ -952,6 +952,9 @@ namespace RoasterThingishV3
 				RoastGrid.Columns.Add("UniqueID", "UniqueID");
 				RoastGrid.Columns[RoastGrid.ColumnCount - 1].DataPropertyName = "UniqueID";
 				RoastGrid.Columns[RoastGrid.ColumnCount - 1].Visible = false;
+				// Mono's DataGridView fills only the columns it had when bound: bind again now that they exist
+				RoastGrid.DataSource = null;
+				RoastGrid.DataSource = RoastListBindingSource;
 				_SaveGrid = false;
 			}
 			RoasterThingishV3.My.MyProject.Forms.BradarexForm.WindowTabListChange(Text, Text);
