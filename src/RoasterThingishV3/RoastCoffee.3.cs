@@ -113,8 +113,8 @@ namespace RoasterThingishV3
             if (this.OpenSerial())
             {
                 this.SerialLoggingPanel.Visible = true;
-                this.Temperature1.ForeColor = Color.FromArgb(BTFunctions.GetInteger("Temperature1", this.ConnectionString, -65536));
-                this.Temperature2.ForeColor = Color.FromArgb(BTFunctions.GetInteger("Temperature2", this.ConnectionString, -65536));
+                this.Temperature1.ForeColor = Color.FromArgb(BTFunctions.GetColorNumber("Temperature1", this.ConnectionString, -65536));
+                this.Temperature2.ForeColor = Color.FromArgb(BTFunctions.GetColorNumber("Temperature2", this.ConnectionString, -65536));
                 My.MyProject.Forms.BradarexForm.SerialInterfaces[0].Timer2.Enabled = true;
             }
             else
@@ -146,7 +146,6 @@ namespace RoasterThingishV3
                     }
                     if (str.Contains("GW") | str.Contains("NW"))
                     {
-                        str = str.Substring(0, 8).Replace("-", "").Trim();
                         if (str.Contains("oz"))
                         {
                             this.UnitsListBox.SelectedIndex = 1;
@@ -155,6 +154,7 @@ namespace RoasterThingishV3
                         {
                             this.UnitsListBox.SelectedIndex = 3;
                         }
+                        str = str.Substring(0, 8).Replace("-", "").Trim();
                         this.StartWeightBox.SetText(Conversions.ToDouble(str));
                     }
                 }
@@ -191,7 +191,6 @@ namespace RoasterThingishV3
                     }
                     if (str.Contains("GW") | str.Contains("NW"))
                     {
-                        str = str.Substring(0, 8).Replace("-", "").Trim();
                         if (str.Contains("oz"))
                         {
                             this.UnitsListBox.SelectedIndex = 1;
@@ -200,6 +199,7 @@ namespace RoasterThingishV3
                         {
                             this.UnitsListBox.SelectedIndex = 3;
                         }
+                        str = str.Substring(0, 8).Replace("-", "").Trim();
                         this.EndWeightBox.SetText(Conversions.ToDouble(str));
                         this.UpdateChange();
                     }
