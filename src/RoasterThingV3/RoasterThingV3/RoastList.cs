@@ -376,6 +376,7 @@ namespace RoasterThingishV3
 				DataGridViewColumnEventHandler value7 = RoastGrid_GridChanged;
 				DataGridViewColumnEventHandler value8 = RoastGrid_GridChanged;
 				EventHandler value9 = RoastGrid_Sorted;
+				// Mono's DataGridView raises no CellContentDoubleClick for text cells: the filter follows CellDoubleClick
 				DataGridViewCellEventHandler value10 = RoastGrid_CellContentDoubleClick;
 				if (_RoastGrid != null) {
 					_RoastGrid.CellMouseClick -= value1;
@@ -387,7 +388,7 @@ namespace RoasterThingishV3
 					_RoastGrid.ColumnRemoved -= value7;
 					_RoastGrid.ColumnHeaderCellChanged -= value8;
 					_RoastGrid.Sorted -= value9;
-					_RoastGrid.CellContentDoubleClick -= value10;
+					_RoastGrid.CellDoubleClick -= value10;
 				}
 				_RoastGrid = value;
 				if (_RoastGrid != null) {
@@ -400,7 +401,7 @@ namespace RoasterThingishV3
 					_RoastGrid.ColumnRemoved += value7;
 					_RoastGrid.ColumnHeaderCellChanged += value8;
 					_RoastGrid.Sorted += value9;
-					_RoastGrid.CellContentDoubleClick += value10;
+					_RoastGrid.CellDoubleClick += value10;
 				}
 			}
 		}
