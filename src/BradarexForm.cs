@@ -72,7 +72,7 @@ namespace RoasterThingishV3
 		}
 
 		// Opens a SerialInterface on each port in setting SerialPorts (names split by "~" or blanks) that has no live
-		// one yet, its window minimized; true when a board answers.
+		// one yet, and shows its window; true when a board answers.
 		public bool OpenSerial()
 		{
 			string[] Ports = BTFunctions.GetString("SerialPorts", ConnectionString, " ").Split(new char[] { '~', ' ' }, StringSplitOptions.RemoveEmptyEntries);
@@ -94,7 +94,6 @@ namespace RoasterThingishV3
 					if (Board.OpenPort(Ports[i]) && !Board.Visible)
 					{
 						Board.MdiParent = this;
-						Board.WindowState = FormWindowState.Minimized;
 						Board.Show();
 					}
 				}

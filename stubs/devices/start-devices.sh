@@ -8,9 +8,9 @@ here=$(cd "$(dirname "$0")" && pwd)
 folder=$(cd "${1:-$here/../../src/bin/Debug/net48}" && pwd)
 mkdir -p "$here/bin"
 gcc -shared -fPIC -O2 -o "$here/bin/ptyshim.so" "$here/ptyshim.c" -ldl
-python3 "$here/board.py" "$folder/COM7" </dev/null &
+python3 "$here/board.py" "$folder/COM7" </dev/null >"$here/bin/board.log" 2>&1 &
 board=$!
-python3 "$here/scale.py" "$folder/COM8" "${2:-250}" </dev/null &
+python3 "$here/scale.py" "$folder/COM8" "${2:-250}" </dev/null >"$here/bin/scale.log" 2>&1 &
 scale=$!
 sleep 1
 echo "board on $folder/COM7 (setting SerialPorts COM7), scale on $folder/COM8 (setting acaiaPort COM8)"
