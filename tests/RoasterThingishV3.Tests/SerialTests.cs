@@ -116,6 +116,25 @@ namespace RoasterThingishV3.Tests
 		}
 
 		[Fact]
+		public void OutputsTakeTheRoastersNames()
+		{
+			using (VistaDB.Provider.VistaDBConnection con = new VistaDB.Provider.VistaDBConnection(Main.ConnectionString))
+			{
+				con.Open();
+				using (VistaDB.Provider.VistaDBCommand cmd = new VistaDB.Provider.VistaDBCommand("insert into Roasters (Roaster, PWMOne, Output7) values ('Behmor', 'Heat', 'Cooling')", con))
+					cmd.ExecuteNonQuery();
+			}
+			using (SerialInterface board = new SerialInterface())
+			{
+				board.ConnectionString = Main.ConnectionString;
+				board.LoadLabels(1);
+				Assert.Equal("Heat", board.PWM0Label.Text);
+				Assert.Equal("Cooling", board.Pin7Check.Text);
+				Assert.Equal("Pin 5", board.Pin5Check.Text);
+			}
+		}
+
+		[Fact]
 		public void NoBoardOnThePort()
 		{
 			BTFunctions.PutString("SerialPorts", Main.ConnectionString, Path.Combine(Folder, "COM9"));
