@@ -1,8 +1,11 @@
 using System;
 using System.IO;
+using System.Net;
+using System.Text;
 using System.Windows.Forms;
 using Microsoft.VisualBasic;
 using Microsoft.VisualBasic.CompilerServices;
+using VistaDB.Provider;
 
 namespace RoasterThingishV3
 {
@@ -61,6 +64,27 @@ namespace RoasterThingishV3
 			BTFunctions.LoadConfig(ConnectionString);
 			Text = "RoasterThing - " + UserName;
 			WindowTabStrip.Visible = BTFunctions.GetBoolean("ILikeTabs", ConnectionString, true);
+			UpdateCleaningMenus();
+		}
+
+		// The text at a vendor's URL (catalogue XML, RSS feed), "ERROR" when it can't be had.
+		// WebClient goes through the proxy named by the standard http_proxy variable, when it is set.
+		public string Download(string url)
+		{
+			try
+			{
+				using (WebClient client = new WebClient())
+				{
+					client.Encoding = Encoding.UTF8;
+					return client.DownloadString(url);
+				}
+			}
+			catch (Exception ex)
+			{
+				ProjectData.SetProjectError(ex);
+				ProjectData.ClearProjectError();
+				return "ERROR";
+			}
 		}
 
 		public void NewDataFile(string FileName)
@@ -147,6 +171,8 @@ namespace RoasterThingishV3
 
 		private void NewDatabaseToolStripMenuItem_Click(object sender, EventArgs e)
 		{
+			if (!BradarexFunctions.CloseAllForms())
+				return;
 			using (SaveFileDialog dialog = new SaveFileDialog())
 			{
 				dialog.Title = "New coffee database";
@@ -158,6 +184,8 @@ namespace RoasterThingishV3
 
 		private void OpenDatabaseToolStripMenuItem_Click(object sender, EventArgs e)
 		{
+			if (!BradarexFunctions.CloseAllForms())
+				return;
 			using (OpenFileDialog dialog = new OpenFileDialog())
 			{
 				dialog.Title = "Open coffee database";
@@ -188,14 +216,8 @@ namespace RoasterThingishV3
 
 		private void TablesToolStripMenuItem_Click(object sender, EventArgs e)
 		{
-			foreach (Form F in MdiChildren)
-			{
-				if (F is TableList)
-				{
-					F.BringToFront();
-					return;
-				}
-			}
+			if (BringToFrontIfOpen(typeof(TableList)))
+				return;
 			TableList f = new TableList();
 			f.MdiParent = this;
 			f.ConnectionString = ConnectionString;
@@ -214,10 +236,142 @@ namespace RoasterThingishV3
 
 		private void ResetAllTableSelectionsToolStripMenuItem_Click(object sender, EventArgs e)
 		{
+			BradarexFunctions.ResetGridSelections("CoffeeInventory", ConnectionString);
+			BradarexFunctions.ResetGridSelections("RoastHistory", ConnectionString);
 		}
 
 		private void CloseAllToolStripMenuItem_Click(object sender, EventArgs e)
 		{
+			BradarexFunctions.CloseAllForms();
+		}
+
+		private void ExportRoastsToolStripMenuItem_Click(object sender, EventArgs e)
+		{
+			BradarexFunctions.RoastCSVexport(ConnectionString);
+		}
+
+		private void HelpToolStripMenuItem_Click(object sender, EventArgs e)
+		{
+			BradarexFunctions.HelpMePlease();
+		}
+
+		private bool BringToFrontIfOpen(Type FormType)
+		{
+			foreach (Form F in MdiChildren)
+			{
+				if (F.GetType() == FormType)
+				{
+					F.BringToFront();
+					return true;
+				}
+			}
+			return false;
+		}
+
+		private void CoffeeListToolStripMenuItem_Click(object sender, EventArgs e)
+		{
+			if (BringToFrontIfOpen(typeof(CoffeeList)))
+				return;
+			CoffeeList f = new CoffeeList();
+			f.MdiParent = this;
+			f.ConnectionString = ConnectionString;
+			f.UserName = UserName;
+			f.Show();
+		}
+
+		private void RoastHistoryToolStripMenuItem_Click(object sender, EventArgs e)
+		{
+			if (BringToFrontIfOpen(typeof(RoastList)))
+				return;
+			RoastList f = new RoastList();
+			f.MdiParent = this;
+			f.ConnectionString = ConnectionString;
+			f.UserName = UserName;
+			f.EditRoasters = EditRoasters;
+			f.Show();
+		}
+
+		private void RoastersToolStripMenuItem_Click(object sender, EventArgs e)
+		{
+			if (BringToFrontIfOpen(typeof(RoasterList)))
+				return;
+			RoasterList f = new RoasterList();
+			f.MdiParent = this;
+			f.ConnectionString = ConnectionString;
+			f.UserName = UserName;
+			f.Show();
+		}
+
+		private void BuyCoffeeToolStripMenuItem_Click(object sender, EventArgs e)
+		{
+			if (BringToFrontIfOpen(typeof(BuyCoffee)))
+				return;
+			BuyCoffee f = new BuyCoffee();
+			f.MdiParent = this;
+			f.ConnectionString = ConnectionString;
+			f.Show();
+		}
+
+		private void ProfileDesignerToolStripMenuItem_Click(object sender, EventArgs e)
+		{
+			if (BringToFrontIfOpen(typeof(ProfileDesigner)))
+				return;
+			ProfileDesigner f = new ProfileDesigner();
+			f.MdiParent = this;
+			f.ConnectionString = ConnectionString;
+			f.UserName = UserName;
+			f.Show();
+		}
+
+		private void PreferencesToolStripMenuItem_Click(object sender, EventArgs e)
+		{
+			if (BringToFrontIfOpen(typeof(Preferences)))
+				return;
+			Preferences f = new Preferences();
+			f.MdiParent = this;
+			f.ConnectionString = ConnectionString;
+			f.UserName = UserName;
+			f.Show();
+		}
+
+		// The Cleaning menu: the roasters in use, to record a cleaning cycle or a super clean.
+		public void UpdateCleaningMenus()
+		{
+			CleaningCycleToolStripMenuItem.DropDownItems.Clear();
+			SuperCleanToolStripMenuItem.DropDownItems.Clear();
+			try
+			{
+				using (VistaDBConnection con = new VistaDBConnection(ConnectionString))
+				{
+					con.Open();
+					using (VistaDBCommand cmd = new VistaDBCommand("select Roaster from Roasters where inUse = TRUE order by Roaster", con))
+					{
+						using (VistaDBDataReader rdr = cmd.ExecuteReader())
+						{
+							while (rdr.Read())
+							{
+								CleaningCycleToolStripMenuItem.DropDownItems.Add(rdr.GetString(0).Trim(), null, CleaningCycle_Click);
+								SuperCleanToolStripMenuItem.DropDownItems.Add(rdr.GetString(0).Trim(), null, SuperClean_Click);
+							}
+						}
+					}
+				}
+			}
+			catch (Exception ex)
+			{
+				ProjectData.SetProjectError(ex);
+				ProjectData.ClearProjectError();
+			}
+		}
+
+		private void CleaningCycle_Click(object sender, EventArgs e)
+		{
+			BradarexFunctions.CleaningCyclePerformed(((ToolStripItem)sender).Text, ConnectionString, UserName);
+		}
+
+		private void SuperClean_Click(object sender, EventArgs e)
+		{
+			BradarexFunctions.SuperCleaningCyclePerformed(((ToolStripItem)sender).Text, ConnectionString, UserName);
 		}
 
 		private void DangerousTimer_Tick(object sender, EventArgs e)
