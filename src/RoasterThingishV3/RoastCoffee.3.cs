@@ -146,7 +146,7 @@ namespace RoasterThingishV3
                     }
                     if (str.Contains("GW") | str.Contains("NW"))
                     {
-                        str = str.Substring(0, 8).Replace("-", "").Trim();
+                        string weight = str.Substring(0, 8).Replace("-", "").Trim();
                         if (str.Contains("oz"))
                         {
                             this.UnitsListBox.SelectedIndex = 1;
@@ -155,7 +155,7 @@ namespace RoasterThingishV3
                         {
                             this.UnitsListBox.SelectedIndex = 3;
                         }
-                        this.StartWeightBox.SetText(Conversions.ToDouble(str));
+                        this.StartWeightBox.SetText(Conversions.ToDouble(weight));
                     }
                 }
                 catch (Exception exception1)
@@ -191,7 +191,7 @@ namespace RoasterThingishV3
                     }
                     if (str.Contains("GW") | str.Contains("NW"))
                     {
-                        str = str.Substring(0, 8).Replace("-", "").Trim();
+                        string weight = str.Substring(0, 8).Replace("-", "").Trim();
                         if (str.Contains("oz"))
                         {
                             this.UnitsListBox.SelectedIndex = 1;
@@ -200,7 +200,7 @@ namespace RoasterThingishV3
                         {
                             this.UnitsListBox.SelectedIndex = 3;
                         }
-                        this.EndWeightBox.SetText(Conversions.ToDouble(str));
+                        this.EndWeightBox.SetText(Conversions.ToDouble(weight));
                         this.UpdateChange();
                     }
                 }
