@@ -146,6 +146,7 @@ namespace RoasterThingishV3
                     }
                     if (str.Contains("GW") | str.Contains("NW"))
                     {
+                        string weight = str.Substring(0, 8).Replace("-", "").Trim();
                         if (str.Contains("oz"))
                         {
                             this.UnitsListBox.SelectedIndex = 1;
@@ -154,8 +155,7 @@ namespace RoasterThingishV3
                         {
                             this.UnitsListBox.SelectedIndex = 3;
                         }
-                        str = str.Substring(0, 8).Replace("-", "").Trim();
-                        this.StartWeightBox.SetText(Conversions.ToDouble(str));
+                        this.StartWeightBox.SetText(Conversions.ToDouble(weight));
                     }
                 }
                 catch (Exception exception1)
@@ -191,6 +191,7 @@ namespace RoasterThingishV3
                     }
                     if (str.Contains("GW") | str.Contains("NW"))
                     {
+                        string weight = str.Substring(0, 8).Replace("-", "").Trim();
                         if (str.Contains("oz"))
                         {
                             this.UnitsListBox.SelectedIndex = 1;
@@ -199,8 +200,7 @@ namespace RoasterThingishV3
                         {
                             this.UnitsListBox.SelectedIndex = 3;
                         }
-                        str = str.Substring(0, 8).Replace("-", "").Trim();
-                        this.EndWeightBox.SetText(Conversions.ToDouble(str));
+                        this.EndWeightBox.SetText(Conversions.ToDouble(weight));
                         this.UpdateChange();
                     }
                 }
