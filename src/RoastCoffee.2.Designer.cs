@@ -314,7 +314,6 @@ namespace RoasterThingishV3
             int OldRow;
             OldRow = 0;
             this.DataSet1.Clear();
-            this.ProfileGrid.DataSource = this.ProfilesBindingSource;
             using (VistaDB.Provider.VistaDBConnection SQLconn = new VistaDB.Provider.VistaDBConnection(this.ConnectionString)) {
                 SQLconn.Open();
                 try {
@@ -333,6 +332,8 @@ namespace RoasterThingishV3
                     SQLadap.Fill(this.DataSet1, "ProfileEdit");
                     this.ProfilesBindingSource.DataSource = this.DataSet1;
                     this.ProfilesBindingSource.DataMember = "ProfileEdit";
+                    // bound once its BindingSource has the table (Mono's DataGridView leaves the cells empty otherwise)
+                    this.ProfileGrid.DataSource = this.ProfilesBindingSource;
                 }
                 this.ProfileGrid.Refresh();
                 try {
