@@ -1845,7 +1845,6 @@ namespace RoasterThingishV3
 				this.DoneOnce = true;
 				this.ShowAllToolStripMenuItem.PerformClick();
 				this.CoffeeListbindingSource.DataMember = this.CoffeegridView;
-				this.CoffeeGrid.DataSource = this.CoffeeListbindingSource;
 				BradarexFunctions.ClearFilterBits(ref this.CoffeeFilterBits);
 				DataGridView gridView = this.CoffeeGrid;
 				bool gridLoaded = BradarexFunctions.LoadGrid(ref gridView, "CoffeeInventory", this.ConnectionString);
@@ -1855,22 +1854,23 @@ namespace RoasterThingishV3
 				this.CoffeeGrid.Columns.Add("UniqueID", "UniqueID");
 				this.CoffeeGrid.Columns[checked(this.CoffeeGrid.ColumnCount - 1)].DataPropertyName = "UniqueID";
 				this.CoffeeGrid.Columns[checked(this.CoffeeGrid.ColumnCount - 1)].Visible = false;
+				this.CoffeeGrid.DataSource = this.CoffeeListbindingSource;
 				switch (BTFunctions.GetInteger("IMeasureIn", this.ConnectionString, 0))
 				{
 					case 0:
-						this.CoffeeGrid.Columns["Xweight"].DefaultCellStyle.Format = "#####0.0";
+						this.CoffeeGrid.Columns["XWeight"].DefaultCellStyle.Format = "#####0.0";
 						break;
 					case 1:
-						this.CoffeeGrid.Columns["Xweight"].DefaultCellStyle.Format = "#####0.0";
+						this.CoffeeGrid.Columns["XWeight"].DefaultCellStyle.Format = "#####0.0";
 						break;
 					case 2:
-						this.CoffeeGrid.Columns["Xweight"].DefaultCellStyle.Format = "###0.000";
+						this.CoffeeGrid.Columns["XWeight"].DefaultCellStyle.Format = "###0.000";
 						break;
 					case 3:
-						this.CoffeeGrid.Columns["Xweight"].DefaultCellStyle.Format = "#######0";
+						this.CoffeeGrid.Columns["XWeight"].DefaultCellStyle.Format = "#######0";
 						break;
 					default:
-						this.CoffeeGrid.Columns["Xweight"].DefaultCellStyle.Format = "";
+						this.CoffeeGrid.Columns["XWeight"].DefaultCellStyle.Format = "";
 						break;
 				}
 				this._SaveGrid = false;
