@@ -1845,6 +1845,7 @@ namespace RoasterThingishV3
 				this.DoneOnce = true;
 				this.ShowAllToolStripMenuItem.PerformClick();
 				this.CoffeeListbindingSource.DataMember = this.CoffeegridView;
+				this.CoffeeGrid.DataSource = this.CoffeeListbindingSource;
 				BradarexFunctions.ClearFilterBits(ref this.CoffeeFilterBits);
 				DataGridView gridView = this.CoffeeGrid;
 				bool gridLoaded = BradarexFunctions.LoadGrid(ref gridView, "CoffeeInventory", this.ConnectionString);
@@ -1854,6 +1855,7 @@ namespace RoasterThingishV3
 				this.CoffeeGrid.Columns.Add("UniqueID", "UniqueID");
 				this.CoffeeGrid.Columns[checked(this.CoffeeGrid.ColumnCount - 1)].DataPropertyName = "UniqueID";
 				this.CoffeeGrid.Columns[checked(this.CoffeeGrid.ColumnCount - 1)].Visible = false;
+				this.CoffeeGrid.DataSource = null;
 				this.CoffeeGrid.DataSource = this.CoffeeListbindingSource;
 				switch (BTFunctions.GetInteger("IMeasureIn", this.ConnectionString, 0))
 				{
