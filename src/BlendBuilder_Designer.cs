@@ -2128,7 +2128,7 @@ namespace RoasterThingishV3
 										ButtonWeightBox.SelectedIndex = vistaDBDataReader.GetInt32(22) - 1;
 										ButtonABCDBox.SelectedIndex = vistaDBDataReader.GetInt32(21) - 1;
 										CoffeeUnique = vistaDBDataReader.GetInt32(0);
-										AddDateText.Text = vistaDBDataReader.GetDateTime(4).ToString();
+										AddDateText.Value = vistaDBDataReader.GetDateTime(4);
 										CoffeeName.Text = vistaDBDataReader.GetString(1).Trim();
 										CoffeeNumber = vistaDBDataReader.GetInt32(2).ToString().Trim();
 										Text = "Editing " + CoffeeName.Text.Trim() + " (" + CoffeeNumber + ") " + UserName;
@@ -2410,7 +2410,7 @@ namespace RoasterThingishV3
 							vistaDBCommand.Parameters.Add("BlendPercent4", VistaDB.VistaDBType.Int).Value = BlendPercentBox4.Value;
 							vistaDBCommand.Parameters.Add("BlendPercent5", VistaDB.VistaDBType.Int).Value = BlendPercentBox5.Value;
 							vistaDBCommand.Parameters.Add("BlendPercent6", VistaDB.VistaDBType.Int).Value = BlendPercentBox6.Value;
-							vistaDBCommand.CommandText = "update CoffeeInventory set  Notes = @Notes,  RoastSize = @RoastSize,  StartTime = @StartTime,  AdditionalTime = @AdditionalTime,  TargetRoast = @TargetRoast,  Profile = @Profile,  ButtonABCD = @ButtonABCD,  ButtonWeight = @ButtonWeight,  Coffeemaker = @Coffeemaker,  Picture = @Picture,  Coffee = @Coffee,  CostPerPound = @CostPerPound,  Arrived = @Arrived,  BlendCoffee1 = @BlendCoffee1,  BlendPercent1 = @BlendPercent1,  BlendCoffee2 = @BlendCoffee2,  BlendPercent2 = @BlendPercent2,  BlendCoffee3 = @BlendCoffee3,  BlendPercent3 = @BlendPercent3,  BlendCoffee4 = @BlendCoffee4,  BlendPercent4 = @BlendPercent4,  BlendCoffee5 = @BlendCoffee5,  BlendPercent5 = @BlendPercent5,  BlendCoffee6 = @BlendCoffee6,  BlendPercent6 = @BlendPercent6,  Hide = @Hide,  MarkUp = @MarkUp ";
+							vistaDBCommand.CommandText = "update CoffeeInventory set  Notes = @Notes,  RoastSize = @RoastSize,  StartTime = @StartTime,  AdditionalTime = @AdditionalTime,  TargetRoast = @TargetRoast,  Profile = @Profile,  ButtonABCD = @ButtonABCD,  ButtonWeight = @ButtonWeight,  Coffeemaker = @Coffeemaker,  Picture = @Picture,  Coffee = @Coffee,  CostPerPound = @CostPerPound,  Arrived = @Arrived,  BlendCoffee1 = @BlendCoffee1,  BlendPercent1 = @BlendPercent1,  BlendCoffee2 = @BlendCoffee2,  BlendPercent2 = @BlendPercent2,  BlendCoffee3 = @BlendCoffee3,  BlendPercent3 = @BlendPercent3,  BlendCoffee4 = @BlendCoffee4,  BlendPercent4 = @BlendPercent4,  BlendCoffee5 = @BlendCoffee5,  BlendPercent5 = @BlendPercent5,  BlendCoffee6 = @BlendCoffee6,  BlendPercent6 = @BlendPercent6,  Hide = @Hide,  MarkUp = @MarkUp,  CuppingScore = @Cupping_Score ";
 							if (!WeightOnHandBox.Tag.Equals(WeightOnHandBox.Text))
 							{
 								vistaDBCommand.Parameters.Add("Weight", VistaDB.VistaDBType.Decimal).Value = BTFunctions.StoreWeights(WeightOnHandBox.DecimalValue, MeasureIn);
@@ -2435,6 +2435,7 @@ namespace RoasterThingishV3
 							BTFunctions.LoadComboBox(Coffeemakers2, 120, Coffeemakers2.Text.Trim(), vistaDBCommand);
 						}
 					}
+					My.MyProject.Forms.BradarexForm.WindowTabListRename("Editing " + CoffeeName.Text.Trim() + " (" + CoffeeNumber + ") " + UserName, Text);
 					Text = "Editing " + CoffeeName.Text.Trim() + " (" + CoffeeNumber + ") " + UserName;
 					BradarexFunctions.UpdateGrids("Coffee", false, UserName);
 					AdditionalTimeBox.FixText();
