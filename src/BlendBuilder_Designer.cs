@@ -1740,16 +1740,7 @@ namespace RoasterThingishV3
 			[MethodImpl(MethodImplOptions.Synchronized)]
 			set
 			{
-				EventHandler value2 = RoastBlendToolStripMenuItem_Click;
-				if (_RoastBlendToolStripMenuItem != null)
-				{
-					_RoastBlendToolStripMenuItem.Click -= value2;
-				}
 				_RoastBlendToolStripMenuItem = value;
-				if (_RoastBlendToolStripMenuItem != null)
-				{
-					_RoastBlendToolStripMenuItem.Click += value2;
-				}
 			}
 		}
 

@@ -1725,7 +1725,7 @@ namespace RoasterThingishV3
 			this.ToolTip1.IsBalloon = true;
 			this.ToolTip1.ReshowDelay = 1000;
 			this.TableLayoutPanel1.ColumnCount = 2;
-			this.TableLayoutPanel1.ColumnStyles.Add(new ColumnStyle(SizeType.Absolute, 150f));
+			this.TableLayoutPanel1.ColumnStyles.Add(new ColumnStyle(SizeType.Absolute, 180f));
 			this.TableLayoutPanel1.ColumnStyles.Add(new ColumnStyle(SizeType.Percent, 100f));
 			this.TableLayoutPanel1.Controls.Add((Control)this.GroupBox1, 1, 0);
 			this.TableLayoutPanel1.Controls.Add((Control)this.CoffeeGrid, 0, 1);
