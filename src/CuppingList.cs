@@ -1181,7 +1181,8 @@ namespace RoasterThingishV3
             else
             {
                 Working = true;
-                UniqueID = Conversions.ToInteger(CuppingListGrid.Rows[0].Cells["UniqueID"].Value);
+                UniqueID = 0;
+                CuppingListGrid_RowEnter(CuppingListGrid, new DataGridViewCellEventArgs(0, 0));
                 DateBox.CustomFormat = System.Globalization.DateTimeFormatInfo.CurrentInfo.ShortDatePattern + "  " + System.Globalization.DateTimeFormatInfo.CurrentInfo.ShortTimePattern;
                 DateBox.Format = DateTimePickerFormat.Custom;
             }
@@ -1205,7 +1206,6 @@ namespace RoasterThingishV3
         {
             dataset1.Clear();
             CuppingListGrid.Invalidate();
-            CuppingListGrid.DataSource = CuppingListViewbindingSource;
             int selectedRow;
             using (var VD2Connection = new VistaDBConnection(ConnectionString))
             {
@@ -1229,6 +1229,7 @@ namespace RoasterThingishV3
                     VD2Command.Fill(dataset1, "CuppingListView");
                     CuppingListViewbindingSource.DataSource = dataset1;
                     CuppingListViewbindingSource.DataMember = "CuppingListView";
+                    CuppingListGrid.DataSource = CuppingListViewbindingSource;
                     CuppingListGrid.Refresh();
                     try
                     {
