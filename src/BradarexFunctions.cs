@@ -1656,7 +1656,7 @@ namespace RoasterThingishV3
 					using (VistaDBConnection dBConnection = new VistaDBConnection(ConnectionString))
 					{
 						dBConnection.Open();
-						using (VistaDBCommand dbCommand = new VistaDBCommand("select CoffeeNumber as 0, Coffee, Weight, Arrived as 3,  CostPerPound as 4, Vendor as 5,  Region as 6, country, farm,  Elevation as 9, TargetRoast, CoffeeMaker, CuppingScore,  Decaf as 13, notes from CoffeeInventory where (CoffeeNumber > 0) " + excuter + " order by " + sort, dBConnection))
+						using (VistaDBCommand dbCommand = new VistaDBCommand("select CoffeeNumber as 0, Coffee, Weight, Arrived as 3,  CostPerPound as 4, isnull(Vendor,'') as 5,  isnull(Region,'') as 6, isnull(country,''), isnull(farm,''),  Elevation as 9, isnull(TargetRoast,''), isnull(CoffeeMaker,''), CuppingScore,  Decaf as 13, isnull(notes,'') from CoffeeInventory where (CoffeeNumber > 0) " + excuter + " order by " + sort, dBConnection))
 						{
 							using (VistaDBDataReader rdr = dbCommand.ExecuteReader())
 							{

@@ -33,7 +33,6 @@ namespace RoasterThingishV3
             CoffeeGrid.Columns.Add("notes", "notes");
             CoffeeGrid.Columns["notes"].DataPropertyName = "notes";
             CoffeeGrid.Columns["notes"].Visible = false;
-            CoffeeGrid.DataSource = BuyCoffeeBindingSource;
             DataSet1.Clear();
             CoffeeGrid.Invalidate();
 
@@ -59,6 +58,7 @@ namespace RoasterThingishV3
 
                     BuyCoffeeBindingSource.DataSource = DataSet1;
                     BuyCoffeeBindingSource.DataMember = "BuyCoffee";
+                    CoffeeGrid.DataSource = BuyCoffeeBindingSource;
                     CoffeeGrid.Refresh();
                 }
             }
