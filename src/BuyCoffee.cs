@@ -70,7 +70,7 @@ namespace RoasterThingishV3
             {
                 if (CoffeeGrid.RowCount > 0)
                 {
-                    if (CoffeeGrid.Columns["Notes"] != null)
+                    if (CoffeeGrid.Columns["notes"] != null)
                     {
                         CoffeeNotes.Text = CoffeeGrid.CurrentRow.Cells["Notes"].FormattedValue.ToString().Trim();
                     }
@@ -182,7 +182,7 @@ namespace RoasterThingishV3
 
             try
             {
-                if (CoffeeGrid.Columns["Notes"] != null)
+                if (CoffeeGrid.Columns["notes"] != null)
                 {
                     CoffeeNotes.Text = CoffeeGrid.CurrentRow.Cells["Notes"].FormattedValue.ToString().Trim();
                 }
