@@ -30,7 +30,7 @@ namespace RoasterThingishV3
                     conn.Open();
                     using (VistaDBCommand cmd = new VistaDBCommand("", conn))
                     {
-                        if (BTFunctions.GetRoasterID(Strings.Trim(this.PreferedRoasterBox.Text), cmd) == -1)
+                        if (BTFunctions.GetRoasterID(Strings.Trim(this.PreferedRoasterBox.Text), cmd) < 1)
                         {
                             Interaction.MsgBox("You must select a roaster before saving", Microsoft.VisualBasic.MsgBoxStyle.Information);
                             return;
