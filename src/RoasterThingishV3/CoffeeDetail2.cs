@@ -246,7 +246,7 @@ namespace RoasterThingishV3
             if ((!isBradarex))
             {
                 this.Label2.Hide();
-                this.AdditionalTimeBox.Text = "0:0";
+                this.AdditionalTimeBox.Text = "0:00";
                 this.AdditionalTimeBox.Hide();
                 this.Label46.Hide();
                 this.ProfileButtonBox.Hide();
