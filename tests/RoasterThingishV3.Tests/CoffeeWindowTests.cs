@@ -1,6 +1,13 @@
 using System;
+using System.Diagnostics;
+using System.Drawing;
+using System.Drawing.Printing;
 using System.IO;
 using System.Linq;
+using System.Net;
+using System.Net.Sockets;
+using System.Reflection;
+using System.Threading;
 using System.Windows.Forms;
 using RoasterThingishV3.My;
 using VistaDB.Provider;
@@ -203,6 +210,155 @@ namespace RoasterThingishV3.Tests
 			Assert.Equal("berry", Scalar("select WetAromaText from Cupping"));
 			Assert.Equal("floral", Scalar("select DryAromaText from Cupping"));
 			Assert.Equal("Bright and juicy", Scalar("select CupNotes from Cupping"));
+		}
+
+		[Fact]
+		public void HeaderRenameRenamesACoffeeListColumnThatTheListKeeps()
+		{
+			main.CoffeeListToolStripMenuItem.PerformClick();
+			CoffeeList list = Child<CoffeeList>();
+			MyProject.Forms.HeaderRename = null;   // a fresh dialog, without other tests' handlers
+			HeaderRename dialog = MyProject.Forms.HeaderRename;
+			string asked = null;
+			dialog.Shown += (s, e) =>
+			{
+				asked = dialog.TextBox1.Text;
+				dialog.TextBox1.Text = "Supplier";
+				dialog.OK_Button.PerformClick();
+			};
+			// a right click on the Vendor header
+			DataGridViewColumn vendor = list.CoffeeGrid.Columns["Vendor"];
+			typeof(DataGridView).GetMethod("OnColumnHeaderMouseClick", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(list.CoffeeGrid, new object[] { new DataGridViewCellMouseEventArgs(vendor.Index, -1, 5, 5, new MouseEventArgs(MouseButtons.Right, 1, 5, 5, 0)) });
+			MyProject.Forms.HeaderRename = null;
+			Assert.Equal("Vendor", asked);
+			Assert.Equal("Supplier", vendor.HeaderText);
+			list.Close();
+			main.CoffeeListToolStripMenuItem.PerformClick();
+			Assert.Equal("Supplier", Child<CoffeeList>().CoffeeGrid.Columns["Vendor"].HeaderText);
+		}
+
+		[Fact]
+		public void ExportDialogExportsTheCoffeesWithTheirBlends()
+		{
+			CoffeeList list = AddCoffee("Kenya Gatomboya", "5", "6.50");
+			AddBlend(list, "House Blend", "Kenya Gatomboya").Close();   // a blend has no vendor, region, country or farm
+			string file = Path.GetTempFileName();
+			MyProject.Forms.ExportDialog = null;
+			ExportDialog dialog = MyProject.Forms.ExportDialog;
+			dialog.Shown += (s, e) =>
+			{
+				dialog.SaveFileName.Text = file;
+				dialog.OK_Button.PerformClick();
+			};
+			list.ExportToolStripMenuItem.PerformClick();
+			MyProject.Forms.ExportDialog = null;
+			string[] lines = File.ReadAllLines(file);
+			File.Delete(file);
+			Assert.Equal(3, lines.Length);
+			Assert.StartsWith("CoffeeNumber\tCoffee\tWeight\t", lines[0]);
+			Assert.StartsWith("2\tHouse Blend\t0\t", lines[1]);   // by name
+			Assert.StartsWith("1\tKenya Gatomboya\t5\t", lines[2]);
+		}
+
+		// The proxy named by http_proxy when a request is made (WebClient otherwise keeps the one it found first).
+		private class EnvironmentProxy : IWebProxy
+		{
+			public ICredentials Credentials { get; set; }
+			public Uri GetProxy(Uri destination) { return new Uri(Environment.GetEnvironmentVariable("http_proxy")); }
+			public bool IsBypassed(Uri host) { return Environment.GetEnvironmentVariable("http_proxy") == null; }
+		}
+
+		private static string RepoFile(string name)
+		{
+			DirectoryInfo dir = new DirectoryInfo(AppDomain.CurrentDomain.BaseDirectory);
+			while (!File.Exists(Path.Combine(dir.FullName, name)))
+				dir = dir.Parent;
+			return Path.Combine(dir.FullName, name);
+		}
+
+		[Fact]
+		public void BuyCoffeeListsTheVendorsCoffeesAndHiThereTheNewArrivals()
+		{
+			TcpListener free = new TcpListener(IPAddress.Loopback, 0);
+			free.Start();
+			int port = ((IPEndPoint)free.LocalEndpoint).Port;
+			free.Stop();
+			Environment.SetEnvironmentVariable("http_proxy", "http://127.0.0.1:" + port);
+			WebRequest.DefaultWebProxy = new EnvironmentProxy();
+			using (Process feeds = Process.Start(new ProcessStartInfo("python3", "\"" + RepoFile("stubs/feeds/server.py") + "\" " + port) { UseShellExecute = false }))
+			{
+				try
+				{
+					for (int i = 0; i < 100 && main.Download("http://www.roastmasters.com/rss/newarrivals.xml") == "ERROR"; i++)
+						Thread.Sleep(100);
+					MyProject.Forms.HiThere = null;
+					main.BuyCoffeeToolStripMenuItem.PerformClick();
+					BuyCoffee buy = Child<BuyCoffee>();
+					buy.GetAllToolStripMenuItem.PerformClick();
+					Assert.Equal(6, buy.CoffeeGrid.Rows.Cast<DataGridViewRow>().Count(r => !r.IsNewRow));
+					buy.CoffeeGrid.CurrentCell = Row(buy.CoffeeGrid, "Coffee", "Guatemala Huehuetenango Finca El Limonar").Cells["Coffee"];
+					Assert.Equal("Sweet Maria's", buy.CoffeeGrid.CurrentRow.Cells["Vendor"].Value);
+					Assert.StartsWith("Brown sugar and cocoa", buy.CoffeeNotes.Text);
+					Assert.Equal(3, buy.CoffeeGrid.Rows.Cast<DataGridViewRow>().Count(r => "Roastmasters".Equals(r.Cells["Vendor"].Value)));
+					// the feed's new arrivals; the coffee of 2017 is no news
+					HiThere hi = MyProject.Forms.HiThere;
+					Assert.True(hi.Visible);
+					Assert.Contains("Kenya Nyeri Gatomboya AA", hi.label1.Text);
+					Assert.DoesNotContain("Brazil", hi.label1.Text);
+					hi.Close();
+					// File > Add: the coffee in the editor, filled from the vendor's record, saved
+					buy.AddToolStripMenuItem.PerformClick();
+					CoffeeDetail2 detail = Child<CoffeeDetail2>();
+					Assert.Equal("Guatemala Huehuetenango Finca El Limonar", detail.CoffeeName.Text);
+					detail.SaveToolStripMenuItem.PerformClick();
+					Assert.Equal("Guatemala", Convert.ToString(Scalar("select Country from CoffeeInventory where Coffee = 'Guatemala Huehuetenango Finca El Limonar'")).Trim());
+				}
+				finally
+				{
+					feeds.Kill();
+					feeds.WaitForExit();
+				}
+			}
+		}
+
+		[Fact]
+		public void LabelDesignShowsTheRoastsLabelSavesItsLayoutAndPrintsIt()
+		{
+			// as the roast window's Print opens it for the roast on screen
+			LabelDesign label = MyProject.Forms.LabelDesign;
+			label.ConnectionString = main.ConnectionString;
+			label.MdiParent = main;
+			label.Coffee.Tag = "Kenya Gatomboya";
+			label.C1Time.Tag = "C1 9:30";
+			label.C2Time.Tag = "C2 11:40";
+			label.RoastDate.Tag = new DateTime(2026, 11, 3).ToString();
+			label.RoastNumber.Tag = "ID 12";
+			label.RoastLength.Tag = "Roast Time 12:10";
+			label.RoastLevel.Tag = "City+";
+			label.RoastProfile.Tag = "Profile P1";
+			label.Show();
+			Assert.Equal("Kenya Gatomboya", label.Coffee.Text);
+			Assert.Equal("City+", label.RoastLevel.Text);
+			label.Coffee.Top = 40;
+			label.Coffee.Left = 30;
+			label.SaveAndCloseToolStripMenuItem.PerformClick();
+			Assert.Equal(40, Convert.ToInt32(Scalar("select topedge from Labels where LabelName = 'RoastLabel' and FieldName = 'Coffee'")));
+			Assert.Equal(30, Convert.ToInt32(Scalar("select leftedge from Labels where LabelName = 'RoastLabel' and FieldName = 'Coffee'")));
+			// the sheet it prints (there is no printer here): its page drawn on a bitmap holds the labels' text
+			using (Bitmap page = new Bitmap(850, 1100))
+			using (Graphics g = Graphics.FromImage(page))
+			{
+				g.Clear(Color.White);
+				Rectangle bounds = new Rectangle(0, 0, page.Width, page.Height);
+				typeof(LabelDesign).GetMethod("MyPrinter_PrintPage", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(label, new object[] { label, new PrintPageEventArgs(g, bounds, bounds, null) });
+				bool inked = false;
+				for (int x = 0; x < page.Width && !inked; x += 2)
+					for (int y = 0; y < page.Height && !inked; y += 2)
+						inked = page.GetPixel(x, y).GetBrightness() < 0.5f;
+				Assert.True(inked);
+			}
+			label.Close();
+			Assert.Null(main.WindowTabStrip.Items[label.Text]);
 		}
 	}
 }
