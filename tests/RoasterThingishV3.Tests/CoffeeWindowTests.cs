@@ -86,6 +86,16 @@ namespace RoasterThingishV3.Tests
 			Assert.Equal(3, list.CoffeeGrid.RowCount);   // and the two cleaning markers
 		}
 
+		[Fact]
+		public void CoffeeListFindMovesToTheCoffeeThatHoldsTheText()
+		{
+			CoffeeList list = AddCoffee("Kenya Gatomboya", "5", "6.50");
+			list.FindToolStripMenuItem.PerformClick();
+			list.SearchText.Text = "gatomboya";
+			list.SearchDown.PerformClick();
+			Assert.Equal("Kenya Gatomboya", Convert.ToString(list.CoffeeGrid.CurrentRow.Cells["Coffee"].Value).Trim());
+		}
+
 		// File > Modify in the coffee list on the coffee's row
 		private CoffeeDetail2 Edit(CoffeeList list, string name)
 		{

@@ -2211,7 +2211,7 @@ namespace RoasterThingishV3
 						}
 						try
 						{
-							this.CoffeeGrid.Rows[num2].Cells[0].Selected = true;
+							this.CoffeeGrid.CurrentCell = this.CoffeeGrid.Rows[num2].Cells[0];
 						}
 						catch (Exception ex)
 						{
@@ -2241,7 +2241,7 @@ namespace RoasterThingishV3
 					}
 					try
 					{
-						this.CoffeeGrid.Rows[num2].Cells[0].Selected = true;
+						this.CoffeeGrid.CurrentCell = this.CoffeeGrid.Rows[num2].Cells[0];
 					}
 					catch (Exception ex)
 					{
