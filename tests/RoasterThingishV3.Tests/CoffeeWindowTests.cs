@@ -96,6 +96,18 @@ namespace RoasterThingishV3.Tests
 			Assert.Equal("Kenya Gatomboya", Convert.ToString(list.CoffeeGrid.CurrentRow.Cells["Coffee"].Value).Trim());
 		}
 
+		[Fact]
+		public void CoffeeListFiltersOnADoubleClickedCellWhileHidingOutOfStock()
+		{
+			AddCoffee("Sumatra Decaf", "0", "7");
+			CoffeeList list = AddCoffee("Kenya Gatomboya", "5", "6.50");
+			list.HideOutOfStockToolStripMenuItem.PerformClick();
+			DataGridViewCell target = Row(list.CoffeeGrid, "Coffee", "Kenya Gatomboya").Cells["TargetRoast"];
+			list.CoffeeGrid.CurrentCell = target;
+			typeof(DataGridView).GetMethod("OnCellContentDoubleClick", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(list.CoffeeGrid, new object[] { new DataGridViewCellEventArgs(target.ColumnIndex, target.RowIndex) });
+			Assert.Equal("Kenya Gatomboya", Convert.ToString(list.CoffeeGrid.Rows.Cast<DataGridViewRow>().Single(r => !r.IsNewRow).Cells["Coffee"].Value).Trim());
+		}
+
 		// File > Modify in the coffee list on the coffee's row
 		private CoffeeDetail2 Edit(CoffeeList list, string name)
 		{

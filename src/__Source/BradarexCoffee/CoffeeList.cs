@@ -2013,11 +2013,11 @@ namespace RoasterThingishV3
 							if (!str2.Equals(""))
 							{
 								if (this.HideOutOfStockToolStripMenuItem.Checked && this.HideBlendsToolStripMenuItem.Checked)
-									str2 += " where Weight > (.01) and (BlendPercent1 < .01 ) and ";
+									str2 += " Weight > (.01) and (BlendPercent1 < .01 ) and ";
 								else if (this.HideBlendsToolStripMenuItem.Checked && !this.HideOutOfStockToolStripMenuItem.Checked)
-									str2 += " where  (BlendPercent1 < .01 ) and ";
+									str2 += "  (BlendPercent1 < .01 ) and ";
 								else if (this.HideOutOfStockToolStripMenuItem.Checked)
-									str2 += " where Weight > (.01) or (BlendPercent1 > .01 and hide=false) and ";
+									str2 += " Weight > (.01) or (BlendPercent1 > .01 and hide=false) and ";
 								this.FillGrid(" where " + str2 + "  true");
 							}
 						}
