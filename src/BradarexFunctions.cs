@@ -1362,7 +1362,7 @@ namespace RoasterThingishV3
 		public static void CoffeeDetailReport(int CoffeeUnique, string ConnectionString)
 		{
 			string ReportFile = ConnectionString;
-			ReportFile = ReportFile.Remove(ReportFile.LastIndexOf("\\") + 1);
+			ReportFile = ReportFile.Remove(ReportFile.LastIndexOf(Path.DirectorySeparatorChar) + 1);
 			ReportFile = ReportFile.Remove(0, ReportFile.IndexOf("=") + 1);
 			ReportFile += "CoffeeReport.tab";
 			int iWeight = BTFunctions.GetInteger("IMeasureIn", ConnectionString, 0);

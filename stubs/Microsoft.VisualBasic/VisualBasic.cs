@@ -179,6 +179,7 @@ namespace Microsoft.VisualBasic
 	}
 
 	// VB's Collection: items kept in order, 1-based, with optional keys compared without regard to case.
+	[Serializable]
 	public sealed class Collection : IEnumerable
 	{
 		private readonly List<object> items = new List<object>();

@@ -108,6 +108,18 @@ namespace RoasterThingishV3.Tests
 			Assert.Equal("Kenya Gatomboya", Convert.ToString(list.CoffeeGrid.Rows.Cast<DataGridViewRow>().Single(r => !r.IsNewRow).Cells["Coffee"].Value).Trim());
 		}
 
+		[Fact]
+		public void CoffeeListCopiesACoffeeToTheClipboardAndAddsItBack()
+		{
+			CoffeeList list = AddCoffee("Kenya Gatomboya", "5", "6.50");
+			list.CoffeeGrid.CurrentCell = Row(list.CoffeeGrid, "Coffee", "Kenya Gatomboya").Cells["Coffee"];
+			list.CopyCoffeeToClipboardToolStripMenuItem.PerformClick();
+			list.AddCoffeeToolStripMenuItem2.PerformClick();   // Edit > Add Coffee From Clipboard
+			DataGridViewRow[] rows = list.CoffeeGrid.Rows.Cast<DataGridViewRow>().Where(r => "Kenya Gatomboya".Equals(Convert.ToString(r.Cells["Coffee"].Value).Trim())).ToArray();
+			Assert.Equal(2, rows.Length);
+			Assert.All(rows, r => Assert.Equal(5.0, Convert.ToDouble(r.Cells["XWeight"].Value), 6));
+		}
+
 		// File > Modify in the coffee list on the coffee's row
 		private CoffeeDetail2 Edit(CoffeeList list, string name)
 		{
