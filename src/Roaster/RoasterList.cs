@@ -138,7 +138,7 @@ namespace RoasterThingishV3
             this.Text = "Roasters " + UserName;
             if (RoastersGrid.RowCount <= 1 & !(TabControl1.TabPages["DeleteRoasterPage"] == null))
                 // if there is 1 or less rows left, hide the "delete" tab
-                TabControl1.TabPages.RemoveByKey("DeleteRoasterPage");
+                { TabControl1.SelectedIndex = 0; TabControl1.TabPages.RemoveByKey("DeleteRoasterPage"); } // Mono fails removing the selected tab
             UpdateDetail();
 
         }

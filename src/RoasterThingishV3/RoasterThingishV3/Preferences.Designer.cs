@@ -345,7 +345,7 @@ namespace RoasterThingishV3
 
 		private int[] buildCustomColors(System.Drawing.Color buttonX)
 		{
-			int[] retval = new int[17];
+			int[] retval = new int[16]; // ColorDialog takes 16 custom colours (Mono throws on more)
 			retval[0] = checked(buttonX.R + buttonX.G * 256 + buttonX.B * 65536);//the color of the button to change
 			retval[1] = checked(LineColors[MiddleColor].R + LineColors[MiddleColor].G * 256 + LineColors[MiddleColor].B * 65536);//middle color
 
