@@ -61,11 +61,11 @@ namespace RoasterThingishV3
         /// </summary>
         private void fill()
         {
+            ProfileGrid.DataSource = null; // bound again below, once its columns and rows are there (Mono leaves the cells empty otherwise)
             BTFunctions.LoadDefaultGrid(ProfileGrid, BTConstants.ProfileColumnNames, BTConstants.ProfileHeaderText, BTConstants.ProfileColumnWidths, BTConstants.ProfileColumnTypes, BTConstants.ProfileColumnAlign, ConnectionString);
             dataset1.Clear();
             ProfileGrid.Invalidate();
             ProfileGrid.Columns[2].Visible = false;
-            ProfileGrid.DataSource = BindingSource1;
             using (var conn = new VistaDBConnection(ConnectionString))
             {
                 conn.Open();
@@ -88,6 +88,7 @@ namespace RoasterThingishV3
                     BindingSource1.DataMember = "ProfileEdit";
                 }
             }
+            ProfileGrid.DataSource = BindingSource1;
             ProfileGrid.Invalidate();
             Text = "Profiles " + UserName;
         }
