@@ -816,7 +816,7 @@ namespace RoasterThingishV3
             TableGrid.Columns[1].Width = TableGrid.Width - 63;
             TableGrid.Columns[1].HeaderText = ColHeading;
 
-            TableGrid.DataSource = bindingSource1;
+            TableGrid.DataSource = null; // bound again below, once the binding source has its rows (Mono leaves the grid empty otherwise)
             dataset99.Clear();
             TableGrid.Invalidate();
             using (var conn = new VistaDB.Provider.VistaDBConnection(ConnectionString))
@@ -832,6 +832,7 @@ namespace RoasterThingishV3
                     conn.Close();
                 }
             }
+            TableGrid.DataSource = bindingSource1;
 
             TableGrid.Invalidate();
             Column0Header = ColHeading;
