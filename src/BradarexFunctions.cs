@@ -262,7 +262,7 @@ namespace RoasterThingishV3
 				{
 					Form F = RoasterThingishV3.My.MyProject.Forms.BradarexForm.MdiChildren[0];
 					F.Close();
-					if (!F.Text.Trim().Equals(""))
+					if (!F.IsDisposed) // still open: its closing was cancelled (a closed form keeps its Text under Mono)
 					{
 						result = false;
 						break;
