@@ -33,7 +33,6 @@ namespace RoasterThingishV3
             CoffeeGrid.Columns.Add("notes", "notes");
             CoffeeGrid.Columns["notes"].DataPropertyName = "notes";
             CoffeeGrid.Columns["notes"].Visible = false;
-            CoffeeGrid.DataSource = BuyCoffeeBindingSource;
             DataSet1.Clear();
             CoffeeGrid.Invalidate();
 
@@ -59,6 +58,7 @@ namespace RoasterThingishV3
 
                     BuyCoffeeBindingSource.DataSource = DataSet1;
                     BuyCoffeeBindingSource.DataMember = "BuyCoffee";
+                    CoffeeGrid.DataSource = BuyCoffeeBindingSource;
                     CoffeeGrid.Refresh();
                 }
             }
@@ -70,7 +70,7 @@ namespace RoasterThingishV3
             {
                 if (CoffeeGrid.RowCount > 0)
                 {
-                    if (CoffeeGrid.Columns["Notes"] != null)
+                    if (CoffeeGrid.Columns["notes"] != null)
                     {
                         CoffeeNotes.Text = CoffeeGrid.CurrentRow.Cells["Notes"].FormattedValue.ToString().Trim();
                     }
@@ -182,7 +182,7 @@ namespace RoasterThingishV3
 
             try
             {
-                if (CoffeeGrid.Columns["Notes"] != null)
+                if (CoffeeGrid.Columns["notes"] != null)
                 {
                     CoffeeNotes.Text = CoffeeGrid.CurrentRow.Cells["Notes"].FormattedValue.ToString().Trim();
                 }
