@@ -113,8 +113,8 @@ namespace RoasterThingishV3
             if (this.OpenSerial())
             {
                 this.SerialLoggingPanel.Visible = true;
-                this.Temperature1.ForeColor = Color.FromArgb(BTFunctions.GetInteger("Temperature1", this.ConnectionString, -65536));
-                this.Temperature2.ForeColor = Color.FromArgb(BTFunctions.GetInteger("Temperature2", this.ConnectionString, -65536));
+                this.Temperature1.ForeColor = Color.FromArgb(BTFunctions.GetColorNumber("Temperature1", this.ConnectionString, -65536));
+                this.Temperature2.ForeColor = Color.FromArgb(BTFunctions.GetColorNumber("Temperature2", this.ConnectionString, -65536));
                 My.MyProject.Forms.BradarexForm.SerialInterfaces[0].Timer2.Enabled = true;
             }
             else
