@@ -1725,7 +1725,7 @@ namespace RoasterThingishV3
 			this.ToolTip1.IsBalloon = true;
 			this.ToolTip1.ReshowDelay = 1000;
 			this.TableLayoutPanel1.ColumnCount = 2;
-			this.TableLayoutPanel1.ColumnStyles.Add(new ColumnStyle(SizeType.Absolute, 150f));
+			this.TableLayoutPanel1.ColumnStyles.Add(new ColumnStyle(SizeType.Absolute, 180f));
 			this.TableLayoutPanel1.ColumnStyles.Add(new ColumnStyle(SizeType.Percent, 100f));
 			this.TableLayoutPanel1.Controls.Add((Control)this.GroupBox1, 1, 0);
 			this.TableLayoutPanel1.Controls.Add((Control)this.CoffeeGrid, 0, 1);
@@ -1855,22 +1855,24 @@ namespace RoasterThingishV3
 				this.CoffeeGrid.Columns.Add("UniqueID", "UniqueID");
 				this.CoffeeGrid.Columns[checked(this.CoffeeGrid.ColumnCount - 1)].DataPropertyName = "UniqueID";
 				this.CoffeeGrid.Columns[checked(this.CoffeeGrid.ColumnCount - 1)].Visible = false;
+				this.CoffeeGrid.DataSource = null;
+				this.CoffeeGrid.DataSource = this.CoffeeListbindingSource;
 				switch (BTFunctions.GetInteger("IMeasureIn", this.ConnectionString, 0))
 				{
 					case 0:
-						this.CoffeeGrid.Columns["Xweight"].DefaultCellStyle.Format = "#####0.0";
+						this.CoffeeGrid.Columns["XWeight"].DefaultCellStyle.Format = "#####0.0";
 						break;
 					case 1:
-						this.CoffeeGrid.Columns["Xweight"].DefaultCellStyle.Format = "#####0.0";
+						this.CoffeeGrid.Columns["XWeight"].DefaultCellStyle.Format = "#####0.0";
 						break;
 					case 2:
-						this.CoffeeGrid.Columns["Xweight"].DefaultCellStyle.Format = "###0.000";
+						this.CoffeeGrid.Columns["XWeight"].DefaultCellStyle.Format = "###0.000";
 						break;
 					case 3:
-						this.CoffeeGrid.Columns["Xweight"].DefaultCellStyle.Format = "#######0";
+						this.CoffeeGrid.Columns["XWeight"].DefaultCellStyle.Format = "#######0";
 						break;
 					default:
-						this.CoffeeGrid.Columns["Xweight"].DefaultCellStyle.Format = "";
+						this.CoffeeGrid.Columns["XWeight"].DefaultCellStyle.Format = "";
 						break;
 				}
 				this._SaveGrid = false;
