@@ -104,7 +104,7 @@ namespace RoasterThingishV3.Tests
 			list.HideOutOfStockToolStripMenuItem.PerformClick();
 			DataGridViewCell target = Row(list.CoffeeGrid, "Coffee", "Kenya Gatomboya").Cells["TargetRoast"];
 			list.CoffeeGrid.CurrentCell = target;
-			typeof(DataGridView).GetMethod("OnCellContentDoubleClick", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(list.CoffeeGrid, new object[] { new DataGridViewCellEventArgs(target.ColumnIndex, target.RowIndex) });
+			typeof(DataGridView).GetMethod("OnCellDoubleClick", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(list.CoffeeGrid, new object[] { new DataGridViewCellEventArgs(target.ColumnIndex, target.RowIndex) });
 			Assert.Equal("Kenya Gatomboya", Convert.ToString(list.CoffeeGrid.Rows.Cast<DataGridViewRow>().Single(r => !r.IsNewRow).Cells["Coffee"].Value).Trim());
 		}
 

@@ -599,6 +599,7 @@ namespace RoasterThingishV3
 				DataGridViewColumnEventHandler value7 = new DataGridViewColumnEventHandler(this.CoffeeGrid_GridChanged);
 				DataGridViewColumnEventHandler value8 = new DataGridViewColumnEventHandler(this.CoffeeGrid_GridChanged);
 				DataGridViewCellMouseEventHandler value9 = new DataGridViewCellMouseEventHandler(this.CoffeeGrid_CellMouseClick);
+				// Mono's DataGridView raises no CellContentDoubleClick for text cells: the handler follows CellDoubleClick
 				DataGridViewCellEventHandler value10 = new DataGridViewCellEventHandler(this.CoffeeGrid_CellContentDoubleClick);
 				if (this._CoffeeGrid != null)
 				{
@@ -610,7 +611,7 @@ namespace RoasterThingishV3
 					this._CoffeeGrid.ColumnRemoved -= value7;
 					this._CoffeeGrid.ColumnHeaderCellChanged -= value8;
 					this._CoffeeGrid.CellMouseClick -= value9;
-					this._CoffeeGrid.CellContentDoubleClick -= value10;
+					this._CoffeeGrid.CellDoubleClick -= value10;
 				}
 				this._CoffeeGrid = value;
 				if (this._CoffeeGrid != null)
@@ -623,7 +624,7 @@ namespace RoasterThingishV3
 					this._CoffeeGrid.ColumnRemoved += value7;
 					this._CoffeeGrid.ColumnHeaderCellChanged += value8;
 					this._CoffeeGrid.CellMouseClick += value9;
-					this._CoffeeGrid.CellContentDoubleClick += value10;
+					this._CoffeeGrid.CellDoubleClick += value10;
 				}
 			}
 		}
