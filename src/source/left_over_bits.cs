@@ -371,6 +371,7 @@ namespace RoasterThingishV3
                     this.CupButton.Visible = true;
                     this.CupLabel.Visible = true;
                     this.CoffeeUnique = 0;
+                    My.MyProject.Forms.BradarexForm.WindowTabListRename("Adding " + Strings.Trim(this.CoffeeName.Text), this.Text);
                     this.Text = "Adding " + Strings.Trim(this.CoffeeName.Text);
                 }
             }

@@ -310,8 +310,8 @@ namespace RoasterThingishV3.Tests
 			return Path.Combine(dir.FullName, name);
 		}
 
-		[Fact]
-		public void BuyCoffeeListsTheVendorsCoffeesAndHiThereTheNewArrivals()
+		// runs a job with the vendors' feed stand-in answering as the program's proxy
+		private void WithFeeds(Action job)
 		{
 			TcpListener free = new TcpListener(IPAddress.Loopback, 0);
 			free.Start();
@@ -325,27 +325,7 @@ namespace RoasterThingishV3.Tests
 				{
 					for (int i = 0; i < 100 && main.Download("http://www.roastmasters.com/rss/newarrivals.xml") == "ERROR"; i++)
 						Thread.Sleep(100);
-					MyProject.Forms.HiThere = null;
-					main.BuyCoffeeToolStripMenuItem.PerformClick();
-					BuyCoffee buy = Child<BuyCoffee>();
-					buy.GetAllToolStripMenuItem.PerformClick();
-					Assert.Equal(6, buy.CoffeeGrid.Rows.Cast<DataGridViewRow>().Count(r => !r.IsNewRow));
-					buy.CoffeeGrid.CurrentCell = Row(buy.CoffeeGrid, "Coffee", "Guatemala Huehuetenango Finca El Limonar").Cells["Coffee"];
-					Assert.Equal("Sweet Maria's", buy.CoffeeGrid.CurrentRow.Cells["Vendor"].Value);
-					Assert.StartsWith("Brown sugar and cocoa", buy.CoffeeNotes.Text);
-					Assert.Equal(3, buy.CoffeeGrid.Rows.Cast<DataGridViewRow>().Count(r => "Roastmasters".Equals(r.Cells["Vendor"].Value)));
-					// the feed's new arrivals; the coffee of 2017 is no news
-					HiThere hi = MyProject.Forms.HiThere;
-					Assert.True(hi.Visible);
-					Assert.Contains("Kenya Nyeri Gatomboya AA", hi.label1.Text);
-					Assert.DoesNotContain("Brazil", hi.label1.Text);
-					hi.Close();
-					// File > Add: the coffee in the editor, filled from the vendor's record, saved
-					buy.AddToolStripMenuItem.PerformClick();
-					CoffeeDetail2 detail = Child<CoffeeDetail2>();
-					Assert.Equal("Guatemala Huehuetenango Finca El Limonar", detail.CoffeeName.Text);
-					detail.SaveToolStripMenuItem.PerformClick();
-					Assert.Equal("Guatemala", Convert.ToString(Scalar("select Country from CoffeeInventory where Coffee = 'Guatemala Huehuetenango Finca El Limonar'")).Trim());
+					job();
 				}
 				finally
 				{
@@ -353,6 +333,55 @@ namespace RoasterThingishV3.Tests
 					feeds.WaitForExit();
 				}
 			}
+		}
+
+		[Fact]
+		public void BuyCoffeeListsTheVendorsCoffeesAndHiThereTheNewArrivals()
+		{
+			WithFeeds(() =>
+			{
+				MyProject.Forms.HiThere = null;
+				main.BuyCoffeeToolStripMenuItem.PerformClick();
+				BuyCoffee buy = Child<BuyCoffee>();
+				buy.GetAllToolStripMenuItem.PerformClick();
+				Assert.Equal(6, buy.CoffeeGrid.Rows.Cast<DataGridViewRow>().Count(r => !r.IsNewRow));
+				Assert.Equal(3, buy.CoffeeGrid.Rows.Cast<DataGridViewRow>().Count(r => "Roastmasters".Equals(r.Cells["Vendor"].Value)));
+				buy.CoffeeGrid.CurrentCell = Row(buy.CoffeeGrid, "Coffee", "Guatemala Huehuetenango Finca El Limonar").Cells["Coffee"];
+				Assert.Equal("Sweet Maria's", buy.CoffeeGrid.CurrentRow.Cells["Vendor"].Value);
+				Assert.StartsWith("Brown sugar and cocoa", buy.CoffeeNotes.Text);
+				// the feed's new arrivals; the coffee of 2017 is no news
+				HiThere hi = MyProject.Forms.HiThere;
+				Assert.True(hi.Visible);
+				Assert.Contains("Kenya Nyeri Gatomboya AA", hi.label1.Text);
+				Assert.DoesNotContain("Brazil", hi.label1.Text);
+				hi.Close();
+				// File > Add: the coffee in the editor, filled from the vendor's record, saved
+				buy.AddToolStripMenuItem.PerformClick();
+				CoffeeDetail2 detail = Child<CoffeeDetail2>();
+				Assert.Equal("Guatemala Huehuetenango Finca El Limonar", detail.CoffeeName.Text);
+				detail.SaveToolStripMenuItem.PerformClick();
+				Assert.Equal("Guatemala", Convert.ToString(Scalar("select Country from CoffeeInventory where Coffee = 'Guatemala Huehuetenango Finca El Limonar'")).Trim());
+			});
+		}
+
+		[Fact]
+		public void CoffeeEditorAddsASweetMariasCoffeeByItsNumber()
+		{
+			WithFeeds(() =>
+			{
+				main.CoffeeListToolStripMenuItem.PerformClick();
+				Child<CoffeeList>().AddCoffeeToolStripMenuItem.PerformClick();
+				CoffeeDetail2 detail = Child<CoffeeDetail2>();
+				detail.AToolStripMenuItem.PerformClick();   // File > Add SM Coffee
+				detail.SMNumber.Text = "ETH0101";
+				detail.SMButton.PerformClick();
+				Assert.Equal("Ethiopia Yirgacheffe Kochere", detail.CoffeeName.Text);
+				Assert.Equal(7.25m, detail.CostPerUnitBox.DecimalValue);
+				detail.SaveToolStripMenuItem.PerformClick();
+				detail.Close();
+			});
+			Assert.Equal("ETH0101", Convert.ToString(Scalar("select SMCode from CoffeeInventory where Coffee = 'Ethiopia Yirgacheffe Kochere'")).Trim());
+			Assert.Equal(new[] { "Coffee Inventory " + main.UserName }, main.WindowTabStrip.Items.Cast<ToolStripItem>().Select(i => i.Text));
 		}
 
 		[Fact]
@@ -378,6 +407,9 @@ namespace RoasterThingishV3.Tests
 			label.SaveAndCloseToolStripMenuItem.PerformClick();
 			Assert.Equal(40, Convert.ToInt32(Scalar("select topedge from Labels where LabelName = 'RoastLabel' and FieldName = 'Coffee'")));
 			Assert.Equal(30, Convert.ToInt32(Scalar("select leftedge from Labels where LabelName = 'RoastLabel' and FieldName = 'Coffee'")));
+			label.RoastLabel1ToolStripMenuItem.PerformClick();   // Label > another of the saved layouts
+			Assert.Equal("Label Designer  -  RoastLabel1", label.Text);
+			Assert.Equal(new[] { label.Text }, main.WindowTabStrip.Items.Cast<ToolStripItem>().Select(i => i.Text));
 			// the sheet it prints (there is no printer here): its page drawn on a bitmap holds the labels' text
 			using (Bitmap page = new Bitmap(850, 1100))
 			using (Graphics g = Graphics.FromImage(page))
@@ -392,7 +424,7 @@ namespace RoasterThingishV3.Tests
 				Assert.True(inked);
 			}
 			label.Close();
-			Assert.Null(main.WindowTabStrip.Items[label.Text]);
+			Assert.Equal(0, main.WindowTabStrip.Items.Count);
 		}
 	}
 }

@@ -442,6 +442,7 @@ namespace RoasterThingishV3
                     }
                 }
 
+                RoasterThingishV3.My.MyProject.Forms.BradarexForm.WindowTabListRename("Label Designer  -  " + LabelName, Text);
                 Text = "Label Designer  -  " + LabelName;
             }
             catch (Exception ex)
