@@ -262,7 +262,7 @@ namespace RoasterThingishV3
 				{
 					Form F = RoasterThingishV3.My.MyProject.Forms.BradarexForm.MdiChildren[0];
 					F.Close();
-					if (!F.Text.Trim().Equals(""))
+					if (!F.IsDisposed) // still open: its closing was cancelled (a closed form keeps its Text under Mono)
 					{
 						result = false;
 						break;
@@ -1362,7 +1362,7 @@ namespace RoasterThingishV3
 		public static void CoffeeDetailReport(int CoffeeUnique, string ConnectionString)
 		{
 			string ReportFile = ConnectionString;
-			ReportFile = ReportFile.Remove(ReportFile.LastIndexOf("\\") + 1);
+			ReportFile = ReportFile.Remove(ReportFile.LastIndexOf(Path.DirectorySeparatorChar) + 1);
 			ReportFile = ReportFile.Remove(0, ReportFile.IndexOf("=") + 1);
 			ReportFile += "CoffeeReport.tab";
 			int iWeight = BTFunctions.GetInteger("IMeasureIn", ConnectionString, 0);
@@ -1656,7 +1656,7 @@ namespace RoasterThingishV3
 					using (VistaDBConnection dBConnection = new VistaDBConnection(ConnectionString))
 					{
 						dBConnection.Open();
-						using (VistaDBCommand dbCommand = new VistaDBCommand("select CoffeeNumber as 0, Coffee, Weight, Arrived as 3,  CostPerPound as 4, Vendor as 5,  Region as 6, country, farm,  Elevation as 9, TargetRoast, CoffeeMaker, CuppingScore,  Decaf as 13, notes from CoffeeInventory where (CoffeeNumber > 0) " + excuter + " order by " + sort, dBConnection))
+						using (VistaDBCommand dbCommand = new VistaDBCommand("select CoffeeNumber as 0, Coffee, Weight, Arrived as 3,  CostPerPound as 4, isnull(Vendor,'') as 5,  isnull(Region,'') as 6, isnull(country,''), isnull(farm,''),  Elevation as 9, isnull(TargetRoast,''), isnull(CoffeeMaker,''), CuppingScore,  Decaf as 13, isnull(notes,'') from CoffeeInventory where (CoffeeNumber > 0) " + excuter + " order by " + sort, dBConnection))
 						{
 							using (VistaDBDataReader rdr = dbCommand.ExecuteReader())
 							{

@@ -30,7 +30,7 @@ namespace RoasterThingishV3
                     conn.Open();
                     using (VistaDBCommand cmd = new VistaDBCommand("", conn))
                     {
-                        if (BTFunctions.GetRoasterID(Strings.Trim(this.PreferedRoasterBox.Text), cmd) == -1)
+                        if (BTFunctions.GetRoasterID(Strings.Trim(this.PreferedRoasterBox.Text), cmd) < 1)
                         {
                             Interaction.MsgBox("You must select a roaster before saving", Microsoft.VisualBasic.MsgBoxStyle.Information);
                             return;
@@ -371,6 +371,7 @@ namespace RoasterThingishV3
                     this.CupButton.Visible = true;
                     this.CupLabel.Visible = true;
                     this.CoffeeUnique = 0;
+                    My.MyProject.Forms.BradarexForm.WindowTabListRename("Adding " + Strings.Trim(this.CoffeeName.Text), this.Text);
                     this.Text = "Adding " + Strings.Trim(this.CoffeeName.Text);
                 }
             }

@@ -599,6 +599,7 @@ namespace RoasterThingishV3
 				DataGridViewColumnEventHandler value7 = new DataGridViewColumnEventHandler(this.CoffeeGrid_GridChanged);
 				DataGridViewColumnEventHandler value8 = new DataGridViewColumnEventHandler(this.CoffeeGrid_GridChanged);
 				DataGridViewCellMouseEventHandler value9 = new DataGridViewCellMouseEventHandler(this.CoffeeGrid_CellMouseClick);
+				// Mono's DataGridView raises no CellContentDoubleClick for text cells: the handler follows CellDoubleClick
 				DataGridViewCellEventHandler value10 = new DataGridViewCellEventHandler(this.CoffeeGrid_CellContentDoubleClick);
 				if (this._CoffeeGrid != null)
 				{
@@ -610,7 +611,7 @@ namespace RoasterThingishV3
 					this._CoffeeGrid.ColumnRemoved -= value7;
 					this._CoffeeGrid.ColumnHeaderCellChanged -= value8;
 					this._CoffeeGrid.CellMouseClick -= value9;
-					this._CoffeeGrid.CellContentDoubleClick -= value10;
+					this._CoffeeGrid.CellDoubleClick -= value10;
 				}
 				this._CoffeeGrid = value;
 				if (this._CoffeeGrid != null)
@@ -623,7 +624,7 @@ namespace RoasterThingishV3
 					this._CoffeeGrid.ColumnRemoved += value7;
 					this._CoffeeGrid.ColumnHeaderCellChanged += value8;
 					this._CoffeeGrid.CellMouseClick += value9;
-					this._CoffeeGrid.CellContentDoubleClick += value10;
+					this._CoffeeGrid.CellDoubleClick += value10;
 				}
 			}
 		}
@@ -1725,7 +1726,7 @@ namespace RoasterThingishV3
 			this.ToolTip1.IsBalloon = true;
 			this.ToolTip1.ReshowDelay = 1000;
 			this.TableLayoutPanel1.ColumnCount = 2;
-			this.TableLayoutPanel1.ColumnStyles.Add(new ColumnStyle(SizeType.Absolute, 150f));
+			this.TableLayoutPanel1.ColumnStyles.Add(new ColumnStyle(SizeType.Absolute, 180f));
 			this.TableLayoutPanel1.ColumnStyles.Add(new ColumnStyle(SizeType.Percent, 100f));
 			this.TableLayoutPanel1.Controls.Add((Control)this.GroupBox1, 1, 0);
 			this.TableLayoutPanel1.Controls.Add((Control)this.CoffeeGrid, 0, 1);
@@ -1855,22 +1856,24 @@ namespace RoasterThingishV3
 				this.CoffeeGrid.Columns.Add("UniqueID", "UniqueID");
 				this.CoffeeGrid.Columns[checked(this.CoffeeGrid.ColumnCount - 1)].DataPropertyName = "UniqueID";
 				this.CoffeeGrid.Columns[checked(this.CoffeeGrid.ColumnCount - 1)].Visible = false;
+				this.CoffeeGrid.DataSource = null;
+				this.CoffeeGrid.DataSource = this.CoffeeListbindingSource;
 				switch (BTFunctions.GetInteger("IMeasureIn", this.ConnectionString, 0))
 				{
 					case 0:
-						this.CoffeeGrid.Columns["Xweight"].DefaultCellStyle.Format = "#####0.0";
+						this.CoffeeGrid.Columns["XWeight"].DefaultCellStyle.Format = "#####0.0";
 						break;
 					case 1:
-						this.CoffeeGrid.Columns["Xweight"].DefaultCellStyle.Format = "#####0.0";
+						this.CoffeeGrid.Columns["XWeight"].DefaultCellStyle.Format = "#####0.0";
 						break;
 					case 2:
-						this.CoffeeGrid.Columns["Xweight"].DefaultCellStyle.Format = "###0.000";
+						this.CoffeeGrid.Columns["XWeight"].DefaultCellStyle.Format = "###0.000";
 						break;
 					case 3:
-						this.CoffeeGrid.Columns["Xweight"].DefaultCellStyle.Format = "#######0";
+						this.CoffeeGrid.Columns["XWeight"].DefaultCellStyle.Format = "#######0";
 						break;
 					default:
-						this.CoffeeGrid.Columns["Xweight"].DefaultCellStyle.Format = "";
+						this.CoffeeGrid.Columns["XWeight"].DefaultCellStyle.Format = "";
 						break;
 				}
 				this._SaveGrid = false;
@@ -2011,11 +2014,11 @@ namespace RoasterThingishV3
 							if (!str2.Equals(""))
 							{
 								if (this.HideOutOfStockToolStripMenuItem.Checked && this.HideBlendsToolStripMenuItem.Checked)
-									str2 += " where Weight > (.01) and (BlendPercent1 < .01 ) and ";
+									str2 += " Weight > (.01) and (BlendPercent1 < .01 ) and ";
 								else if (this.HideBlendsToolStripMenuItem.Checked && !this.HideOutOfStockToolStripMenuItem.Checked)
-									str2 += " where  (BlendPercent1 < .01 ) and ";
+									str2 += "  (BlendPercent1 < .01 ) and ";
 								else if (this.HideOutOfStockToolStripMenuItem.Checked)
-									str2 += " where Weight > (.01) or (BlendPercent1 > .01 and hide=false) and ";
+									str2 += " Weight > (.01) or (BlendPercent1 > .01 and hide=false) and ";
 								this.FillGrid(" where " + str2 + "  true");
 							}
 						}
@@ -2209,7 +2212,7 @@ namespace RoasterThingishV3
 						}
 						try
 						{
-							this.CoffeeGrid.Rows[num2].Cells[0].Selected = true;
+							this.CoffeeGrid.CurrentCell = this.CoffeeGrid.Rows[num2].Cells[0];
 						}
 						catch (Exception ex)
 						{
@@ -2239,7 +2242,7 @@ namespace RoasterThingishV3
 					}
 					try
 					{
-						this.CoffeeGrid.Rows[num2].Cells[0].Selected = true;
+						this.CoffeeGrid.CurrentCell = this.CoffeeGrid.Rows[num2].Cells[0];
 					}
 					catch (Exception ex)
 					{

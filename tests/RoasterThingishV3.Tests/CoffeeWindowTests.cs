@@ -1,0 +1,430 @@
+using System;
+using System.Diagnostics;
+using System.Drawing;
+using System.Drawing.Printing;
+using System.IO;
+using System.Linq;
+using System.Net;
+using System.Net.Sockets;
+using System.Reflection;
+using System.Threading;
+using System.Windows.Forms;
+using RoasterThingishV3.My;
+using VistaDB.Provider;
+using Xunit;
+
+namespace RoasterThingishV3.Tests
+{
+	// The coffee side's windows, opened from the main window on a new database as a user opens them.
+	public class CoffeeWindowTests : IDisposable
+	{
+		private readonly BradarexForm main = MyProject.Forms.BradarexForm;
+
+		public CoffeeWindowTests()
+		{
+			main.NewDataFile(Path.Combine(Path.GetTempPath(), Path.GetRandomFileName() + ".vdb4"));
+			// a roaster in use, as the roaster list adds one (the coffee editor asks for one)
+			Scalar("insert into roasters (roaster, isBradarex, isPlus, ShowCoolButton, CleanInterval, SuperCleanInterval, RoastCount, NextClean, NextSuperClean, InUse) values ('Behmor', FALSE, FALSE, TRUE, 5, 40, 0, 5, 40, TRUE)");
+			main.Show();
+		}
+
+		public void Dispose()
+		{
+			while (main.MdiChildren.Length > 0)
+				BradarexFunctions.CloseAllForms();
+			File.Delete(main.DataFile);
+		}
+
+		private object Scalar(string sql, params object[] parameters)
+		{
+			using (VistaDBConnection conn = new VistaDBConnection(main.ConnectionString))
+			{
+				conn.Open();
+				using (VistaDBCommand cmd = new VistaDBCommand(sql, conn))
+				{
+					for (int i = 0; i < parameters.Length; i += 2)
+						cmd.Parameters.Add((string)parameters[i], parameters[i + 1]);
+					return cmd.ExecuteScalar();
+				}
+			}
+		}
+
+		private T Child<T>() where T : Form
+		{
+			return main.MdiChildren.OfType<T>().Last();
+		}
+
+		private static DataGridViewRow Row(DataGridView grid, string column, string value)
+		{
+			return grid.Rows.Cast<DataGridViewRow>().Single(r => value.Equals(Convert.ToString(r.Cells[column].Value).Trim()));
+		}
+
+		// File > New Coffee in the coffee list, filled in and saved
+		private CoffeeList AddCoffee(string name, string pounds, string perPound)
+		{
+			main.CoffeeListToolStripMenuItem.PerformClick();
+			CoffeeList list = Child<CoffeeList>();
+			list.AddCoffeeToolStripMenuItem.PerformClick();
+			CoffeeDetail2 detail = Child<CoffeeDetail2>();
+			detail.CoffeeName.Text = name;
+			detail.WeightOnHandBox.Text = pounds;
+			detail.CostPerUnitBox.Text = perPound;
+			detail.TargetRoastBox2.Text = "City";   // else opening it again picks the first and asks to save on closing
+			detail.Coffeemakers2.Text = "Brazen";
+			detail.SaveToolStripMenuItem.PerformClick();
+			detail.Close();
+			return list;
+		}
+
+		[Fact]
+		public void CoffeeListListsACoffeeAddedThroughCoffeeDetail2()
+		{
+			CoffeeList list = AddCoffee("Kenya Gatomboya", "5", "6.50");
+			DataGridViewRow row = Row(list.CoffeeGrid, "Coffee", "Kenya Gatomboya");
+			Assert.Equal(5.0, Convert.ToDouble(row.Cells["XWeight"].Value), 6);
+			Assert.Equal(6.5, Convert.ToDouble(row.Cells["Cost"].Value), 6);
+			Assert.Equal(3, list.CoffeeGrid.RowCount);   // and the two cleaning markers
+		}
+
+		[Fact]
+		public void CoffeeListFindMovesToTheCoffeeThatHoldsTheText()
+		{
+			CoffeeList list = AddCoffee("Kenya Gatomboya", "5", "6.50");
+			list.FindToolStripMenuItem.PerformClick();
+			list.SearchText.Text = "gatomboya";
+			list.SearchDown.PerformClick();
+			Assert.Equal("Kenya Gatomboya", Convert.ToString(list.CoffeeGrid.CurrentRow.Cells["Coffee"].Value).Trim());
+		}
+
+		[Fact]
+		public void CoffeeListFiltersOnADoubleClickedCellWhileHidingOutOfStock()
+		{
+			AddCoffee("Sumatra Decaf", "0", "7");
+			CoffeeList list = AddCoffee("Kenya Gatomboya", "5", "6.50");
+			list.HideOutOfStockToolStripMenuItem.PerformClick();
+			DataGridViewCell target = Row(list.CoffeeGrid, "Coffee", "Kenya Gatomboya").Cells["TargetRoast"];
+			list.CoffeeGrid.CurrentCell = target;
+			typeof(DataGridView).GetMethod("OnCellDoubleClick", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(list.CoffeeGrid, new object[] { new DataGridViewCellEventArgs(target.ColumnIndex, target.RowIndex) });
+			Assert.Equal("Kenya Gatomboya", Convert.ToString(list.CoffeeGrid.Rows.Cast<DataGridViewRow>().Single(r => !r.IsNewRow).Cells["Coffee"].Value).Trim());
+		}
+
+		[Fact]
+		public void CoffeeListCopiesACoffeeToTheClipboardAndAddsItBack()
+		{
+			CoffeeList list = AddCoffee("Kenya Gatomboya", "5", "6.50");
+			list.CoffeeGrid.CurrentCell = Row(list.CoffeeGrid, "Coffee", "Kenya Gatomboya").Cells["Coffee"];
+			list.CopyCoffeeToClipboardToolStripMenuItem.PerformClick();
+			list.AddCoffeeToolStripMenuItem2.PerformClick();   // Edit > Add Coffee From Clipboard
+			DataGridViewRow[] rows = list.CoffeeGrid.Rows.Cast<DataGridViewRow>().Where(r => "Kenya Gatomboya".Equals(Convert.ToString(r.Cells["Coffee"].Value).Trim())).ToArray();
+			Assert.Equal(2, rows.Length);
+			Assert.All(rows, r => Assert.Equal(5.0, Convert.ToDouble(r.Cells["XWeight"].Value), 6));
+		}
+
+		// File > Modify in the coffee list on the coffee's row
+		private CoffeeDetail2 Edit(CoffeeList list, string name)
+		{
+			list.CoffeeGrid.CurrentCell = Row(list.CoffeeGrid, "Coffee", name).Cells["Coffee"];
+			list.ModifyCoffeeToolStripMenuItem.PerformClick();
+			return Child<CoffeeDetail2>();
+		}
+
+		private double Pounds(string coffee)
+		{
+			return Convert.ToDouble(Scalar("select Weight from CoffeeInventory where Coffee = @Coffee", "Coffee", coffee)) / 45359.237;
+		}
+
+		[Fact]
+		public void CoffeeEditorAddsAnOrderToTheStock()
+		{
+			CoffeeList list = AddCoffee("Kenya Gatomboya", "5", "6.50");
+			CoffeeDetail2 detail = Edit(list, "Kenya Gatomboya");
+			detail.TabControl1.SelectedTab = detail.TabControl1.TabPages["Orders"];
+			Assert.Equal("5", Convert.ToString(detail.CoffeeOrdersDataGridView.Rows[0].Cells["xWeight"].Value));
+			detail.WeightOnHandBox2.Text = "3";
+			detail.CostPerUnitBox2.Text = "7.25";
+			detail.InvoiceBox.Text = "INV-2";
+			detail.DescriptionBox.Text = "Second lot";
+			detail.AddOrderButton.PerformClick();
+			Assert.Equal("Second lot", Convert.ToString(Row(detail.CoffeeOrdersDataGridView, "Invoice", "INV-2").Cells["Description"].Value).Trim());
+			Assert.Equal(8.0, Pounds("Kenya Gatomboya"), 6);
+			Assert.Equal(8.0, Convert.ToDouble(Row(list.CoffeeGrid, "Coffee", "Kenya Gatomboya").Cells["XWeight"].Value), 6);
+		}
+
+		// File > New Blend in the coffee list: all of one coffee, saved
+		private BlendBuilder AddBlend(CoffeeList list, string name, string coffee)
+		{
+			list.NewBlendToolStripMenuItem.PerformClick();
+			BlendBuilder blend = Child<BlendBuilder>();
+			blend.CoffeeName.Text = name;
+			blend.BlendCoffeeBox1.Text = coffee;
+			blend.BlendPercentBox1.Value = 100;
+			blend.CuppingScoreBox.Text = "85";
+			blend.SaveToolStripMenuItem.PerformClick();
+			return blend;
+		}
+
+		[Fact]
+		public void BlendBuilderSavesABlendOfACoffee()
+		{
+			CoffeeList list = AddCoffee("Kenya Gatomboya", "5", "6.50");
+			BlendBuilder blend = AddBlend(list, "House Blend", "Kenya Gatomboya");
+			string title = "Editing House Blend () " + main.UserName;
+			Assert.Equal(title, blend.Text);
+			Assert.NotNull(main.WindowTabStrip.Items[title]);
+			Assert.Equal(Scalar("select UniqueID from CoffeeInventory where Coffee = 'Kenya Gatomboya'"), Scalar("select BlendCoffee1 from CoffeeInventory where Coffee = 'House Blend'"));
+			Assert.Equal(100, Convert.ToInt32(Scalar("select BlendPercent1 from CoffeeInventory where Coffee = 'House Blend'")));
+			Assert.Equal(85.0, Convert.ToDouble(Scalar("select CuppingScore from CoffeeInventory where Coffee = 'House Blend'")));
+			blend.Close();
+			Assert.Null(main.WindowTabStrip.Items[title]);
+			Assert.Null(main.WindowTabStrip.Items["BlendBuilder"]);
+			Row(list.CoffeeGrid, "Coffee", "House Blend");
+		}
+
+		[Fact]
+		public void BlendToolMovesTheBlendsCoffeeIntoIt()
+		{
+			CoffeeList list = AddCoffee("Kenya Gatomboya", "5", "6.50");
+			BlendBuilder blend = AddBlend(list, "House Blend", "Kenya Gatomboya");
+			blend.BlendCoffeeToolStripMenuItem.PerformClick();
+			BlendTool tool = Child<BlendTool>();
+			tool.iRoastIn.SelectedIndex = 0;   // pounds
+			tool.PercentLoss.Value = 100;
+			tool.CoffeeWeight.Value = 2;
+			Assert.Equal("2.0", tool.BlendAmt1.Text.Trim());
+			tool.AdjustInventory.PerformClick();
+			Assert.True(tool.IsDisposed);
+			Assert.Equal(3.0, Pounds("Kenya Gatomboya"), 6);
+			Assert.Equal(2.0, Pounds("House Blend"), 6);
+			Assert.Equal("2.00", blend.WeightOnHandBox.Text.Trim());
+			blend.SaveToolStripMenuItem.PerformClick();
+			// the coffee's editor lists the withdrawal on its Roasts tab
+			CoffeeDetail2 detail = Edit(list, "Kenya Gatomboya");
+			detail.TabControl1.SelectedTab = detail.TabControl1.TabPages["Roasts"];
+			DataGridViewRow row = detail.CoffeeRoastsDataGridView.Rows[0];
+			Assert.Equal("Blend", row.Cells["amRoast"].Value);
+			Assert.Equal(2.0, Convert.ToDouble(row.Cells["xWeight"].Value), 6);
+			Assert.Equal(13.0, Convert.ToDouble(row.Cells["Price"].Value), 6);
+		}
+
+		// the editor's cupping button: a cupping of the coffee, saved
+		private void Cup(CoffeeDetail2 detail, decimal dryAroma, string notes)
+		{
+			detail.CupButton.PerformClick();
+			CuppingForm cupping = MyProject.Forms.CuppingForm;
+			Assert.Equal(detail.CoffeeName.Text, cupping.Coffee.Text);
+			cupping.DryAromaCombo.Value = dryAroma;
+			cupping.DryAromaText.Text = "floral";
+			cupping.NotesBox.Text = notes;
+			cupping.SaveAndCloseToolStripMenuItem.PerformClick();
+			Assert.True(cupping.IsDisposed);
+		}
+
+		[Fact]
+		public void CuppingFormSavesACuppingOfTheCoffee()
+		{
+			CoffeeList list = AddCoffee("Kenya Gatomboya", "5", "6.50");
+			Cup(Edit(list, "Kenya Gatomboya"), 3, "Bright and juicy");
+			Assert.Equal("Bright and juicy", Scalar("select CupNotes from Cupping where CoffeeUnique = (select UniqueID from CoffeeInventory where Coffee = 'Kenya Gatomboya') and RoastUnique = -1"));
+			Assert.Equal(300, Convert.ToInt32(Scalar("select DryAromaScore from Cupping")));
+			Assert.Equal(59.0, Convert.ToDouble(Scalar("select CuppingScore from CoffeeInventory where Coffee = 'Kenya Gatomboya'")));
+		}
+
+		[Fact]
+		public void CuppingListShowsTheCoffeesCuppingsAndKeepsTheFirst()
+		{
+			CoffeeList list = AddCoffee("Kenya Gatomboya", "5", "6.50");
+			Cup(Edit(list, "Kenya Gatomboya"), 3, "Bright and juicy");
+			list.CoffeeGrid.CurrentCell = Row(list.CoffeeGrid, "Coffee", "Kenya Gatomboya").Cells["Coffee"];
+			list.ViewCuppingToolStripMenuItem.PerformClick();
+			CuppingList cuppings = MyProject.Forms.CuppingList;
+			Assert.Equal("Kenya Gatomboya", Convert.ToString(cuppings.CuppingListGrid.Rows[0].Cells["Coffee"].Value).Trim());
+			Assert.Equal("Bright and juicy", cuppings.NotesBox.Text);
+			cuppings.WetAromaText.Text = "berry";
+			cuppings.SaveAndExitToolStripMenuItem.PerformClick();
+			Assert.Equal("berry", Scalar("select WetAromaText from Cupping"));
+			Assert.Equal("floral", Scalar("select DryAromaText from Cupping"));
+			Assert.Equal("Bright and juicy", Scalar("select CupNotes from Cupping"));
+		}
+
+		[Fact]
+		public void HeaderRenameRenamesACoffeeListColumnThatTheListKeeps()
+		{
+			main.CoffeeListToolStripMenuItem.PerformClick();
+			CoffeeList list = Child<CoffeeList>();
+			MyProject.Forms.HeaderRename = null;   // a fresh dialog, without other tests' handlers
+			HeaderRename dialog = MyProject.Forms.HeaderRename;
+			string asked = null;
+			dialog.Shown += (s, e) =>
+			{
+				asked = dialog.TextBox1.Text;
+				dialog.TextBox1.Text = "Supplier";
+				dialog.OK_Button.PerformClick();
+			};
+			// a right click on the Vendor header
+			DataGridViewColumn vendor = list.CoffeeGrid.Columns["Vendor"];
+			typeof(DataGridView).GetMethod("OnColumnHeaderMouseClick", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(list.CoffeeGrid, new object[] { new DataGridViewCellMouseEventArgs(vendor.Index, -1, 5, 5, new MouseEventArgs(MouseButtons.Right, 1, 5, 5, 0)) });
+			MyProject.Forms.HeaderRename = null;
+			Assert.Equal("Vendor", asked);
+			Assert.Equal("Supplier", vendor.HeaderText);
+			list.Close();
+			main.CoffeeListToolStripMenuItem.PerformClick();
+			Assert.Equal("Supplier", Child<CoffeeList>().CoffeeGrid.Columns["Vendor"].HeaderText);
+		}
+
+		[Fact]
+		public void ExportDialogExportsTheCoffeesWithTheirBlends()
+		{
+			CoffeeList list = AddCoffee("Kenya Gatomboya", "5", "6.50");
+			AddBlend(list, "House Blend", "Kenya Gatomboya").Close();   // a blend has no vendor, region, country or farm
+			string file = Path.GetTempFileName();
+			MyProject.Forms.ExportDialog = null;
+			ExportDialog dialog = MyProject.Forms.ExportDialog;
+			dialog.Shown += (s, e) =>
+			{
+				dialog.SaveFileName.Text = file;
+				dialog.OK_Button.PerformClick();
+			};
+			list.ExportToolStripMenuItem.PerformClick();
+			MyProject.Forms.ExportDialog = null;
+			string[] lines = File.ReadAllLines(file);
+			File.Delete(file);
+			Assert.Equal(3, lines.Length);
+			Assert.StartsWith("CoffeeNumber\tCoffee\tWeight\t", lines[0]);
+			Assert.StartsWith("2\tHouse Blend\t0\t", lines[1]);   // by name
+			Assert.StartsWith("1\tKenya Gatomboya\t5\t", lines[2]);
+		}
+
+		// The proxy named by http_proxy when a request is made (WebClient otherwise keeps the one it found first).
+		private class EnvironmentProxy : IWebProxy
+		{
+			public ICredentials Credentials { get; set; }
+			public Uri GetProxy(Uri destination) { return new Uri(Environment.GetEnvironmentVariable("http_proxy")); }
+			public bool IsBypassed(Uri host) { return Environment.GetEnvironmentVariable("http_proxy") == null; }
+		}
+
+		private static string RepoFile(string name)
+		{
+			DirectoryInfo dir = new DirectoryInfo(AppDomain.CurrentDomain.BaseDirectory);
+			while (!File.Exists(Path.Combine(dir.FullName, name)))
+				dir = dir.Parent;
+			return Path.Combine(dir.FullName, name);
+		}
+
+		// runs a job with the vendors' feed stand-in answering as the program's proxy
+		private void WithFeeds(Action job)
+		{
+			TcpListener free = new TcpListener(IPAddress.Loopback, 0);
+			free.Start();
+			int port = ((IPEndPoint)free.LocalEndpoint).Port;
+			free.Stop();
+			Environment.SetEnvironmentVariable("http_proxy", "http://127.0.0.1:" + port);
+			WebRequest.DefaultWebProxy = new EnvironmentProxy();
+			using (Process feeds = Process.Start(new ProcessStartInfo("python3", "\"" + RepoFile("stubs/feeds/server.py") + "\" " + port) { UseShellExecute = false }))
+			{
+				try
+				{
+					for (int i = 0; i < 100 && main.Download("http://www.roastmasters.com/rss/newarrivals.xml") == "ERROR"; i++)
+						Thread.Sleep(100);
+					job();
+				}
+				finally
+				{
+					feeds.Kill();
+					feeds.WaitForExit();
+				}
+			}
+		}
+
+		[Fact]
+		public void BuyCoffeeListsTheVendorsCoffeesAndHiThereTheNewArrivals()
+		{
+			WithFeeds(() =>
+			{
+				MyProject.Forms.HiThere = null;
+				main.BuyCoffeeToolStripMenuItem.PerformClick();
+				BuyCoffee buy = Child<BuyCoffee>();
+				buy.GetAllToolStripMenuItem.PerformClick();
+				Assert.Equal(6, buy.CoffeeGrid.Rows.Cast<DataGridViewRow>().Count(r => !r.IsNewRow));
+				Assert.Equal(3, buy.CoffeeGrid.Rows.Cast<DataGridViewRow>().Count(r => "Roastmasters".Equals(r.Cells["Vendor"].Value)));
+				buy.CoffeeGrid.CurrentCell = Row(buy.CoffeeGrid, "Coffee", "Guatemala Huehuetenango Finca El Limonar").Cells["Coffee"];
+				Assert.Equal("Sweet Maria's", buy.CoffeeGrid.CurrentRow.Cells["Vendor"].Value);
+				Assert.StartsWith("Brown sugar and cocoa", buy.CoffeeNotes.Text);
+				// the feed's new arrivals; the coffee of 2017 is no news
+				HiThere hi = MyProject.Forms.HiThere;
+				Assert.True(hi.Visible);
+				Assert.Contains("Kenya Nyeri Gatomboya AA", hi.label1.Text);
+				Assert.DoesNotContain("Brazil", hi.label1.Text);
+				hi.Close();
+				// File > Add: the coffee in the editor, filled from the vendor's record, saved
+				buy.AddToolStripMenuItem.PerformClick();
+				CoffeeDetail2 detail = Child<CoffeeDetail2>();
+				Assert.Equal("Guatemala Huehuetenango Finca El Limonar", detail.CoffeeName.Text);
+				detail.SaveToolStripMenuItem.PerformClick();
+				Assert.Equal("Guatemala", Convert.ToString(Scalar("select Country from CoffeeInventory where Coffee = 'Guatemala Huehuetenango Finca El Limonar'")).Trim());
+			});
+		}
+
+		[Fact]
+		public void CoffeeEditorAddsASweetMariasCoffeeByItsNumber()
+		{
+			WithFeeds(() =>
+			{
+				main.CoffeeListToolStripMenuItem.PerformClick();
+				Child<CoffeeList>().AddCoffeeToolStripMenuItem.PerformClick();
+				CoffeeDetail2 detail = Child<CoffeeDetail2>();
+				detail.AToolStripMenuItem.PerformClick();   // File > Add SM Coffee
+				detail.SMNumber.Text = "ETH0101";
+				detail.SMButton.PerformClick();
+				Assert.Equal("Ethiopia Yirgacheffe Kochere", detail.CoffeeName.Text);
+				Assert.Equal(7.25m, detail.CostPerUnitBox.DecimalValue);
+				detail.SaveToolStripMenuItem.PerformClick();
+				detail.Close();
+			});
+			Assert.Equal("ETH0101", Convert.ToString(Scalar("select SMCode from CoffeeInventory where Coffee = 'Ethiopia Yirgacheffe Kochere'")).Trim());
+			Assert.Equal(new[] { "Coffee Inventory " + main.UserName }, main.WindowTabStrip.Items.Cast<ToolStripItem>().Select(i => i.Text));
+		}
+
+		[Fact]
+		public void LabelDesignShowsTheRoastsLabelSavesItsLayoutAndPrintsIt()
+		{
+			// as the roast window's Print opens it for the roast on screen
+			LabelDesign label = MyProject.Forms.LabelDesign;
+			label.ConnectionString = main.ConnectionString;
+			label.MdiParent = main;
+			label.Coffee.Tag = "Kenya Gatomboya";
+			label.C1Time.Tag = "C1 9:30";
+			label.C2Time.Tag = "C2 11:40";
+			label.RoastDate.Tag = new DateTime(2026, 11, 3).ToString();
+			label.RoastNumber.Tag = "ID 12";
+			label.RoastLength.Tag = "Roast Time 12:10";
+			label.RoastLevel.Tag = "City+";
+			label.RoastProfile.Tag = "Profile P1";
+			label.Show();
+			Assert.Equal("Kenya Gatomboya", label.Coffee.Text);
+			Assert.Equal("City+", label.RoastLevel.Text);
+			label.Coffee.Top = 40;
+			label.Coffee.Left = 30;
+			label.SaveAndCloseToolStripMenuItem.PerformClick();
+			Assert.Equal(40, Convert.ToInt32(Scalar("select topedge from Labels where LabelName = 'RoastLabel' and FieldName = 'Coffee'")));
+			Assert.Equal(30, Convert.ToInt32(Scalar("select leftedge from Labels where LabelName = 'RoastLabel' and FieldName = 'Coffee'")));
+			label.RoastLabel1ToolStripMenuItem.PerformClick();   // Label > another of the saved layouts
+			Assert.Equal("Label Designer  -  RoastLabel1", label.Text);
+			Assert.Equal(new[] { label.Text }, main.WindowTabStrip.Items.Cast<ToolStripItem>().Select(i => i.Text));
+			// the sheet it prints (there is no printer here): its page drawn on a bitmap holds the labels' text
+			using (Bitmap page = new Bitmap(850, 1100))
+			using (Graphics g = Graphics.FromImage(page))
+			{
+				g.Clear(Color.White);
+				Rectangle bounds = new Rectangle(0, 0, page.Width, page.Height);
+				typeof(LabelDesign).GetMethod("MyPrinter_PrintPage", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(label, new object[] { label, new PrintPageEventArgs(g, bounds, bounds, null) });
+				bool inked = false;
+				for (int x = 0; x < page.Width && !inked; x += 2)
+					for (int y = 0; y < page.Height && !inked; y += 2)
+						inked = page.GetPixel(x, y).GetBrightness() < 0.5f;
+				Assert.True(inked);
+			}
+			label.Close();
+			Assert.Equal(0, main.WindowTabStrip.Items.Count);
+		}
+	}
+}
