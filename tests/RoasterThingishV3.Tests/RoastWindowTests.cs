@@ -85,16 +85,18 @@ namespace RoasterThingishV3.Tests
 			while (DateTime.Now < end);
 		}
 
-		// does what the user does in a (modal) window when it next shows
+		// does what the user does in a (modal) window once it shows (Mono raises Shown only the first time a form shows)
 		private static void WhenShown(Form dialog, Action answer)
 		{
-			EventHandler once = null;
-			once = (s, e) =>
+			System.Windows.Forms.Timer timer = new System.Windows.Forms.Timer { Interval = 50 };
+			timer.Tick += (s, e) =>
 			{
-				dialog.Shown -= once;
+				if (!dialog.Visible)
+					return;
+				timer.Dispose();
 				answer();
 			};
-			dialog.Shown += once;
+			timer.Start();
 		}
 
 		// presses OK in the save question (RoastCoffeeDialog) when it shows
