@@ -577,7 +577,7 @@ namespace RoasterThingishV3
 										{
 											while (true)
 											{
-												dbCommand.CommandText = "select top 1 r.UniqueID, r.CoffeeUnique, c.CoffeeNumber from Roasts r, CoffeeInventory c where r.UniqueID > @UniqueID and c.UniqueID=r.CoffeeUnique order by UniqueID";
+												dbCommand.CommandText = "select top 1 r.UniqueID, r.CoffeeUnique, c.CoffeeNumber from Roasts r, CoffeeInventory c where r.UniqueID > @UniqueID and c.UniqueID=r.CoffeeUnique order by r.UniqueID";
 												dbCommand.Parameters["UniqueID"].Value = unique;
 												using (VistaDBDataReader dR = dbCommand.ExecuteReader())
 												{

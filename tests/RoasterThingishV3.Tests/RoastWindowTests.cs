@@ -194,6 +194,44 @@ namespace RoasterThingishV3.Tests
 			Assert.Equal("Bradarex 1600", Assert.Single(list.RoastGrid.Rows.Cast<DataGridViewRow>()).Cells["Drum"].Value.ToString().Trim());
 		}
 
+		// answers the program's message boxes in turn, as they show
+		private static void AnswerMessages(params DialogResult[] replies)
+		{
+			System.Windows.Forms.Timer timer = new System.Windows.Forms.Timer { Interval = 50 };
+			int answered = 0;
+			Form last = null;
+			timer.Tick += (s, e) =>
+			{
+				Form box = Application.OpenForms.Cast<Form>().FirstOrDefault(f => f.Modal && f.Visible && f != last);
+				if (box == null)
+					return;
+				last = box;
+				box.DialogResult = replies[answered++];
+				if (answered == replies.Length)
+					timer.Dispose();
+			};
+			timer.Start();
+		}
+
+		[Fact]
+		public void RoastHistoryDeletesARoastAndRenumbersTheLaterOnes()
+		{
+			for (int day = 3; day <= 5; day++)
+			{
+				Roast roast = new Roast(Main.ConnectionString, Main.UserName);
+				roast.NewRoastFromCoffee(Coffee, "Behmor");
+				roast.RoastDate = new DateTime(2026, 11, day);
+				roast.save();
+			}
+			RoastList list = OpenRoastHistory();
+			list.RoastGrid.CurrentCell = list.RoastGrid.Rows.Cast<DataGridViewRow>().Single(r => Convert.ToInt32(r.Cells["RoastNumber"].Value) == 1).Cells["Coffee"];
+			// Really? Yes; Really delete this record: OK; renumber the roasts: Yes
+			AnswerMessages(DialogResult.Yes, DialogResult.OK, DialogResult.Yes);
+			list.DeleteToolStripMenuItem.PerformClick();
+			Assert.Equal(new[] { 1, 2 }, list.RoastGrid.Rows.Cast<DataGridViewRow>().Select(r => Convert.ToInt32(r.Cells["RoastNumber"].Value)).OrderBy(n => n));
+			Assert.Equal(2, Scalar("select RoastNumber from Roasts where RoastDate > @Day", "Day", new DateTime(2026, 11, 4, 12, 0, 0)));
+		}
+
 		[Fact]
 		public void ManualRoasterRoastStartedAndDoneThroughItsButtonsLandsInRoasts()
 		{
