@@ -217,12 +217,7 @@ namespace RoasterThingishV3.Tests
 		public void RoastHistoryDeletesARoastAndRenumbersTheLaterOnes()
 		{
 			for (int day = 3; day <= 5; day++)
-			{
-				Roast roast = new Roast(Main.ConnectionString, Main.UserName);
-				roast.NewRoastFromCoffee(Coffee, "Behmor");
-				roast.RoastDate = new DateTime(2026, 11, day);
-				roast.save();
-			}
+				SaveRoast(new DateTime(2026, 11, day), "");
 			RoastList list = OpenRoastHistory();
 			list.RoastGrid.CurrentCell = list.RoastGrid.Rows.Cast<DataGridViewRow>().Single(r => Convert.ToInt32(r.Cells["RoastNumber"].Value) == 1).Cells["Coffee"];
 			// Really? Yes; Really delete this record: OK; renumber the roasts: Yes
@@ -230,6 +225,28 @@ namespace RoasterThingishV3.Tests
 			list.DeleteToolStripMenuItem.PerformClick();
 			Assert.Equal(new[] { 1, 2 }, list.RoastGrid.Rows.Cast<DataGridViewRow>().Select(r => Convert.ToInt32(r.Cells["RoastNumber"].Value)).OrderBy(n => n));
 			Assert.Equal(2, Scalar("select RoastNumber from Roasts where RoastDate > @Day", "Day", new DateTime(2026, 11, 4, 12, 0, 0)));
+		}
+
+		private void SaveRoast(DateTime date, string notes)
+		{
+			Roast roast = new Roast(Main.ConnectionString, Main.UserName);
+			roast.NewRoastFromCoffee(Coffee, "Behmor");
+			roast.RoastDate = date;
+			roast.RoastNotes = notes;
+			roast.save();
+		}
+
+		[Fact]
+		public void RoastHistoryFindMovesToTheRoastWhoseNotesHoldTheText()
+		{
+			SaveRoast(new DateTime(2026, 11, 3), "grassy");
+			SaveRoast(new DateTime(2026, 11, 4), "Smoky finish");
+			SaveRoast(new DateTime(2026, 11, 5), "sweet");
+			RoastList list = OpenRoastHistory();
+			list.FindToolStripMenuItem.PerformClick();
+			list.SearchText.Text = "smoky";
+			list.SearchDown.PerformClick();
+			Assert.Equal(2, Convert.ToInt32(list.RoastGrid.CurrentRow.Cells["RoastNumber"].Value));
 		}
 
 		[Fact]

@@ -1214,7 +1214,7 @@ namespace RoasterThingishV3
 								break;
 							} else {
 								try {
-									RoastGrid.Rows[RowIndex].Cells[0].Selected = true;
+									RoastGrid.CurrentCell = RoastGrid.Rows[RowIndex].Cells[0];
 								} catch (Exception ex) {
 									RowIndex = searchRow;
 									break;
@@ -1240,7 +1240,7 @@ namespace RoasterThingishV3
 							}
 						}
 						try {
-							RoastGrid.Rows[RowIndex].Cells[0].Selected = true;
+							RoastGrid.CurrentCell = RoastGrid.Rows[RowIndex].Cells[0];
 						} catch (Exception ex) {
 						}
 					}
