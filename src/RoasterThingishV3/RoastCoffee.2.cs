@@ -562,6 +562,9 @@ namespace RoasterThingishV3
                 ThisRoast.PlusList = BTGraph1.PlusList;
                 ThisRoast.save();
                 DeductInventory = ThisRoast.DeductInventory;
+                // saving again (Save, then Save and Close) updates this roast's row; the label prints its number
+                RoastUnique = ThisRoast.UniqueID;
+                RoastNumber = ThisRoast.RoastNumber;
                 PrintToolStripMenuItem.Enabled = true;
                 using (var con = new VistaDBConnection(ConnectionString))
                 {

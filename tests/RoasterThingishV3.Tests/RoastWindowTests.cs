@@ -307,6 +307,10 @@ namespace RoasterThingishV3.Tests
 			AnswerSaveWithOk();
 			f.SaveToolStripMenuItem1.PerformClick();
 			Assert.Equal(new object[] { "Bradarex 1600", 2, 3, 2, start }, LastRoast("rtrim(Drum), ButtonWeight, ButtonABCD, Profile, StartTime"));
+			// saved again with notes: the same roast
+			f.NotesBox.Text = "even";
+			f.SaveToolStripMenuItem1.PerformClick();
+			Assert.Equal(new object[] { 1L, "even" }, new[] { Scalar("select count(*) from Roasts"), LastRoast("Notes")[0] });
 		}
 
 		[Fact]
