@@ -57,6 +57,8 @@ namespace RoasterThingishV3
             CoffeeList.Text = ThisRoast.CoffeeName;
             TargetRoastBox.Text = ThisRoast.RoastLevel;
             UnitsListBox.SelectedIndex = ThisRoast.iRoastIn;
+            // the roasted beans are not weighed yet (the designer leaves a sample 260 in the box)
+            EndWeightBox.Text = "";
             RoastDatePicker.Value = DateAndTime.Now;
             PreheatLevel.SelectedIndex = 0;
             BradarexPanel.Visible = BradarexFeatures;

@@ -284,9 +284,10 @@ namespace RoasterThingishV3.Tests
 			PressWhenEnabled(f.StartButton);
 			Assert.Equal("Finished", f.StartButton.Text);
 
-			object[] roast = LastRoast("Drum, Weight, FirstCrack, RoastTime, ProfileUnique, DoorTimes");
+			object[] roast = LastRoast("Drum, Weight, FirstCrack, RoastTime, ProfileUnique, DoorTimes, EndingWeight");
 			Assert.Equal("Behmor", roast[0].ToString().Trim());
 			Assert.Equal((double)BTFunctions.StoreWeights(8m, 1), (double)roast[1], 2);
+			Assert.Equal(0.0, roast[6]);
 			Assert.InRange((int)roast[2], 2, 4);
 			Assert.InRange((int)roast[3], 6, 8);
 			Assert.Equal(Convert.ToInt32(Scalar("select top 1 ProfileUnique from Profiles")), roast[4]);
