@@ -35,6 +35,7 @@ namespace RoasterThingishV3
 		public int ChaffLevel;
 		public int ProfileUnique;
 		public int FirstCTemp;
+		public int SecondCTemp;
 		public int Temperature;
 		public int Humidity;
 		public int[] DoorTimes;
@@ -166,7 +167,7 @@ namespace RoasterThingishV3
 			using (VistaDBConnection connection = new VistaDBConnection(ConnectionString))
 			{
 				connection.Open();
-				using (VistaDBCommand command = new VistaDBCommand("select r.CoffeeUnique, r.RoastNumber, r.RoasterID, r.ButtonABCD, r.ButtonWeight, r.Profile, r.FirstCrack, r.FirstCrackEnd, r.FirstCTemp, r.SecondCrack, r.SecondCrackEnd, r.RoastTime, r.StartTime, r.AddTime, r.StoppedAt, r.Temperature, r.Humidity, r.ChaffLevel, r.iRoastIn, r.ProfileUnique, isnull(r.PreHeatTime,0), r.Weight, r.EndingWeight, r.Voltage, r.KWH, r.RoastDate, isnull(r.RoastLevel,''), isnull(r.ActualRoast,''), isnull(r.Coffeemaker,''), isnull(r.Picture,''), isnull(r.Drum,''), isnull(r.Notes,''), isnull(r.PreHeatProfile,'NO'), isnull(r.DoorTimes,''), isnull(r.TimeMarks,''), isnull(c.Coffee,''), c.CoffeeNumber, isnull(r.Day0,''), isnull(r.Day1,''), isnull(r.Day2,''), isnull(r.Day3,''), isnull(r.Day4,''), isnull(r.Day5,''), isnull(r.Day6,''), isnull(r.Day7,''), isnull(r.Day8,''), isnull(r.Day9,''), isnull(r.Day10,''), isnull(r.Day12,'') from Roasts r, CoffeeInventory c where r.UniqueID = @RoastUnique and c.UniqueID = r.CoffeeUnique", connection))
+				using (VistaDBCommand command = new VistaDBCommand("select r.CoffeeUnique, r.RoastNumber, r.RoasterID, r.ButtonABCD, r.ButtonWeight, r.Profile, r.FirstCrack, r.FirstCrackEnd, r.FirstCTemp, r.SecondCrack, r.SecondCrackEnd, r.RoastTime, r.StartTime, r.AddTime, r.StoppedAt, r.Temperature, r.Humidity, r.ChaffLevel, r.iRoastIn, r.ProfileUnique, isnull(r.PreHeatTime,0), r.Weight, r.EndingWeight, r.Voltage, r.KWH, r.RoastDate, isnull(r.RoastLevel,''), isnull(r.ActualRoast,''), isnull(r.Coffeemaker,''), isnull(r.Picture,''), isnull(r.Drum,''), isnull(r.Notes,''), isnull(r.PreHeatProfile,'NO'), isnull(r.DoorTimes,''), isnull(r.TimeMarks,''), isnull(c.Coffee,''), c.CoffeeNumber, isnull(r.Day0,''), isnull(r.Day1,''), isnull(r.Day2,''), isnull(r.Day3,''), isnull(r.Day4,''), isnull(r.Day5,''), isnull(r.Day6,''), isnull(r.Day7,''), isnull(r.Day8,''), isnull(r.Day9,''), isnull(r.Day10,''), isnull(r.Day12,''), r.SecondCTemp from Roasts r, CoffeeInventory c where r.UniqueID = @RoastUnique and c.UniqueID = r.CoffeeUnique", connection))
 				{
 					command.Parameters.Add("RoastUnique", RoastID);
 					using (VistaDBDataReader reader = command.ExecuteReader())
@@ -224,6 +225,7 @@ namespace RoasterThingishV3
 						Day9 = reader.GetString(46).Trim();
 						Day10 = reader.GetString(47).Trim();
 						Day12 = reader.GetString(48).Trim();
+						SecondCTemp = reader.GetInt32(49);
 					}
 					command.CommandText = "select isBradarex from Roasters where UniqueID = @RoasterID";
 					command.Parameters.Add("RoasterID", RoasterID);
@@ -302,6 +304,7 @@ namespace RoasterThingishV3
 						command.Parameters.Add("FirstCTemp", FirstCTemp);
 						command.Parameters.Add("SecondCrack", SecondCrack);
 						command.Parameters.Add("SecondCrackEnd", SecondCrackEnd);
+						command.Parameters.Add("SecondCTemp", SecondCTemp);
 						command.Parameters.Add("RoastLevel", RoastLevel);
 						command.Parameters.Add("ActualRoast", ActualRoast);
 						command.Parameters.Add("Coffeemaker", Coffeemaker);
@@ -337,7 +340,7 @@ namespace RoasterThingishV3
 						command.Parameters.Add("PreHeatTime", PreHeatTime);
 						command.Parameters.Add("DoorTimes", string.Join("~", Array.ConvertAll(DoorTimes, x => x.ToString())));
 						command.Parameters.Add("TimeMarks", string.Join("~", Array.ConvertAll(TimeMarks, x => x.ToString())));
-						command.CommandText = "update Roasts set CoffeeUnique = @CoffeeUnique, RoasterID = @RoasterID, RoastDate = @RoastDate, ButtonABCD = @ButtonABCD, ButtonWeight = @ButtonWeight, Profile = @Profile, FirstCrack = @FirstCrack, FirstCrackEnd = @FirstCrackEnd, FirstCTemp = @FirstCTemp, SecondCrack = @SecondCrack, SecondCrackEnd = @SecondCrackEnd, RoastLevel = @RoastLevel, ActualRoast = @ActualRoast, Coffeemaker = @Coffeemaker, Picture = @Picture, RoastTime = @RoastTime, Drum = @Drum, Weight = @Weight, EndingWeight = @EndingWeight, StartTime = @StartTime, AddTime = @AddTime, StoppedAt = @StoppedAt, Temperature = @Temperature, Humidity = @Humidity, ChaffLevel = @ChaffLevel, Voltage = @Voltage, KWH = @KWH, iRoastIn = @iRoastIn, ProfileUnique = @ProfileUnique, Notes = @Notes, Day0 = @Day0, Day1 = @Day1, Day2 = @Day2, Day3 = @Day3, Day4 = @Day4, Day5 = @Day5, Day6 = @Day6, Day7 = @Day7, Day8 = @Day8, Day9 = @Day9, Day10 = @Day10, Day12 = @Day12, PreHeatProfile = @PreHeatProfile, PreHeatTime = @PreHeatTime, DoorTimes = @DoorTimes, TimeMarks = @TimeMarks where UniqueID = @UniqueID; delete from TemperatureData where RoastUnique = @UniqueID;";
+						command.CommandText = "update Roasts set CoffeeUnique = @CoffeeUnique, RoasterID = @RoasterID, RoastDate = @RoastDate, ButtonABCD = @ButtonABCD, ButtonWeight = @ButtonWeight, Profile = @Profile, FirstCrack = @FirstCrack, FirstCrackEnd = @FirstCrackEnd, FirstCTemp = @FirstCTemp, SecondCrack = @SecondCrack, SecondCrackEnd = @SecondCrackEnd, SecondCTemp = @SecondCTemp, RoastLevel = @RoastLevel, ActualRoast = @ActualRoast, Coffeemaker = @Coffeemaker, Picture = @Picture, RoastTime = @RoastTime, Drum = @Drum, Weight = @Weight, EndingWeight = @EndingWeight, StartTime = @StartTime, AddTime = @AddTime, StoppedAt = @StoppedAt, Temperature = @Temperature, Humidity = @Humidity, ChaffLevel = @ChaffLevel, Voltage = @Voltage, KWH = @KWH, iRoastIn = @iRoastIn, ProfileUnique = @ProfileUnique, Notes = @Notes, Day0 = @Day0, Day1 = @Day1, Day2 = @Day2, Day3 = @Day3, Day4 = @Day4, Day5 = @Day5, Day6 = @Day6, Day7 = @Day7, Day8 = @Day8, Day9 = @Day9, Day10 = @Day10, Day12 = @Day12, PreHeatProfile = @PreHeatProfile, PreHeatTime = @PreHeatTime, DoorTimes = @DoorTimes, TimeMarks = @TimeMarks where UniqueID = @UniqueID; delete from TemperatureData where RoastUnique = @UniqueID;";
 						command.ExecuteNonQuery();
 						// each log is a row of temperatures (LogType 1) and a row of its rate of rise (LogType 2); the Plus marks are LogType 3
 						command.Parameters.Clear();

@@ -515,7 +515,7 @@ namespace RoasterThingishV3
                 ThisRoast.FirstCTemp = FirstCTemp.IntValue;
                 ThisRoast.SecondCrack = SecondCrackBox.SecondsValue;
                 ThisRoast.SecondCrackEnd = SecondCrackEnd.SecondsValue;
-                ThisRoast.FirstCTemp = SecondCTemp.IntValue;
+                ThisRoast.SecondCTemp = SecondCTemp.IntValue;
                 ThisRoast.DoorTimes = BTGraph1.DoorTimes;
                 ThisRoast.TimeMarks = BTGraph1.TimeMarks;
                 ThisRoast.StoppedAt = StoppedAtBox.SecondsValue;

@@ -315,6 +315,19 @@ namespace RoasterThingishV3.Tests
 		}
 
 		[Fact]
+		public void CrackTemperaturesAreSavedAndReadBackWithTheRoast()
+		{
+			RoastCoffee f = RoastThisCoffee("Behmor");
+			f.FirstCTemp.Text = "395";
+			f.SecondCTemp.Text = "430";
+			AnswerSaveWithOk();
+			f.SaveToolStripMenuItem1.PerformClick();
+			Roast roast = new Roast(Main.ConnectionString, Main.UserName);
+			roast.NewRoastFromRoast(Convert.ToInt32(LastRoast("UniqueID")[0]));
+			Assert.Equal(new[] { 395, 430 }, new[] { roast.FirstCTemp, roast.SecondCTemp });
+		}
+
+		[Fact]
 		public void DuplicatedRoastStartsFromTheEarlierRoastWithItsLogOnTheGraph()
 		{
 			RoastCoffee first = RoastThisCoffee("Behmor");
