@@ -49,14 +49,14 @@ namespace RoasterThingishV3
                                 connection2.Open();
                                 using (VistaDBCommand command3 = new VistaDBCommand("", connection2))
                                 {
-                                command3.Parameters.Add("StartDate", VistaDBType.DateTime).Value = this.FirstDate.Value;
-                                command3.Parameters.Add("LastDate", VistaDBType.DateTime).Value = this.LastDate.Value;
+                                command3.Parameters.Add("StartDate", VistaDBType.DateTime).Value = this.FirstDate.Value.Date;
+                                command3.Parameters.Add("LastDate", VistaDBType.DateTime).Value = this.LastDate.Value.Date.AddDays(1);
                                 command3.CommandText = "select r.weight, r.endingweight, r.roastdate, (select c.coffee " 
                                     + " from coffeeinventory c where c.uniqueid=r.coffeeunique) as xcoffee "
                                     + " ,(select c.costperpound " 
                                     + " from coffeeinventory c where c.uniqueid=r.coffeeunique) as xprice " 
                                     + " ,  r.FirstCTemp as 5,  r.firstCrack, r.firstCrackEnd, r.SecondCTemp, r.SecondCrack, r.SecondCrackEnd " 
-                                    + " from  roasts r  where r.weight > 10 and r.RoastDate >= @StartDate and r.RoastDate <= @LastDate " +
+                                    + " from  roasts r  where r.weight > 10 and r.RoastDate >= @StartDate and r.RoastDate < @LastDate " +
                                    "order by xcoffee, r.Roastdate";
 
                                 string tgt = "ZZXCV";

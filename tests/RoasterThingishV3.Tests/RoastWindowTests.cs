@@ -462,6 +462,22 @@ namespace RoasterThingishV3.Tests
 		}
 
 		[Fact]
+		public void RoastStatsExportsARoastOfEarlierTodayWithTheDatesItOpensWith()
+		{
+			Scalar("insert into Roasts (Weight, RoastDate, RoastNumber, CoffeeUnique) values (@Weight, @RoastDate, 1, @CoffeeUnique)", "Weight", BTFunctions.StoreWeights(1m, 0), "RoastDate", DateTime.Today, "CoffeeUnique", Coffee);
+			RoastList list = OpenRoastHistory();
+			RoastStats stats = MyProject.Forms.RoastStats;
+			string file = Path.Combine(Folder, "stats.xls");
+			WhenShown(stats, () =>
+			{
+				AnswerFileDialog(stats.SaveFileDialog1, file);
+				stats.ExportButton.PerformClick();
+			});
+			list.ExportToExcelToolStripMenuItem.PerformClick();
+			Assert.StartsWith("Kenya AA\t", File.ReadAllLines(file)[2]);
+		}
+
+		[Fact]
 		public void ExportRoastsWritesTheCoffeesToTheChosenFile()
 		{
 			ExportDialog dialog = MyProject.Forms.ExportDialog;
