@@ -475,6 +475,7 @@ namespace RoasterThingishV3
                 }
             }
             Fill();
+            My.MyProject.Forms.BradarexForm.UpdateCleaningMenus();
         }
 
         private void TabControl1_SelectedIndexChangedd(object sender, EventArgs e)

@@ -134,6 +134,7 @@ namespace RoasterThingishV3.Tests
 			Assert.Equal(new[] { "Gene Cafe" }, Column(f.RoastersGrid, 0));
 			Assert.Equal("Gene Cafe", Scalar("select Drum from Roasts").ToString().Trim());
 			Assert.False(f.TabControl1.TabPages.Contains(f.DeleteRoasterPage));
+			Assert.Equal(new[] { "Gene Cafe" }, Texts(main.CleaningCycleToolStripMenuItem));
 		}
 
 		[Fact]
