@@ -71,6 +71,7 @@ namespace RoasterThingishV3.Tests
 			detail.CostPerUnitBox.Text = perPound;
 			detail.TargetRoastBox2.Text = "City";   // else opening it again picks the first and asks to save on closing
 			detail.Coffeemakers2.Text = "Brazen";
+			detail.VendorListBox.Text = "Burman";
 			detail.SaveToolStripMenuItem.PerformClick();
 			detail.Close();
 			return list;
@@ -101,8 +102,9 @@ namespace RoasterThingishV3.Tests
 		{
 			AddCoffee("Sumatra Decaf", "0", "7");
 			CoffeeList list = AddCoffee("Kenya Gatomboya", "5", "6.50");
+			AddBlend(list, "House Blend", "Kenya Gatomboya").Close();   // a blend has no vendor
 			list.HideOutOfStockToolStripMenuItem.PerformClick();
-			DataGridViewCell target = Row(list.CoffeeGrid, "Coffee", "Kenya Gatomboya").Cells["TargetRoast"];
+			DataGridViewCell target = Row(list.CoffeeGrid, "Coffee", "Kenya Gatomboya").Cells["Vendor"];
 			list.CoffeeGrid.CurrentCell = target;
 			typeof(DataGridView).GetMethod("OnCellDoubleClick", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(list.CoffeeGrid, new object[] { new DataGridViewCellEventArgs(target.ColumnIndex, target.RowIndex) });
 			Assert.Equal("Kenya Gatomboya", Convert.ToString(list.CoffeeGrid.Rows.Cast<DataGridViewRow>().Single(r => !r.IsNewRow).Cells["Coffee"].Value).Trim());

@@ -2018,7 +2018,7 @@ namespace RoasterThingishV3
 								else if (this.HideBlendsToolStripMenuItem.Checked && !this.HideOutOfStockToolStripMenuItem.Checked)
 									str2 += "  (BlendPercent1 < .01 ) and ";
 								else if (this.HideOutOfStockToolStripMenuItem.Checked)
-									str2 += " Weight > (.01) or (BlendPercent1 > .01 and hide=false) and ";
+									str2 += " (Weight > (.01) or (BlendPercent1 > .01 and hide=false)) and ";
 								this.FillGrid(" where " + str2 + "  true");
 							}
 						}
