@@ -111,6 +111,18 @@ namespace RoasterThingishV3.Tests
 		}
 
 		[Fact]
+		public void CoffeeListOpensInTheSortOrderSavedOnClosing()
+		{
+			AddCoffee("Kenya Gatomboya", "5", "6.50");
+			CoffeeList list = AddCoffee("Sumatra Decaf", "2", "7");
+			list.CoffeeGrid.Sort(list.CoffeeGrid.Columns["XWeight"], System.ComponentModel.ListSortDirection.Descending);
+			list.Close();
+			main.CoffeeListToolStripMenuItem.PerformClick();
+			double[] pounds = Child<CoffeeList>().CoffeeGrid.Rows.Cast<DataGridViewRow>().Select(r => Convert.ToDouble(r.Cells["XWeight"].Value)).ToArray();
+			Assert.Equal(pounds.OrderByDescending(p => p), pounds);
+		}
+
+		[Fact]
 		public void CoffeeListCopiesACoffeeToTheClipboardAndAddsItBack()
 		{
 			CoffeeList list = AddCoffee("Kenya Gatomboya", "5", "6.50");

@@ -956,6 +956,8 @@ namespace RoasterThingishV3
 				// Mono's DataGridView fills only the columns it had when bound: bind again now that they exist
 				RoastGrid.DataSource = null;
 				RoastGrid.DataSource = RoastListBindingSource;
+				if (RoastGrid.SortedColumn != null)
+					RoastGrid.Sort(RoastGrid.SortedColumn, RoastGrid.SortOrder == SortOrder.Descending ? ListSortDirection.Descending : ListSortDirection.Ascending);
 				_SaveGrid = false;
 			}
 			RoasterThingishV3.My.MyProject.Forms.BradarexForm.WindowTabListChange(Text, Text);

@@ -1858,6 +1858,8 @@ namespace RoasterThingishV3
 				this.CoffeeGrid.Columns[checked(this.CoffeeGrid.ColumnCount - 1)].Visible = false;
 				this.CoffeeGrid.DataSource = null;
 				this.CoffeeGrid.DataSource = this.CoffeeListbindingSource;
+				if (this.CoffeeGrid.SortedColumn != null)
+					this.CoffeeGrid.Sort(this.CoffeeGrid.SortedColumn, this.CoffeeGrid.SortOrder == SortOrder.Descending ? ListSortDirection.Descending : ListSortDirection.Ascending);
 				switch (BTFunctions.GetInteger("IMeasureIn", this.ConnectionString, 0))
 				{
 					case 0:
