@@ -1858,6 +1858,8 @@ namespace RoasterThingishV3
 				this.CoffeeGrid.Columns[checked(this.CoffeeGrid.ColumnCount - 1)].Visible = false;
 				this.CoffeeGrid.DataSource = null;
 				this.CoffeeGrid.DataSource = this.CoffeeListbindingSource;
+				if (this.CoffeeGrid.SortedColumn != null)
+					this.CoffeeGrid.Sort(this.CoffeeGrid.SortedColumn, this.CoffeeGrid.SortOrder == SortOrder.Descending ? ListSortDirection.Descending : ListSortDirection.Ascending);
 				switch (BTFunctions.GetInteger("IMeasureIn", this.ConnectionString, 0))
 				{
 					case 0:
@@ -2018,7 +2020,7 @@ namespace RoasterThingishV3
 								else if (this.HideBlendsToolStripMenuItem.Checked && !this.HideOutOfStockToolStripMenuItem.Checked)
 									str2 += "  (BlendPercent1 < .01 ) and ";
 								else if (this.HideOutOfStockToolStripMenuItem.Checked)
-									str2 += " Weight > (.01) or (BlendPercent1 > .01 and hide=false) and ";
+									str2 += " (Weight > (.01) or (BlendPercent1 > .01 and hide=false)) and ";
 								this.FillGrid(" where " + str2 + "  true");
 							}
 						}
