@@ -126,7 +126,25 @@ namespace RoasterThingishV3
 				SerialInterfaces[i] = Board;
 				Answered = Answered | Board.ImAlive;
 			}
-			return Answered;
+			if (Answered)
+				return true;
+			// none answered: tries the ports the acaia list offers (COM1 to COM9) but the scale's, and keeps in
+			// SerialPorts those where a board answers
+			string Found = "";
+			SerialInterface Probe = My.MyProject.Forms.SerialInterface;
+			Probe.ConnectionString = ConnectionString;
+			for (i = 1; i <= 9; i++)
+			{
+				if (Operators.CompareString("COM" + i.ToString(), BTFunctions.GetString("acaiaPort", ConnectionString, "None").Trim(), false) != 0 && Probe.OpenPort("COM" + i.ToString()))
+				{
+					Found = Found + "~COM" + i.ToString();
+					Probe.Port.Close();
+				}
+			}
+			if (Operators.CompareString(Found, "", false) == 0)
+				return false;
+			BTFunctions.PutString("SerialPorts", ConnectionString, Found.Substring(1));
+			return OpenSerial();
 		}
 
 		private void ConnectToRoasterToolStripMenuItem_Click(object sender, EventArgs e)

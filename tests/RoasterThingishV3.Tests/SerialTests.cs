@@ -144,6 +144,23 @@ namespace RoasterThingishV3.Tests
 		}
 
 		[Fact]
+		public void BoardFoundOnACOMPortIsKeptInSerialPorts()
+		{
+			string work = Environment.CurrentDirectory;
+			Start("board.py", "COM7");
+			try
+			{
+				Environment.CurrentDirectory = Folder;
+				Assert.True(Main.OpenSerial());
+				Assert.Equal("COM7", BTFunctions.GetString("SerialPorts", Main.ConnectionString, " "));
+			}
+			finally
+			{
+				Environment.CurrentDirectory = work;
+			}
+		}
+
+		[Fact]
 		public void ScaleWeightArrivesThroughAcaiaPort()
 		{
 			string work = Environment.CurrentDirectory;
