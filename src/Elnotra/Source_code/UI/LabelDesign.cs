@@ -463,19 +463,17 @@ namespace RoasterThingishV3
             Graphics g;
             l = t = 0f;
             g = e.Graphics;
-            if (InchesOrMM.SelectedIndex == 0)
-                g.PageUnit = GraphicsUnit.Inch;
-            else
-                g.PageUnit = GraphicsUnit.Millimeter;
+            g.PageUnit = GraphicsUnit.Point;
+            float u = InchesOrMM.SelectedIndex == 0 ? 72f : 72f / 25.4f;
             float p = -1.0f;
             int loopTo = Convert.ToInt32(LabelsAcross.Value - (Decimal)1);
             for (L = 0; L <= loopTo; L++)
             {
-                l = Convert.ToSingle(LeftSpacing.Value * L + LeftIndent.Value);
+                l = Convert.ToSingle(LeftSpacing.Value * L + LeftIndent.Value) * u;
                 int loopTo1 = Convert.ToInt32(LabelsDown.Value - (Decimal)1);
                 for (f = 0; f <= loopTo1; f++)
                 {
-                    t = Convert.ToSingle(TopSpacing.Value * f + TopIndent.Value);
+                    t = Convert.ToSingle(TopSpacing.Value * f + TopIndent.Value) * u;
                     foreach (Label e1 in LabelList)
                     {
                         if (e1.Visible)
