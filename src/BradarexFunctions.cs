@@ -1649,7 +1649,7 @@ namespace RoasterThingishV3
 						{
 							if (RoasterThingishV3.My.MyProject.Forms.ExportDialog.IncludeWeightLimit.Checked)
 							{
-								excuter = " and Weight < " + RoasterThingishV3.My.MyProject.Forms.ExportDialog.WeightLimit.Value.ToString();
+								excuter = " and Weight < " + BTFunctions.StoreWeights(RoasterThingishV3.My.MyProject.Forms.ExportDialog.WeightLimit.Value, iWeight).ToString();
 							}
 						}
 					}
@@ -1689,6 +1689,8 @@ namespace RoasterThingishV3
 
 		public static void RoastCSVexport(string ConnectionString)
 		{
+			int iWeight = BTFunctions.GetInteger("IMeasureIn", ConnectionString, 0);
+			iWeight = ((iWeight == 1) ? 0 : ((iWeight == 3) ? 2 : iWeight));
 			int r = 2;
 			if (RoasterThingishV3.My.MyProject.Forms.ExportDialog.ShowDialog() == DialogResult.OK)
 			{
@@ -1727,7 +1729,7 @@ namespace RoasterThingishV3
 					{
 						if (RoasterThingishV3.My.MyProject.Forms.ExportDialog.IncludeWeightLimit.Checked)
 						{
-							excuter = " and Weight < " + RoasterThingishV3.My.MyProject.Forms.ExportDialog.WeightLimit.Value.ToString();
+							excuter = " and Weight < " + BTFunctions.StoreWeights(RoasterThingishV3.My.MyProject.Forms.ExportDialog.WeightLimit.Value, iWeight).ToString();
 						}
 					}
 				}
@@ -1745,7 +1747,7 @@ namespace RoasterThingishV3
 								{
 									checked
 									{
-										string line1 = rdr.GetInt32(0).ToString() + "\t" + rdr.GetString(1) + "\t" + rdr.GetFloat(2).ToString() + "\t" + rdr.GetFloat(4).ToString();
+										string line1 = rdr.GetInt32(0).ToString() + "\t" + rdr.GetString(1) + "\t" + BTFunctions.FixWeights(rdr.GetDecimal(2), iWeight).ToString() + "\t" + Interaction.IIf(iWeight == 0, Conversions.ToDouble(rdr.GetDecimal(4)) * 0.45359237, rdr.GetDecimal(4)).ToString();
 										string line2 = "=D" + r.ToString() + "*C" + r.ToString();
 										SW.WriteLine(line1 + "\t" + line2 + "\t" + rdr.GetDateTime(3).Date.ToString() + "\t" + rdr.GetString(5));
 										r++;

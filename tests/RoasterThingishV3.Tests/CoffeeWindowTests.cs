@@ -271,27 +271,51 @@ namespace RoasterThingishV3.Tests
 			Assert.Equal("Supplier", Child<CoffeeList>().CoffeeGrid.Columns["Vendor"].HeaderText);
 		}
 
-		[Fact]
-		public void ExportDialogExportsTheCoffeesWithTheirBlends()
+		// the export behind a menu item, through the export dialog to a file (with "Less Than" lessThan when given); its lines
+		private string[] Export(ToolStripMenuItem item, decimal lessThan = 0)
 		{
-			CoffeeList list = AddCoffee("Kenya Gatomboya", "5", "6.50");
-			AddBlend(list, "House Blend", "Kenya Gatomboya").Close();   // a blend has no vendor, region, country or farm
 			string file = Path.GetTempFileName();
 			MyProject.Forms.ExportDialog = null;
 			ExportDialog dialog = MyProject.Forms.ExportDialog;
 			dialog.Shown += (s, e) =>
 			{
 				dialog.SaveFileName.Text = file;
+				dialog.IncludeWeightLimit.Checked = lessThan > 0;
+				dialog.WeightLimit.Value = lessThan;
 				dialog.OK_Button.PerformClick();
 			};
-			list.ExportToolStripMenuItem.PerformClick();
+			item.PerformClick();
 			MyProject.Forms.ExportDialog = null;
 			string[] lines = File.ReadAllLines(file);
 			File.Delete(file);
+			return lines;
+		}
+
+		[Fact]
+		public void ExportDialogExportsTheCoffeesWithTheirBlends()
+		{
+			CoffeeList list = AddCoffee("Kenya Gatomboya", "5", "6.50");
+			AddBlend(list, "House Blend", "Kenya Gatomboya").Close();   // a blend has no vendor, region, country or farm
+			string[] lines = Export(list.ExportToolStripMenuItem);
 			Assert.Equal(3, lines.Length);
 			Assert.StartsWith("CoffeeNumber\tCoffee\tWeight\t", lines[0]);
 			Assert.StartsWith("2\tHouse Blend\t0\t", lines[1]);   // by name
 			Assert.StartsWith("1\tKenya Gatomboya\t5\t", lines[2]);
+		}
+
+		[Fact]
+		public void ExportsKeepTheWeightLimitInPoundsAndWritePounds()
+		{
+			AddCoffee("Kenya Gatomboya", "5", "6.50");
+			CoffeeList list = AddCoffee("Sumatra Mandheling", "2.5", "7");
+			foreach (string[] lines in new[] { Export(list.ExportToolStripMenuItem, 3.0m), Export(main.ExportRoastsToolStripMenuItem, 3.0m) })
+			{
+				Assert.Equal(2, lines.Length);
+				string[] cells = lines[1].Split('\t');
+				Assert.Equal("Sumatra Mandheling", cells[1]);
+				Assert.Equal(2.5, double.Parse(cells[2]), 6);
+				Assert.Equal(7.0, double.Parse(cells[3]), 6);
+			}
 		}
 
 		// The proxy named by http_proxy when a request is made (WebClient otherwise keeps the one it found first).
