@@ -387,6 +387,13 @@ namespace VistaDB.Provider
 		{
 			var literals = new List<string>();
 			string sql = Mask(statement, literals);
+			for (int i = 0; i < literals.Count; i++)
+			{
+				// a date written as its local text (the database builder's '" + DateAndTime.Now + "'), which VistaDB stores as a date: kept in the one form of dates
+				DateTime date;
+				if (DateTime.TryParseExact(literals[i].Trim('\''), "G", CultureInfo.CurrentCulture, DateTimeStyles.None, out date))
+					literals[i] = "'" + date.ToString(DateForm, CultureInfo.InvariantCulture) + "'";
+			}
 			sql = Regex.Replace(sql, @"\bCODE\s+PAGE\s+\d+", "", I);
 			sql = Regex.Replace(sql, @"\bVarChar\s*\(\s*MAX\s*\)", "TEXT", I);
 			sql = Regex.Replace(sql, @"@@IDENTITY\b", "last_insert_rowid()", I);

@@ -52,6 +52,20 @@ namespace RoasterThingishV3.Tests
 		}
 
 		[Fact]
+		public void DatesAreKeptInOneFormAndComeBackAsDates()
+		{
+			VistaDBCommand cmd = Open(NewDatabase());   // the builder writes the cleaning markers' Arrived as the local text of now
+			cmd.CommandText = "insert into CoffeeInventory (Coffee, CoffeeNumber, Arrived) values ('Kenya', 1, @Arrived); select Arrived from CoffeeInventory where Arrived >= @Arrived order by Arrived";
+			cmd.Parameters.Add("Arrived", VistaDBType.Date).Value = DateTime.Today;   // as the coffee editor saves it
+			using (VistaDBDataReader reader = cmd.ExecuteReader())
+				for (int i = 0; i < 3; i++)
+				{
+					Assert.True(reader.Read());
+					Assert.Equal(DateTime.Today, Assert.IsType<DateTime>(reader[0]).Date);
+				}
+		}
+
+		[Fact]
 		public void SavedSettingsComeBackAfterReload()
 		{
 			string cs = NewDatabase();
