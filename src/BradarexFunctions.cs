@@ -1736,7 +1736,7 @@ namespace RoasterThingishV3
 				using (VistaDBConnection dBConnection = new VistaDBConnection(ConnectionString))
 				{
 					dBConnection.Open();
-					using (VistaDBCommand dbCommand = new VistaDBCommand("select CoffeeNumber as 0, Coffee, Weight, Arrived as 3, CostPerPound as 4, Vendor as 5 from CoffeeInventory where (CoffeeNumber > 0) " + excuter + " order by " + sort, dBConnection))
+					using (VistaDBCommand dbCommand = new VistaDBCommand("select CoffeeNumber as 0, Coffee, Weight, Arrived as 3, CostPerPound as 4, isnull(Vendor,'') as 5 from CoffeeInventory where (CoffeeNumber > 0) " + excuter + " order by " + sort, dBConnection))
 					{
 						using (VistaDBDataReader rdr = dbCommand.ExecuteReader())
 						{

@@ -310,11 +310,13 @@ namespace RoasterThingishV3.Tests
 		{
 			CoffeeList list = AddCoffee("Kenya Gatomboya", "5", "6.50");
 			AddBlend(list, "House Blend", "Kenya Gatomboya").Close();   // a blend has no vendor, region, country or farm
-			string[] lines = Export(list.ExportToolStripMenuItem);
-			Assert.Equal(3, lines.Length);
-			Assert.StartsWith("CoffeeNumber\tCoffee\tWeight\t", lines[0]);
-			Assert.StartsWith("2\tHouse Blend\t0\t", lines[1]);   // by name
-			Assert.StartsWith("1\tKenya Gatomboya\t5\t", lines[2]);
+			foreach (string[] lines in new[] { Export(list.ExportToolStripMenuItem), Export(main.ExportRoastsToolStripMenuItem) })
+			{
+				Assert.Equal(3, lines.Length);
+				Assert.StartsWith("CoffeeNumber\tCoffee\tWeight\t", lines[0]);
+				Assert.StartsWith("2\tHouse Blend\t0\t", lines[1]);   // by name
+				Assert.StartsWith("1\tKenya Gatomboya\t5\t", lines[2]);
+			}
 		}
 
 		[Fact]
