@@ -245,14 +245,16 @@ namespace RoasterThingishV3
         private void FixTotalCost(Label PriceLabel)
         {
             string WeightPart;
-            if (this.WeightOnHandBox.IsZero | this.CostPerUnitBox.IsZero)
+            WeightTextBox WeightBox = PriceLabel == this.TotalCost2 ? this.WeightOnHandBox2 : this.WeightOnHandBox;
+            MoneyTextBox CostBox = PriceLabel == this.TotalCost2 ? this.CostPerUnitBox2 : this.CostPerUnitBox;
+            if (WeightBox.IsZero | CostBox.IsZero)
                 WeightPart = "0.00";
             else if (this.MeasureIn == 1)
-                WeightPart = Math.Round(this.WeightOnHandBox.DecimalValue / 16.0M * this.CostPerUnitBox.DecimalValue, 2).ToString();
+                WeightPart = Math.Round(WeightBox.DecimalValue / 16.0M * CostBox.DecimalValue, 2).ToString();
             else if (this.MeasureIn == 3)
-                WeightPart = Math.Round(this.WeightOnHandBox.DecimalValue / 1000.0M * this.CostPerUnitBox.DecimalValue, 2).ToString();
+                WeightPart = Math.Round(WeightBox.DecimalValue / 1000.0M * CostBox.DecimalValue, 2).ToString();
             else
-                WeightPart = Math.Round(this.WeightOnHandBox.DecimalValue * this.CostPerUnitBox.DecimalValue, 2).ToString();
+                WeightPart = Math.Round(WeightBox.DecimalValue * CostBox.DecimalValue, 2).ToString();
             PriceLabel.Text = BTFunctions.ShowMoney(WeightPart, this.MoneySign, ConnectionString);
             PriceLabel.Tag = (object)PriceLabel.Text;
         }
@@ -433,6 +435,7 @@ namespace RoasterThingishV3
                     CoffeeOrdersDataGridView.Refresh();
                     this.WeightOnHandBox.SetText(Convert.ToDouble(WeightOnHandBox.DecimalValue + WeightOnHandBox2.DecimalValue));
                     this.WeightOnHandBox.Tag = this.WeightOnHandBox.Text;
+                    this.FixTotalCost(this.TotalCost);
                     BradarexFunctions.UpdateGrids("coffee", false, UserName);
                 }
             }
@@ -462,6 +465,7 @@ namespace RoasterThingishV3
                     CoffeeOrdersDataGridView.Refresh();
                     this.WeightOnHandBox.SetText(Convert.ToDouble(WeightOnHandBox.DecimalValue + (WeightOnHandBox2.DecimalValue - OrderWeight)));
                     this.WeightOnHandBox.Tag = this.WeightOnHandBox.Text;
+                    this.FixTotalCost(this.TotalCost);
                     BradarexFunctions.UpdateGrids("coffee", false, UserName);
                 }
             }
@@ -487,6 +491,7 @@ namespace RoasterThingishV3
                     CoffeeOrdersDataGridView.Refresh();
                     this.WeightOnHandBox.SetText(Convert.ToDouble(this.WeightOnHandBox.DecimalValue - this.WeightOnHandBox2.DecimalValue));
                     this.WeightOnHandBox.Tag = (object)this.WeightOnHandBox.Text;
+                    this.FixTotalCost(this.TotalCost);
                     BradarexFunctions.UpdateGrids("coffee", false, this.UserName);
                 }
             }

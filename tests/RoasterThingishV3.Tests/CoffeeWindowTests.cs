@@ -142,11 +142,13 @@ namespace RoasterThingishV3.Tests
 			Assert.Equal("5", Convert.ToString(detail.CoffeeOrdersDataGridView.Rows[0].Cells["xWeight"].Value));
 			detail.WeightOnHandBox2.Text = "3";
 			detail.CostPerUnitBox2.Text = "7.25";
+			Assert.Equal("$21.75", detail.TotalCost2.Text);   // the order's 3 lb at 7.25
 			detail.InvoiceBox.Text = "INV-2";
 			detail.DescriptionBox.Text = "Second lot";
 			detail.AddOrderButton.PerformClick();
 			Assert.Equal("Second lot", Convert.ToString(Row(detail.CoffeeOrdersDataGridView, "Invoice", "INV-2").Cells["Description"].Value).Trim());
 			Assert.Equal(8.0, Pounds("Kenya Gatomboya"), 6);
+			Assert.Equal("$52.00", detail.Controls.Find("TotalCost", true).Single().Text);   // the stock's 8 lb at 6.50
 			Assert.Equal(8.0, Convert.ToDouble(Row(list.CoffeeGrid, "Coffee", "Kenya Gatomboya").Cells["XWeight"].Value), 6);
 		}
 
