@@ -204,6 +204,7 @@ namespace RoasterThingishV3
             this.DecafCheck.Checked = false;
             this.CostPerUnitBox.SetText(0.0);
             this.Coffeemakers2.Text = "";
+            My.MyProject.Forms.BradarexForm.WindowTabListRename("Adding New Coffee " + this.UserName, this.Text);
             this.Text = "Adding New Coffee " + this.UserName;
             this.TotalCost.Text = this.MoneySign;
             this.CoffeeUnique = 0;

@@ -380,6 +380,7 @@ namespace RoasterThingishV3.Tests
 				Assert.Equal("Ethiopia Yirgacheffe Kochere", detail.CoffeeName.Text);
 				Assert.Equal(7.25m, detail.CostPerUnitBox.DecimalValue);
 				detail.SaveToolStripMenuItem.PerformClick();
+				detail.NewToolStripMenuItem.PerformClick();   // File > New Coffee
 				detail.Close();
 			});
 			Assert.Equal("ETH0101", Convert.ToString(Scalar("select SMCode from CoffeeInventory where Coffee = 'Ethiopia Yirgacheffe Kochere'")).Trim());
