@@ -303,7 +303,6 @@ namespace RoasterThingishV3
             this.AddDateText2.Format = DateTimePickerFormat.Custom;
             this.BuildOrderGrid();
             this.BuildRoastGrid();
-            this.loadtags(this);
             using (VistaDBConnection cn = new VistaDBConnection(this.ConnectionString))
             {
                 cn.Open();
@@ -351,6 +350,8 @@ namespace RoasterThingishV3
             {
                 BradarexFunctions.SetSelectedIndex(this.Coffeemakers2, 0);
             }
+
+            this.loadtags(this);
         }
     }
 }

@@ -225,9 +225,11 @@ namespace RoasterThingishV3.Tests
 		public void CuppingFormSavesACuppingOfTheCoffee()
 		{
 			CoffeeList list = AddCoffee("Kenya Gatomboya", "5", "6.50");
-			Cup(Edit(list, "Kenya Gatomboya"), 3, "Bright and juicy");
+			CoffeeDetail2 detail = Edit(list, "Kenya Gatomboya");
+			Cup(detail, 3, "Bright and juicy");
 			Assert.Equal("Bright and juicy", Scalar("select CupNotes from Cupping where CoffeeUnique = (select UniqueID from CoffeeInventory where Coffee = 'Kenya Gatomboya') and RoastUnique = -1"));
 			Assert.Equal(300, Convert.ToInt32(Scalar("select DryAromaScore from Cupping")));
+			detail.SaveToolStripMenuItem.PerformClick();   // the editor shows the score the cupping saved and keeps it
 			Assert.Equal(59.0, Convert.ToDouble(Scalar("select CuppingScore from CoffeeInventory where Coffee = 'Kenya Gatomboya'")));
 		}
 

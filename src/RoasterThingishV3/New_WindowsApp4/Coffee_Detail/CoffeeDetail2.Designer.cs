@@ -206,7 +206,20 @@ namespace RoasterThingishV3
 			My.MyProject.Forms.CuppingForm.RoastUnique = -1;
 			
 			My.MyProject.Forms.CuppingForm.MdiParent = (Form)My.MyProject.Forms.BradarexForm;
+			My.MyProject.Forms.CuppingForm.FormClosed += CuppingForm_FormClosed;
 			My.MyProject.Forms.CuppingForm.Show();
+		}
+		
+		private void CuppingForm_FormClosed(object sender, FormClosedEventArgs e)
+		{
+			using (VistaDBConnection con = new VistaDBConnection(this.ConnectionString)) {
+				con.Open();
+				using (VistaDBCommand cmd = new VistaDBCommand("select CuppingScore from CoffeeInventory where UniqueID = @CoffeeUnique", con)) {
+					cmd.Parameters.Add("CoffeeUnique", CoffeeUnique);
+					CuppingScoreBox.SetText(Conversions.ToDouble(cmd.ExecuteScalar()));
+				}
+			}
+			CuppingScoreBox.Tag = CuppingScoreBox.Text;
 		}
 		
 		private void CoffeeOrdersDataGridView_RowEnter(object sender, DataGridViewCellEventArgs e)
