@@ -156,11 +156,13 @@ namespace RoasterThingishV3.Tests
 			Assert.Equal("5", Convert.ToString(detail.CoffeeOrdersDataGridView.Rows[0].Cells["xWeight"].Value));
 			detail.WeightOnHandBox2.Text = "3";
 			detail.CostPerUnitBox2.Text = "7.25";
+			Assert.Equal("$21.75", detail.TotalCost2.Text);   // the order's 3 lb at 7.25
 			detail.InvoiceBox.Text = "INV-2";
 			detail.DescriptionBox.Text = "Second lot";
 			detail.AddOrderButton.PerformClick();
 			Assert.Equal("Second lot", Convert.ToString(Row(detail.CoffeeOrdersDataGridView, "Invoice", "INV-2").Cells["Description"].Value).Trim());
 			Assert.Equal(8.0, Pounds("Kenya Gatomboya"), 6);
+			Assert.Equal("$52.00", detail.Controls.Find("TotalCost", true).Single().Text);   // the stock's 8 lb at 6.50
 			Assert.Equal(8.0, Convert.ToDouble(Row(list.CoffeeGrid, "Coffee", "Kenya Gatomboya").Cells["XWeight"].Value), 6);
 		}
 
@@ -237,9 +239,11 @@ namespace RoasterThingishV3.Tests
 		public void CuppingFormSavesACuppingOfTheCoffee()
 		{
 			CoffeeList list = AddCoffee("Kenya Gatomboya", "5", "6.50");
-			Cup(Edit(list, "Kenya Gatomboya"), 3, "Bright and juicy");
+			CoffeeDetail2 detail = Edit(list, "Kenya Gatomboya");
+			Cup(detail, 3, "Bright and juicy");
 			Assert.Equal("Bright and juicy", Scalar("select CupNotes from Cupping where CoffeeUnique = (select UniqueID from CoffeeInventory where Coffee = 'Kenya Gatomboya') and RoastUnique = -1"));
 			Assert.Equal(300, Convert.ToInt32(Scalar("select DryAromaScore from Cupping")));
+			detail.SaveToolStripMenuItem.PerformClick();   // the editor shows the score the cupping saved and keeps it
 			Assert.Equal(59.0, Convert.ToDouble(Scalar("select CuppingScore from CoffeeInventory where Coffee = 'Kenya Gatomboya'")));
 		}
 
@@ -418,6 +422,7 @@ namespace RoasterThingishV3.Tests
 				Assert.Equal("Ethiopia Yirgacheffe Kochere", detail.CoffeeName.Text);
 				Assert.Equal(7.25m, detail.CostPerUnitBox.DecimalValue);
 				detail.SaveToolStripMenuItem.PerformClick();
+				detail.NewToolStripMenuItem.PerformClick();   // File > New Coffee
 				detail.Close();
 			});
 			Assert.Equal("ETH0101", Convert.ToString(Scalar("select SMCode from CoffeeInventory where Coffee = 'Ethiopia Yirgacheffe Kochere'")).Trim());
