@@ -1390,10 +1390,10 @@ namespace RoasterThingishV3
 									ThisRow = ThisRow + BTConstants.NoYesString[rdr.GetInt32(2)] + "\t";
 									ThisRow = ThisRow + rdr.GetString(3).Trim() + "\t";
 									ThisRow = ThisRow + rdr.GetString(4).Trim() + "\t";
-									ThisRow = ThisRow + rdr.GetInt32(5).ToString() + "\t";
+									ThisRow = ThisRow + BTFunctions.FixWeights(rdr.GetDecimal(5), BTFunctions.GetInteger("IRoastIn", ConnectionString, 1)).ToString() + "\t";
 									ThisRow = ThisRow + rdr.GetString(6).Trim() + "\t";
 									ThisRow = ThisRow + rdr.GetString(7).Trim() + "\t";
-									ThisRow = ThisRow + rdr.GetFloat(8).ToString() + "\t";
+									ThisRow = ThisRow + BTFunctions.FixWeights(rdr.GetDecimal(8), iWeight).ToString() + "\t";
 									ThisRow = ThisRow + rdr.GetDateTime(9).ToShortDateString() + "\t";
 									switch (iWeight)
 									{
