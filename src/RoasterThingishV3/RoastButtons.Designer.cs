@@ -255,22 +255,22 @@ namespace RoasterThingishV3
 			//SegmentLabel
 			//
 			SegmentLabel.Font = new Font("Microsoft Sans Serif", 9.75f, FontStyle.Bold);
-			SegmentLabel.Location = new Point(8, 8);
+			SegmentLabel.Location = new Point(8, 3);
 			SegmentLabel.Name = "SegmentLabel";
-			SegmentLabel.Size = new Size(500, 20);
+			SegmentLabel.Size = new Size(250, 18);
 			SegmentLabel.TabIndex = 0;
 			//
 			//TargetLabel
 			//
-			TargetLabel.Location = new Point(8, 38);
+			TargetLabel.Location = new Point(8, 25);
 			TargetLabel.Name = "TargetLabel";
-			TargetLabel.Size = new Size(500, 20);
+			TargetLabel.Size = new Size(340, 16);
 			TargetLabel.TabIndex = 1;
 			//
 			//Label1
 			//
 			Label1.AutoSize = true;
-			Label1.Location = new Point(8, 71);
+			Label1.Location = new Point(8, 49);
 			Label1.Name = "Label1";
 			Label1.TabIndex = 2;
 			Label1.Text = "Difference";
@@ -279,76 +279,76 @@ namespace RoasterThingishV3
 			//
 			DifferentialTemperature.AllowNegative = true;
 			DifferentialTemperature.Decimals = 0;
-			DifferentialTemperature.Location = new Point(80, 68);
+			DifferentialTemperature.Location = new Point(68, 46);
 			DifferentialTemperature.Name = "DifferentialTemperature";
 			DifferentialTemperature.ReadOnly = true;
-			DifferentialTemperature.Size = new Size(60, 20);
+			DifferentialTemperature.Size = new Size(45, 20);
 			DifferentialTemperature.TabIndex = 3;
 			DifferentialTemperature.TabStop = false;
 			//
 			//NextButton
 			//
 			NextButton.Enabled = false;
-			NextButton.Location = new Point(540, 5);
+			NextButton.Location = new Point(262, 0);
 			NextButton.Name = "NextButton";
-			NextButton.Size = new Size(110, 26);
+			NextButton.Size = new Size(90, 24);
 			NextButton.TabIndex = 4;
 			NextButton.Text = "Next Segment";
 			//
 			//Label2
 			//
 			Label2.AutoSize = true;
-			Label2.Location = new Point(8, 109);
+			Label2.Location = new Point(125, 49);
 			Label2.Name = "Label2";
 			Label2.TabIndex = 5;
 			Label2.Text = "PWM 1";
 			//
 			//PWM1Box
 			//
-			PWM1Box.Location = new Point(80, 106);
+			PWM1Box.Location = new Point(165, 46);
 			PWM1Box.Name = "PWM1Box";
-			PWM1Box.Size = new Size(60, 20);
+			PWM1Box.Size = new Size(45, 20);
 			PWM1Box.TabIndex = 6;
 			//
 			//Label3
 			//
 			Label3.AutoSize = true;
-			Label3.Location = new Point(160, 109);
+			Label3.Location = new Point(222, 49);
 			Label3.Name = "Label3";
 			Label3.TabIndex = 7;
 			Label3.Text = "PWM 2";
 			//
 			//PWM2Box
 			//
-			PWM2Box.Location = new Point(220, 106);
+			PWM2Box.Location = new Point(262, 46);
 			PWM2Box.Name = "PWM2Box";
-			PWM2Box.Size = new Size(60, 20);
+			PWM2Box.Size = new Size(45, 20);
 			PWM2Box.TabIndex = 8;
 			//
 			//Pin3Check .. Pin7Check
 			//
 			Pin3Check.AutoSize = true;
-			Pin3Check.Location = new Point(8, 145);
+			Pin3Check.Location = new Point(8, 72);
 			Pin3Check.Name = "Pin3Check";
 			Pin3Check.TabIndex = 9;
 			Pin3Check.Text = "Output 3";
 			Pin4Check.AutoSize = true;
-			Pin4Check.Location = new Point(98, 145);
+			Pin4Check.Location = new Point(78, 72);
 			Pin4Check.Name = "Pin4Check";
 			Pin4Check.TabIndex = 10;
 			Pin4Check.Text = "Output 4";
 			Pin5Check.AutoSize = true;
-			Pin5Check.Location = new Point(188, 145);
+			Pin5Check.Location = new Point(148, 72);
 			Pin5Check.Name = "Pin5Check";
 			Pin5Check.TabIndex = 11;
 			Pin5Check.Text = "Output 5";
 			Pin6Check.AutoSize = true;
-			Pin6Check.Location = new Point(278, 145);
+			Pin6Check.Location = new Point(218, 72);
 			Pin6Check.Name = "Pin6Check";
 			Pin6Check.TabIndex = 12;
 			Pin6Check.Text = "Output 6";
 			Pin7Check.AutoSize = true;
-			Pin7Check.Location = new Point(368, 145);
+			Pin7Check.Location = new Point(288, 72);
 			Pin7Check.Name = "Pin7Check";
 			Pin7Check.TabIndex = 13;
 			Pin7Check.Text = "Output 7";
@@ -372,7 +372,7 @@ namespace RoasterThingishV3
 			Controls.Add(Pin6Check);
 			Controls.Add(Pin7Check);
 			Name = "RoastButtons";
-			Size = new Size(660, 183);
+			Size = new Size(360, 96);
 			((ISupportInitialize)PWM1Box).EndInit();
 			((ISupportInitialize)PWM2Box).EndInit();
 			ResumeLayout(false);

@@ -392,6 +392,12 @@ namespace RoasterThingishV3.Tests
 			foreach (string probe in new[] { "1", "2", "3" })
 				Assert.NotEmpty(f.BTGraph1.TemperatureLists[probe].GetTemperatureList);
 			Assert.Equal("Temperature 3", f.BTGraph1.TemperatureLists["3"].Legend);
+			// the heat set in the window's own PWM 1 box, which lies in its panel with the other outputs, goes to the board
+			Rectangle shown = Rectangle.Intersect(f.ManualPanel.RectangleToScreen(f.ManualPanel.ClientRectangle), f.RoastButtons1.RectangleToScreen(f.RoastButtons1.ClientRectangle));
+			Assert.All(f.RoastButtons1.Controls.Cast<Control>(), c => Assert.True(shown.Contains(c.RectangleToScreen(c.ClientRectangle)), c.Name + " " + c.Bounds + " outside " + shown + " of " + f.RoastButtons1.Bounds));
+			f.RoastButtons1.PWM1Box.Value = 80;
+			Pump(4.5);
+			Assert.True(Convert.ToDouble(f.Temperature2.Text) > 90, f.Temperature2.Text);   // the air, 72 with no heat
 		}
 
 		[Fact]
