@@ -37,16 +37,7 @@ namespace RoasterThingishV3.Tests
 
 		private object Scalar(string sql, params object[] parameters)
 		{
-			using (VistaDBConnection conn = new VistaDBConnection(main.ConnectionString))
-			{
-				conn.Open();
-				using (VistaDBCommand cmd = new VistaDBCommand(sql, conn))
-				{
-					for (int i = 0; i < parameters.Length; i += 2)
-						cmd.Parameters.Add((string)parameters[i], parameters[i + 1]);
-					return cmd.ExecuteScalar();
-				}
-			}
+			return Shared.Scalar(main.ConnectionString, sql, parameters);
 		}
 
 		private T Child<T>() where T : Form
@@ -361,14 +352,6 @@ namespace RoasterThingishV3.Tests
 			public bool IsBypassed(Uri host) { return Environment.GetEnvironmentVariable("http_proxy") == null; }
 		}
 
-		private static string RepoFile(string name)
-		{
-			DirectoryInfo dir = new DirectoryInfo(AppDomain.CurrentDomain.BaseDirectory);
-			while (!File.Exists(Path.Combine(dir.FullName, name)))
-				dir = dir.Parent;
-			return Path.Combine(dir.FullName, name);
-		}
-
 		// runs a job with the vendors' feed stand-in answering as the program's proxy
 		private void WithFeeds(Action job)
 		{
@@ -378,7 +361,7 @@ namespace RoasterThingishV3.Tests
 			free.Stop();
 			Environment.SetEnvironmentVariable("http_proxy", "http://127.0.0.1:" + port);
 			WebRequest.DefaultWebProxy = new EnvironmentProxy();
-			using (Process feeds = Process.Start(new ProcessStartInfo("python3", "\"" + RepoFile("stubs/feeds/server.py") + "\" " + port) { UseShellExecute = false }))
+			using (Process feeds = Process.Start(new ProcessStartInfo("python3", "\"" + Shared.RepoFile("stubs/feeds/server.py") + "\" " + port) { UseShellExecute = false }))
 			{
 				try
 				{

@@ -14,14 +14,6 @@ namespace RoasterThingishV3.Tests
 {
 	public class DialogTests
 	{
-		private static string RepoFile(string name)
-		{
-			DirectoryInfo dir = new DirectoryInfo(AppDomain.CurrentDomain.BaseDirectory);
-			while (!File.Exists(Path.Combine(dir.FullName, name)))
-				dir = dir.Parent;
-			return Path.Combine(dir.FullName, name);
-		}
-
 		[Fact]
 		public void DownloadReadsAFeedThroughTheStandInAndSaysErrorWhenItIsDown()
 		{
@@ -32,7 +24,7 @@ namespace RoasterThingishV3.Tests
 			// the setting the program is pointed with; WebClient reads it at its first request
 			Environment.SetEnvironmentVariable("http_proxy", "http://127.0.0.1:" + port);
 			string url = "http://www.roastmasters.com/rss/newarrivals.xml";
-			using (Process feeds = Process.Start(new ProcessStartInfo("python3", "\"" + RepoFile("stubs/feeds/server.py") + "\" " + port) { UseShellExecute = false }))
+			using (Process feeds = Process.Start(new ProcessStartInfo("python3", "\"" + Shared.RepoFile("stubs/feeds/server.py") + "\" " + port) { UseShellExecute = false }))
 			{
 				try
 				{

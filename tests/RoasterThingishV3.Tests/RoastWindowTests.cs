@@ -45,16 +45,7 @@ namespace RoasterThingishV3.Tests
 
 		private object Scalar(string sql, params object[] parameters)
 		{
-			using (VistaDBConnection conn = new VistaDBConnection(Main.ConnectionString))
-			{
-				conn.Open();
-				using (VistaDBCommand cmd = new VistaDBCommand(sql, conn))
-				{
-					for (int i = 0; i < parameters.Length; i += 2)
-						cmd.Parameters.Add((string)parameters[i], parameters[i + 1]);
-					return cmd.ExecuteScalar();
-				}
-			}
+			return Shared.Scalar(Main.ConnectionString, sql, parameters);
 		}
 
 		private object[] LastRoast(string columns)
@@ -367,13 +358,8 @@ namespace RoasterThingishV3.Tests
 		// starts stubs/devices/<script> on a pseudo-terminal linked as Folder/<port> (the test host needs LD_PRELOAD=stubs/devices/bin/ptyshim.so)
 		private string StartStandIn(string script, string port, string more = "")
 		{
-			string dir = AppDomain.CurrentDomain.BaseDirectory;
-			while (!File.Exists(Path.Combine(dir, "stubs", "devices", script)))
-				dir = Path.GetDirectoryName(dir.TrimEnd('/'));
 			string link = Path.Combine(Folder, port);
-			StandIn = Process.Start(new ProcessStartInfo("python3", "\"" + Path.Combine(dir, "stubs", "devices", script) + "\" \"" + link + "\" " + more) { UseShellExecute = false });
-			for (int i = 0; i < 100 && !File.Exists(link); i++)
-				Thread.Sleep(50);
+			StandIn = Shared.StartStandIn(script, link, more);
 			return link;
 		}
 

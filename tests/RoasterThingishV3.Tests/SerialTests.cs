@@ -37,13 +37,8 @@ namespace RoasterThingishV3.Tests
 		// starts stubs/devices/<script> with a link named Port in the temp folder; the port's path
 		private string Start(string script, string Port, string more = "")
 		{
-			string dir = AppDomain.CurrentDomain.BaseDirectory;
-			while (!File.Exists(Path.Combine(dir, "stubs", "devices", script)))
-				dir = Path.GetDirectoryName(dir.TrimEnd('/'));
 			string link = Path.Combine(Folder, Port);
-			StandIn = Process.Start(new ProcessStartInfo("python3", "\"" + Path.Combine(dir, "stubs", "devices", script) + "\" \"" + link + "\" " + more) { UseShellExecute = false });
-			for (int i = 0; i < 100 && !File.Exists(link); i++)
-				Thread.Sleep(50);
+			StandIn = Shared.StartStandIn(script, link, more);
 			return link;
 		}
 

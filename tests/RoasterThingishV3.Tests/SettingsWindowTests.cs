@@ -70,12 +70,7 @@ namespace RoasterThingishV3.Tests
 
 		private object Scalar(string sql)
 		{
-			using (VistaDBConnection conn = new VistaDBConnection(main.ConnectionString))
-			{
-				conn.Open();
-				using (VistaDBCommand cmd = new VistaDBCommand(sql, conn))
-					return cmd.ExecuteScalar();
-			}
+			return Shared.Scalar(main.ConnectionString, sql);
 		}
 
 		private static string[] Column(DataGridView grid, int column)
