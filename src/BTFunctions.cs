@@ -955,7 +955,7 @@ namespace RoasterThingishV3
 				using (VistaDBConnection connection = new VistaDBConnection(ConnectionString))
 				{
 					connection.Open();
-					using (VistaDBCommand command = new VistaDBCommand("select   BlendCoffee1 as 0, BlendPercent1, BlendCoffee2 as 2, BlendPercent2,  BlendCoffee3 as 4, BlendPercent3, BlendCoffee4 as 6, BlendPercent4,  BlendCoffee5 as 8, BlendPercent5, BlendCoffee6 as 10, BlendPercent6   from CoffeeInventory where UniqueID = @CoffeeUnique", connection))
+					using (VistaDBCommand command = new VistaDBCommand("select   BlendCoffee1, BlendPercent1, BlendCoffee2, BlendPercent2,  BlendCoffee3, BlendPercent3, BlendCoffee4, BlendPercent4,  BlendCoffee5, BlendPercent5, BlendCoffee6, BlendPercent6   from CoffeeInventory where UniqueID = @CoffeeUnique", connection))
 					{
 						try
 						{

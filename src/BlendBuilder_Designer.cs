@@ -2102,7 +2102,7 @@ namespace RoasterThingishV3
 							using (VistaDB.Provider.VistaDBConnection vistaDBConnection = new VistaDB.Provider.VistaDBConnection(ConnectionString))
 							{
 								vistaDBConnection.Open();
-								using (VistaDB.Provider.VistaDBCommand vistaDBCommand = new VistaDB.Provider.VistaDBCommand("select uniqueid as 0, coffee, CoffeeNumber as 2,  Weight as 3, Arrived, CostPerPound, Vendor as 6, Notes, Profile, RoastSize, StartTime as 10,  AdditionalTime as 11, Country, Region, CoffeeMaker, TargetRoast as 15, Decaf, CuppingScore,  Elevation as 18, Farm, MarkUp as 20, ButtonABCD, ButtonWeight, Reorder, Picture,  BlendCoffee1 as 25, BlendPercent1, BlendCoffee2 as 27, BlendPercent2,  BlendCoffee3 as 29, BlendPercent3, BlendCoffee4 as 31, BlendPercent4,  BlendCoffee5 as 33, BlendPercent5, BlendCoffee6 as 35, BlendPercent6, Hide as 37   from CoffeeInventory where UniqueID = @CoffeeUnique", vistaDBConnection))
+								using (VistaDB.Provider.VistaDBCommand vistaDBCommand = new VistaDB.Provider.VistaDBCommand("select uniqueid, coffee, CoffeeNumber,  Weight, Arrived, CostPerPound, Vendor, Notes, Profile, RoastSize, StartTime,  AdditionalTime, Country, Region, CoffeeMaker, TargetRoast, Decaf, CuppingScore,  Elevation, Farm, MarkUp, ButtonABCD, ButtonWeight, Reorder, Picture,  BlendCoffee1, BlendPercent1, BlendCoffee2, BlendPercent2,  BlendCoffee3, BlendPercent3, BlendCoffee4, BlendPercent4,  BlendCoffee5, BlendPercent5, BlendCoffee6, BlendPercent6, Hide   from CoffeeInventory where UniqueID = @CoffeeUnique", vistaDBConnection))
 								{
 									vistaDBCommand.Parameters.Add("CoffeeUnique", CoffeeUnique);
 									using (VistaDB.Provider.VistaDBDataReader vistaDBDataReader = vistaDBCommand.ExecuteReader())

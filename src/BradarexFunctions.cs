@@ -940,7 +940,7 @@ namespace RoasterThingishV3
 				using (VistaDBConnection dBConnection = new VistaDBConnection(ConnectionString))
 				{
 					dBConnection.Open();
-					using (VistaDBCommand dbCommand = new VistaDBCommand("select Count(Coffee) as 0, sum(Weight) as 1,  sum(CostPerPound*Weight) as 2 from CoffeeInventory where (coffeenumber > 0 and weight > .0001)", dBConnection))
+					using (VistaDBCommand dbCommand = new VistaDBCommand("select Count(Coffee), sum(Weight),  sum(CostPerPound*Weight) from CoffeeInventory where (coffeenumber > 0 and weight > .0001)", dBConnection))
 					{
 						using (VistaDBDataReader rdr = dbCommand.ExecuteReader())
 						{
@@ -973,7 +973,7 @@ namespace RoasterThingishV3
 				using (VistaDBConnection dBConnection = new VistaDBConnection(ConnectionString))
 				{
 					dBConnection.Open();
-					using (VistaDBCommand dbCommand = new VistaDBCommand("select Count(roastnumber) as 0, sum(Weight) as 1  from Roasts where (weight > 0) and (Profile >= 0)", dBConnection))
+					using (VistaDBCommand dbCommand = new VistaDBCommand("select Count(roastnumber), sum(Weight)  from Roasts where (weight > 0) and (Profile >= 0)", dBConnection))
 					{
 						using (VistaDBDataReader rdr = dbCommand.ExecuteReader())
 						{
@@ -1379,7 +1379,7 @@ namespace RoasterThingishV3
 						using (VistaDBConnection dBConnection = new VistaDBConnection(ConnectionString))
 						{
 							dBConnection.Open();
-							using (VistaDBCommand dbCommand = new VistaDBCommand("select CoffeeNumber, Coffee, Decaf, Region, TargetRoast, RoastSize, CoffeeMaker as 6, Profile, Weight, Arrived, CostPerPound as 10, Vendor, Notes, CuppingScore,  Elevation, Farm as 15, Country, ButtonWeight, ButtonABCD, Picture  from CoffeeInventory where (UniqueID = @CoffeeUnique)", dBConnection))
+							using (VistaDBCommand dbCommand = new VistaDBCommand("select CoffeeNumber, Coffee, Decaf, Region, TargetRoast, RoastSize, CoffeeMaker, Profile, Weight, Arrived, CostPerPound, Vendor, Notes, CuppingScore,  Elevation, Farm, Country, ButtonWeight, ButtonABCD, Picture  from CoffeeInventory where (UniqueID = @CoffeeUnique)", dBConnection))
 							{
 								dbCommand.Parameters.Add("CoffeeUnique", CoffeeUnique);
 								using (VistaDBDataReader rdr = dbCommand.ExecuteReader())
@@ -1567,7 +1567,7 @@ namespace RoasterThingishV3
 						using (VistaDBConnection dBConnection = new VistaDBConnection(ConnectionString))
 						{
 							dBConnection.Open();
-							using (VistaDBCommand dbCommand = new VistaDBCommand("select CostPerPound, Vendor, Notes,  Country as 3, Region, Elevation as 5, Farm, Picture  from CoffeeInventory where (UniqueID = @CoffeeUnique)", dBConnection))
+							using (VistaDBCommand dbCommand = new VistaDBCommand("select CostPerPound, Vendor, Notes,  Country, Region, Elevation, Farm, Picture  from CoffeeInventory where (UniqueID = @CoffeeUnique)", dBConnection))
 							{
 								dbCommand.Parameters.Add("CoffeeUnique", Bus.CoffeeUnique);
 								using (VistaDBDataReader rdr = dbCommand.ExecuteReader())
@@ -1656,7 +1656,7 @@ namespace RoasterThingishV3
 					using (VistaDBConnection dBConnection = new VistaDBConnection(ConnectionString))
 					{
 						dBConnection.Open();
-						using (VistaDBCommand dbCommand = new VistaDBCommand("select CoffeeNumber as 0, Coffee, Weight, Arrived as 3,  CostPerPound as 4, isnull(Vendor,'') as 5,  isnull(Region,'') as 6, isnull(country,''), isnull(farm,''),  Elevation as 9, isnull(TargetRoast,''), isnull(CoffeeMaker,''), CuppingScore,  Decaf as 13, isnull(notes,'') from CoffeeInventory where (CoffeeNumber > 0) " + excuter + " order by " + sort, dBConnection))
+						using (VistaDBCommand dbCommand = new VistaDBCommand("select CoffeeNumber, Coffee, Weight, Arrived,  CostPerPound, isnull(Vendor,''),  isnull(Region,''), isnull(country,''), isnull(farm,''),  Elevation, isnull(TargetRoast,''), isnull(CoffeeMaker,''), CuppingScore,  Decaf, isnull(notes,'') from CoffeeInventory where (CoffeeNumber > 0) " + excuter + " order by " + sort, dBConnection))
 						{
 							using (VistaDBDataReader rdr = dbCommand.ExecuteReader())
 							{
@@ -1736,7 +1736,7 @@ namespace RoasterThingishV3
 				using (VistaDBConnection dBConnection = new VistaDBConnection(ConnectionString))
 				{
 					dBConnection.Open();
-					using (VistaDBCommand dbCommand = new VistaDBCommand("select CoffeeNumber as 0, Coffee, Weight, Arrived as 3, CostPerPound as 4, isnull(Vendor,'') as 5 from CoffeeInventory where (CoffeeNumber > 0) " + excuter + " order by " + sort, dBConnection))
+					using (VistaDBCommand dbCommand = new VistaDBCommand("select CoffeeNumber, Coffee, Weight, Arrived, CostPerPound, isnull(Vendor,'') from CoffeeInventory where (CoffeeNumber > 0) " + excuter + " order by " + sort, dBConnection))
 					{
 						using (VistaDBDataReader rdr = dbCommand.ExecuteReader())
 						{

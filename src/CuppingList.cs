@@ -1254,7 +1254,7 @@ namespace RoasterThingishV3
                 {
                     VD2Connection.Open();
                     using (var VD2Command = new VistaDBCommand(
-            "select CorrectionText as 0, CorrectionScore, FinishText, FinishScore, BodyText,  BodyScore as 5, FlavorText, FlavorScore, BrightnessText, BrightnessScore, WetAromaText as 10,  WetAromaScore as 11, DryAromaText, DryAromaScore as 13, CupNotes, CupDate, CoffeeUnique,  RoastUnique as 17, UniqueID from cupping  where UniqueID=@UniqueID " + Where, VD2Connection))
+            "select CorrectionText, CorrectionScore, FinishText, FinishScore, BodyText,  BodyScore, FlavorText, FlavorScore, BrightnessText, BrightnessScore, WetAromaText,  WetAromaScore, DryAromaText, DryAromaScore, CupNotes, CupDate, CoffeeUnique,  RoastUnique, UniqueID from cupping  where UniqueID=@UniqueID " + Where, VD2Connection))
                     {
                         VD2Command.Parameters.Add("UniqueID", Conversions.ToInteger(CuppingListGrid.Rows[e.RowIndex].Cells["UniqueID"].Value));
                         try

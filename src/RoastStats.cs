@@ -55,7 +55,7 @@ namespace RoasterThingishV3
                                     + " from coffeeinventory c where c.uniqueid=r.coffeeunique) as xcoffee "
                                     + " ,(select c.costperpound " 
                                     + " from coffeeinventory c where c.uniqueid=r.coffeeunique) as xprice " 
-                                    + " ,  r.FirstCTemp as 5,  r.firstCrack, r.firstCrackEnd, r.SecondCTemp, r.SecondCrack, r.SecondCrackEnd " 
+                                    + " ,  r.FirstCTemp,  r.firstCrack, r.firstCrackEnd, r.SecondCTemp, r.SecondCrack, r.SecondCrackEnd " 
                                     + " from  roasts r  where r.weight > 10 and r.RoastDate >= @StartDate and r.RoastDate < @LastDate " +
                                    "order by xcoffee, r.Roastdate";
 

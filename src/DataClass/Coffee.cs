@@ -123,7 +123,7 @@ namespace RoasterThingishV3
 			try{
 				using (VistaDBConnection connection = new VistaDBConnection(this.ConnectionString)) {
 					connection.Open();
-					using (VistaDBCommand command = new VistaDBCommand("select UniqueID, CoffeeNumber, Coffee, Decaf,  Region as 4, AdditionalTime, TargetRoast, RoastSize, CoffeeMaker as 8, StartTime, Profile, Weight, Arrived,  CostPerPound as 13, Vendor, Notes, CuppingScore,  Elevation as 17, Farm as 18, Country, MarkUp,  ButtonWeight as 21, ButtonABCD, Reorder, Picture,  BlendCoffee1 as 25, BlendPercent1,  BlendCoffee2, BlendPercent2,  BlendCoffee3 as 29, BlendPercent3,  BlendCoffee4, BlendPercent4,  BlendCoffee5 as 33, BlendPercent5,  BlendCoffee6, BlendPercent6  from CoffeeInventory where UniqueID = @CoffeeUnique",connection)) {
+					using (VistaDBCommand command = new VistaDBCommand("select UniqueID, CoffeeNumber, Coffee, Decaf,  Region, AdditionalTime, TargetRoast, RoastSize, CoffeeMaker, StartTime, Profile, Weight, Arrived,  CostPerPound, Vendor, Notes, CuppingScore,  Elevation, Farm, Country, MarkUp,  ButtonWeight, ButtonABCD, Reorder, Picture,  BlendCoffee1, BlendPercent1,  BlendCoffee2, BlendPercent2,  BlendCoffee3, BlendPercent3,  BlendCoffee4, BlendPercent4,  BlendCoffee5, BlendPercent5,  BlendCoffee6, BlendPercent6  from CoffeeInventory where UniqueID = @CoffeeUnique",connection)) {
 						command.Parameters.Add ("CoffeeUnique",Unique);
 						using (VistaDBDataReader Reader = command.ExecuteReader()) {
 							Reader.Read ();

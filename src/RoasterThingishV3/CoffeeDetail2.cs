@@ -92,7 +92,7 @@ namespace RoasterThingishV3
                             BTFunctions.LoadComboBox(this.PreferedRoasterBox, 140, this.PreferedRoasterBox.Text.Trim(), cm);
                             if ((this.CoffeeUnique > 0))
                             {
-                                cm.CommandText = @"select uniqueid as 0, isnull(coffee,'Coffee'), CoffeeNumber as 2,  Weight as 3, Arrived, CostPerPound, isnull(Vendor,'') as 6, isnull(Notes,''), Profile, RoastSize, StartTime as 10,  AdditionalTime as 11, isnull(Country,''), isnull(Region,''), isnull(CoffeeMaker,''), TargetRoast as 15, Decaf, CuppingScore,  Elevation as 18, isnull(Farm,''), MarkUp as 20, ButtonABCD, ButtonWeight, Reorder, Picture, SMCode as 25,  isnull(Process,'') as 26, RoasterID, ProfileUnique  from CoffeeInventory where UniqueID = @CoffeeUnique";
+                                cm.CommandText = @"select uniqueid, isnull(coffee,'Coffee'), CoffeeNumber,  Weight, Arrived, CostPerPound, isnull(Vendor,''), isnull(Notes,''), Profile, RoastSize, StartTime,  AdditionalTime, isnull(Country,''), isnull(Region,''), isnull(CoffeeMaker,''), TargetRoast, Decaf, CuppingScore,  Elevation, isnull(Farm,''), MarkUp, ButtonABCD, ButtonWeight, Reorder, Picture, SMCode,  isnull(Process,''), RoasterID, ProfileUnique  from CoffeeInventory where UniqueID = @CoffeeUnique";
                                 cm.Parameters.Add("CoffeeUnique", this.CoffeeUnique);
                                 using (VistaDBDataReader re = cm.ExecuteReader())
                                 {

@@ -214,10 +214,10 @@ namespace RoasterThingishV3
             using (VistaDBConnection conn = new VistaDBConnection(ConnectionString))
             {
                 conn.Open();
-                using (VistaDBCommand command = new VistaDBCommand("select CorrectionText as 0, CorrectionScore, FinishText, FinishScore, BodyText," +
-                                                                   " BodyScore as 5, FlavorText, FlavorScore, BrightnessText, BrightnessScore, WetAromaText as 10," +
-                                                                   " WetAromaScore as 11, DryAromaText, DryAromaScore as 13, CupNotes, CupDate, CoffeeUnique," +
-                                                                   " RoastUnique as 17, UniqueID from cupping " +
+                using (VistaDBCommand command = new VistaDBCommand("select CorrectionText, CorrectionScore, FinishText, FinishScore, BodyText," +
+                                                                   " BodyScore, FlavorText, FlavorScore, BrightnessText, BrightnessScore, WetAromaText," +
+                                                                   " WetAromaScore, DryAromaText, DryAromaScore, CupNotes, CupDate, CoffeeUnique," +
+                                                                   " RoastUnique, UniqueID from cupping " +
                                                                    " where RoastUnique=@RoastUnique and CoffeeUnique=@CoffeeUnique;", conn))
                 {
                     command.Parameters.Add("RoastUnique", RoastUnique);

@@ -398,7 +398,6 @@ namespace VistaDB.Provider
 			sql = Regex.Replace(sql, @"\bVarChar\s*\(\s*MAX\s*\)", "TEXT", I);
 			sql = Regex.Replace(sql, @"@@IDENTITY\b", "last_insert_rowid()", I);
 			sql = Regex.Replace(sql, @"@(\w+)", m => "@" + m.Groups[1].Value.ToLowerInvariant()); // one name whatever its case
-			sql = Regex.Replace(sql, @"\bAS\s+\d+\b", "", I);
 			sql = Regex.Replace(sql, @"\bmaxof\s*\(", "max(", I);
 			sql = Regex.Replace(sql, @"\bisnull\s*\(", "ifnull(", I);
 			sql = Regex.Replace(sql, @"\bGETDATE\s*\(\s*\)", "datetime('now','localtime')", I);

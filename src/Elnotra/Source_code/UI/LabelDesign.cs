@@ -405,7 +405,7 @@ namespace RoasterThingishV3
             {
                 using (VistaDB.Provider.VistaDBConnection dconn = new VistaDB.Provider.VistaDBConnection(ConnectionString))
                 {
-                    using (var dcommand = new VistaDB.Provider.VistaDBCommand("select FieldName as 0, Bold, Italic, Underline, FontName as 4, FontSize, topedge, leftEdge, visible as 8, color as 9 from Labels where LabelName = @LabelName", dconn))
+                    using (var dcommand = new VistaDB.Provider.VistaDBCommand("select FieldName, Bold, Italic, Underline, FontName, FontSize, topedge, leftEdge, visible, color from Labels where LabelName = @LabelName", dconn))
                     {
                         dcommand.Parameters.Add("LabelName", LabelName);
                         dconn.Open();
