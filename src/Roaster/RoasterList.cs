@@ -68,10 +68,10 @@ namespace RoasterThingishV3
             RoastersGrid.Columns[RoastersGrid.ColumnCount - 1].DataPropertyName = "TemperatureOffset2";
             RoastersGrid.Columns[RoastersGrid.ColumnCount - 1].Visible = false;
             RoastersGrid.Columns.Add("TemperatureOffset3Column", "TemperatureOffset3Column");
-            RoastersGrid.Columns[RoastersGrid.ColumnCount - 1].DataPropertyName = "TemperatureOffset23";
+            RoastersGrid.Columns[RoastersGrid.ColumnCount - 1].DataPropertyName = "TemperatureOffset3";
             RoastersGrid.Columns[RoastersGrid.ColumnCount - 1].Visible = false;
             RoastersGrid.Columns.Add("TemperatureOffset4Column", "TemperatureOffset4Column");
-            RoastersGrid.Columns[RoastersGrid.ColumnCount - 1].DataPropertyName = "TemperatureOffse4";
+            RoastersGrid.Columns[RoastersGrid.ColumnCount - 1].DataPropertyName = "TemperatureOffset4";
             RoastersGrid.Columns[RoastersGrid.ColumnCount - 1].Visible = false;
             RoastersGrid.Columns.Add("ShowCoolButtonColumn", "ShowCoolButtonColumn");
             RoastersGrid.Columns[RoastersGrid.ColumnCount - 1].DataPropertyName = "ShowCoolButton";

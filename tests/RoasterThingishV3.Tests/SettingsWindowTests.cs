@@ -29,39 +29,6 @@ namespace RoasterThingishV3.Tests
 			File.Delete(file);
 		}
 
-		// Answers the modal boxes the program shows, in turn (No once the answers run out), and notes their titles.
-		private sealed class Answers : IDisposable
-		{
-			private readonly Timer timer = new Timer();
-			public readonly List<string> Titles = new List<string>();
-
-			public Answers(params DialogResult[] replies)
-			{
-				Queue<DialogResult> queue = new Queue<DialogResult>(replies);
-				Form answered = null;
-				timer.Interval = 50;
-				timer.Tick += (s, e) =>
-				{
-					foreach (Form open in Application.OpenForms)
-					{
-						if (open.Modal && open.Visible && open != answered)
-						{
-							answered = open;
-							Titles.Add(open.Text);
-							open.DialogResult = queue.Count > 0 ? queue.Dequeue() : DialogResult.No;
-							break;
-						}
-					}
-				};
-				timer.Start();
-			}
-
-			public void Dispose()
-			{
-				timer.Dispose();
-			}
-		}
-
 		private T Child<T>() where T : Form
 		{
 			Application.DoEvents();
@@ -109,6 +76,14 @@ namespace RoasterThingishV3.Tests
 			Assert.Equal(8, Convert.ToInt32(Scalar("select CleanInterval from Roasters where roaster = 'Gene Cafe 101'")));
 			Assert.Equal(new[] { "Behmor", "Gene Cafe 101" }, Column(f.RoastersGrid, 0));
 			Assert.Equal(new[] { "Behmor", "Gene Cafe 101" }, Texts(main.SuperCleanToolStripMenuItem));
+			// the temperature offsets show the roaster's own and are saved as they show
+			f.Close();
+			Scalar("update Roasters set TemperatureOffset1 = 1, TemperatureOffset2 = 2, TemperatureOffset3 = 3, TemperatureOffset4 = 4 where roaster = 'Behmor'");
+			f = OpenRoasters();
+			f.RoastersGrid.CurrentCell = f.RoastersGrid.Rows[0].Cells[0];
+			Assert.Equal(new[] { 1m, 2m, 3m, 4m }, new[] { f.TemperatureOffset1.Value, f.TemperatureOffset2.Value, f.TemperatureOffset3.Value, f.TemperatureOffset4.Value });
+			f.SaveOffsets.PerformClick();
+			Assert.Equal(4, Convert.ToInt32(Scalar("select TemperatureOffset4 from Roasters where roaster = 'Behmor'")));
 		}
 
 		[Fact]

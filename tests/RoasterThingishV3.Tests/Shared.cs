@@ -1,7 +1,9 @@
 using System;
 using System.Diagnostics;
+using System.Collections.Generic;
 using System.IO;
 using System.Threading;
+using System.Windows.Forms;
 using VistaDB.Provider;
 
 namespace RoasterThingishV3.Tests
@@ -39,6 +41,39 @@ namespace RoasterThingishV3.Tests
 			for (int i = 0; i < 100 && !File.Exists(link); i++)
 				Thread.Sleep(50);
 			return standIn;
+		}
+	}
+
+	// Answers the modal boxes the program shows, in turn (No once the answers run out), and notes their titles.
+	internal sealed class Answers : IDisposable
+	{
+		private readonly System.Windows.Forms.Timer timer = new System.Windows.Forms.Timer();
+		public readonly List<string> Titles = new List<string>();
+
+		public Answers(params DialogResult[] replies)
+		{
+			Queue<DialogResult> queue = new Queue<DialogResult>(replies);
+			Form answered = null;
+			timer.Interval = 50;
+			timer.Tick += (s, e) =>
+			{
+				foreach (Form open in Application.OpenForms)
+				{
+					if (open.Modal && open.Visible && open != answered)
+					{
+						answered = open;
+						Titles.Add(open.Text);
+						open.DialogResult = queue.Count > 0 ? queue.Dequeue() : DialogResult.No;
+						break;
+					}
+				}
+			};
+			timer.Start();
+		}
+
+		public void Dispose()
+		{
+			timer.Dispose();
 		}
 	}
 }
