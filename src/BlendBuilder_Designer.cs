@@ -2049,9 +2049,10 @@ namespace RoasterThingishV3
 					e.Cancel = true;
 					return;
 				}
-				if (num == 6)
+				if (num == 6 && !SaveBlend())
 				{
-					SaveToolStripMenuItem.PerformClick();
+					e.Cancel = true;
+					return;
 				}
 			}
 			My.MyProject.Forms.BradarexForm.WindowTabListDelete(Text);

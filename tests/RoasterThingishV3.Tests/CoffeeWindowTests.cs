@@ -181,6 +181,15 @@ namespace RoasterThingishV3.Tests
 			Assert.Equal(Scalar("select UniqueID from CoffeeInventory where Coffee = 'Kenya Gatomboya'"), Scalar("select BlendCoffee1 from CoffeeInventory where Coffee = 'House Blend'"));
 			Assert.Equal(100, Convert.ToInt32(Scalar("select BlendPercent1 from CoffeeInventory where Coffee = 'House Blend'")));
 			Assert.Equal(85.0, Convert.ToDouble(Scalar("select CuppingScore from CoffeeInventory where Coffee = 'House Blend'")));
+			// closing with a change that cannot be saved: Yes to saving, the refusal, and the blend stays open
+			blend.BlendPercentBox1.Value = 60;
+			using (Answers answers = new Answers(DialogResult.Yes, DialogResult.OK))
+			{
+				blend.Close();
+				Assert.Equal(2, answers.Titles.Count);
+			}
+			Assert.False(blend.IsDisposed);
+			blend.BlendPercentBox1.Value = 100;
 			blend.Close();
 			Assert.Null(main.WindowTabStrip.Items[title]);
 			Assert.Null(main.WindowTabStrip.Items["BlendBuilder"]);
@@ -253,6 +262,11 @@ namespace RoasterThingishV3.Tests
 			Assert.Equal("berry", Scalar("select WetAromaText from Cupping"));
 			Assert.Equal("floral", Scalar("select DryAromaText from Cupping"));
 			Assert.Equal("Bright and juicy", Scalar("select CupNotes from Cupping"));
+			// Mark for Cupping, Yes to a new record: it starts with every score at 100 and is on the cupping list
+			using (new Answers(DialogResult.Yes))
+				list.MarkForCuppingToolStripMenuItem.PerformClick();
+			Assert.Equal(new[] { "100", "100", "" }, new[] { "FlavorScore", "DryAromaScore", "FlavorText" }.Select(c => Convert.ToString(Scalar("select " + c + " from Cupping where CupList = TRUE"))));
+			Assert.Equal("floral", Scalar("select DryAromaText from Cupping where CupList = FALSE"));
 		}
 
 		[Fact]

@@ -2356,8 +2356,8 @@ namespace RoasterThingishV3
 					{
 						vistaDbCommand.CommandText = "insert into cupping (RoastUnique, CoffeeUnique) values (-1, @UniqueID);select @@IDENTITY";
 						int num3 = Conversions.ToInteger(vistaDbCommand.ExecuteScalar());
-						vistaDbCommand.Parameters.Add("UniqueID", VistaDBType.BigInt).Value = (object) num3;
-						vistaDbCommand.CommandText = "update cupping set  CorrectionText = '',  CorrectionScore = 100,  FinishText = '',  FinishScore = 100,  BodyText = '',  BodyScore = 100,  FlavorText = '',  FlavorScore = '',  BrightnessText = '',  BrightnessScore = 100,  WetAromaText = '',  WetAromaScore = 100,  DryAromaText = '',  DryAromaScore = 100,  CupNotes = '',  CupList = TRUE, CupDate = GETDATE()  where UniqueID = @UniqueID";
+						vistaDbCommand.Parameters["UniqueID"].Value = (object) num3;
+						vistaDbCommand.CommandText = "update cupping set  CorrectionText = '',  CorrectionScore = 100,  FinishText = '',  FinishScore = 100,  BodyText = '',  BodyScore = 100,  FlavorText = '',  FlavorScore = 100,  BrightnessText = '',  BrightnessScore = 100,  WetAromaText = '',  WetAromaScore = 100,  DryAromaText = '',  DryAromaScore = 100,  CupNotes = '',  CupList = TRUE, CupDate = GETDATE()  where UniqueID = @UniqueID";
 					}
 					vistaDbCommand.ExecuteNonQuery();
 				}
