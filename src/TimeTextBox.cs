@@ -69,6 +69,7 @@ public class TimeTextBox : TextBox
             if (SelLen > 0)
             {
                 Text = Text.Remove(SelStart, SelLen);
+                Length = Text.Length;
             }
 
             if (Text.Length < 5)

@@ -88,6 +88,7 @@ namespace RoasterThingishV3
                 if (selLength > 0)
                 {
                     Text = Text.Remove(start, selLength);
+                    tlen = Text.Length;
                 }
                 if (Text.Contains(DecimalSeparator))
                 {

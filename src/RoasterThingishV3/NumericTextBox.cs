@@ -57,6 +57,7 @@ namespace RoasterThingishV3 {
             } else if (char.IsDigit(e.KeyChar)) {
                 if (Len > 0) {
                     this.Text = this.Text.Remove(Start, Len);
+                    TextLen = this.Text.Length;
                 }
                 if (this.Text.Contains(DecimalSeparator)) {
                     if (Start <= P) {

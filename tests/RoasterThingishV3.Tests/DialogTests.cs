@@ -4,6 +4,7 @@ using System.Drawing;
 using System.IO;
 using System.Net;
 using System.Net.Sockets;
+using System.Reflection;
 using System.Threading;
 using System.Windows.Forms;
 using RoasterThingishV3.My;
@@ -51,6 +52,21 @@ namespace RoasterThingishV3.Tests
 			catch (SocketException)
 			{
 				return false;
+			}
+		}
+
+		[Fact]
+		public void ADigitTypedOverTheSelectedDecimalsTakesTheirPlace()
+		{
+			// the weight, number and time boxes of the roast and coffee windows, as a key is pressed in them
+			MethodInfo keyPress = typeof(Control).GetMethod("OnKeyPress", BindingFlags.NonPublic | BindingFlags.Instance);
+			string point = System.Globalization.NumberFormatInfo.CurrentInfo.NumberDecimalSeparator;
+			foreach (TextBox box in new TextBox[] { new WeightTextBox(), new NumericTextBox(), new TimeTextBox() })
+			{
+				box.Text = box is TimeTextBox ? "12:34" : "1" + point + "23";
+				box.Select(box.Text.Length - 2, 2);
+				keyPress.Invoke(box, new object[] { new KeyPressEventArgs('5') });
+				Assert.Equal(box is TimeTextBox ? "12:5" : "1" + point + "5", box.Text);
 			}
 		}
 
