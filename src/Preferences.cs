@@ -229,7 +229,6 @@ namespace RoasterThingishV3
 							VistaDBCommand vCommand = new VistaDBCommand("update configuration set NoteFontSize=9", vistaDBConnection);
 							try
 							{
-								vistaDBConnection.Open();
 								vCommand.ExecuteNonQuery();
 								this.NoteFontSize.Value = new decimal(10) - decimal.One;
 							}

@@ -55,7 +55,7 @@ namespace RoasterThingishV3
 								{
 									try
 									{
-										if (Configuration_Reader.GetValue(i) != null)
+										if (!(Configuration_Reader.GetValue(i) is DBNull))
 										{
 											Data = Configuration_Reader.GetName(i).ToUpper();
 											switch (Type.GetTypeCode(Configuration_Reader[i].GetType()))

@@ -69,6 +69,7 @@ namespace RoasterThingishV3.Tests
 		public void SavedSettingsComeBackAfterReload()
 		{
 			string cs = NewDatabase();
+			Shared.Scalar(cs, "update Configuration set Temperature1Legend = NULL");   // a setting without a value stays without one
 			BTFunctions.LoadConfig(cs);
 			BTFunctions.PutInteger("NoteFontSize", cs, 14);
 			BTFunctions.PutBoolean("DegreesInF", cs, false);
@@ -79,6 +80,7 @@ namespace RoasterThingishV3.Tests
 			BTFunctions.PutInteger("NoteFontSize", cs, 99);
 			BTFunctions.ReLoadConfig(cs);
 			Assert.Equal(14, BTFunctions.GetInteger("NoteFontSize", cs, 0));
+			Assert.Equal(DBNull.Value, Shared.Scalar(cs, "select Temperature1Legend from Configuration"));
 			Assert.False(BTFunctions.GetBoolean("DegreesInF", cs, true));
 			Assert.Equal("Ann", BTFunctions.GetString("UserName", cs, "").Trim());
 			Assert.Equal(1.5m, BTFunctions.GetDecimal("FixedCost", cs, 0m));
