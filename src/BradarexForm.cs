@@ -94,7 +94,8 @@ namespace RoasterThingishV3
 			if (File.Exists(FileName))
 				File.Delete(FileName);
 			Database.BuildNewDatabase(FileName);
-			OpenDataFile(FileName);
+			if (File.Exists(FileName))
+				OpenDataFile(FileName);
 		}
 
 		// Opens a SerialInterface on each port in setting SerialPorts (names split by "~" or blanks) that has no live

@@ -1,4 +1,5 @@
 using System.IO;
+using System.Windows.Forms;
 using Xunit;
 
 namespace RoasterThingishV3.Tests
@@ -15,6 +16,13 @@ namespace RoasterThingishV3.Tests
 				Assert.Equal("Data Source=" + file, main.ConnectionString);
 				Assert.Equal(Path.GetFileNameWithoutExtension(file), main.UserName);
 				Assert.Equal(10, BTFunctions.GetInteger("IncrementDegrees", main.ConnectionString, 0));
+				// one in a folder that is not there: the program says so and keeps the open database
+				using (Answers answers = new Answers(DialogResult.OK))
+				{
+					main.NewDataFile(Path.Combine(Path.GetTempPath(), Path.GetRandomFileName(), "beans.vdb4"));
+					Assert.Single(answers.Titles);
+				}
+				Assert.Equal("Data Source=" + file, main.ConnectionString);
 			}
 			File.Delete(file);
 		}

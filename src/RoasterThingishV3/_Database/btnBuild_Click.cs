@@ -15,7 +15,9 @@ internal static class Database {
                     cmd.ExecuteNonQuery();
                 } catch (Exception ex) {
                     ProjectData.SetProjectError(ex);
+                    Interaction.MsgBox("The database " + newfilename + " could not be made: " + ex.Message, MsgBoxStyle.Exclamation);
                     ProjectData.ClearProjectError();
+                    return;
                 }
 
                 CoffeeInventoryCMD(cmd);
