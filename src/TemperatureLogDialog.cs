@@ -127,7 +127,7 @@ namespace RoasterThingishV3
 
         private void LogOppositeButton_Click(System.Object sender, System.EventArgs e)
         {
-            RoastTemp.Value = LogOpposite;
+            RoastTemp.Value = Math.Min(Math.Max(LogOpposite, RoastTemp.Minimum), RoastTemp.Maximum);
             LoggingButton.PerformClick();
         }
 

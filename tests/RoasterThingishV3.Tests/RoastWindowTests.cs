@@ -353,6 +353,14 @@ namespace RoasterThingishV3.Tests
 			}
 			Assert.Equal(new float[] { 250, 260, 250 }, f.BTGraph1.TemperatureLists["1"].GetTemperatureList);
 			Assert.Equal(new float[] { 0, 10, -10 }, f.BTGraph1.TemperatureLists["1"].GetSlopeList);
+			// logging up from the lowest temperature, the opposite log stays at the lowest
+			log.RoastTemp.Value = log.RoastTemp.Minimum;
+			foreach (Button button in new[] { log.LoggingButton, log.LogOppositeButton })
+			{
+				f.BTGraph1.Duration += 60;
+				button.PerformClick();
+			}
+			Assert.Equal(new float[] { 250, 260, 250, 32, 32 }, f.BTGraph1.TemperatureLists["1"].GetTemperatureList);
 		}
 
 		// starts stubs/devices/<script> on a pseudo-terminal linked as Folder/<port> (the test host needs LD_PRELOAD=stubs/devices/bin/ptyshim.so)
