@@ -298,6 +298,8 @@ namespace RoasterThingishV3
                                 }
                                 catch (Exception ex)
                                 {
+                                    if (prog.Value > 98)
+                                        prog.Value = 5;
                                     prog.Value += 2;
                                 }
                             }
