@@ -1208,7 +1208,7 @@ namespace RoasterThingishV3
             // SelectSoundDialog
             // 
             SelectSoundDialog.FileName = "moo.wav";
-            SelectSoundDialog.Filter = "Wave File (*.wav)|*.wav";
+            SelectSoundDialog.Filter = "Wave File (*.wav)|8.wav";
             // 
             // DisableDone
             // 
