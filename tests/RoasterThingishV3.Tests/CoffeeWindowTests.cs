@@ -7,6 +7,7 @@ using System.Linq;
 using System.Net;
 using System.Net.Sockets;
 using System.Reflection;
+using System.Text;
 using System.Threading;
 using System.Windows.Forms;
 using RoasterThingishV3.My;
@@ -389,6 +390,42 @@ namespace RoasterThingishV3.Tests
 					feeds.WaitForExit();
 				}
 			}
+		}
+
+		[Fact]
+		public void BuyCoffeeGetAllGoesOnAfterACoffeeItCannotAdd()
+		{
+			// a Sweet Maria's feed of 48 coffees whose 47th has no Sku: it fails as the progress bar reaches its end
+			StringBuilder items = new StringBuilder();
+			for (int i = 1; i <= 48; i++)
+				items.Append("<item><Name>Coffee " + i + "</Name>" + (i == 47 ? "" : "<Sku>C" + i + "</Sku>") + "<Link>l</Link><Notes>n</Notes><Intensity_prime_attribute>a</Intensity_prime_attribute><Price1>7</Price1><Price2>14</Price2><Price5>30</Price5><Price10>60</Price10><Price20>120</Price20></item>");
+			byte[] feed = Encoding.UTF8.GetBytes("<rss><channel>" + items + "</channel></rss>");
+			TcpListener server = new TcpListener(IPAddress.Loopback, 0);
+			server.Start();
+			new Thread(() =>
+			{
+				try
+				{
+					while (true)
+						using (TcpClient client = server.AcceptTcpClient())
+						{
+							StreamReader request = new StreamReader(client.GetStream());
+							bool found = request.ReadLine().Contains("sweetmarias");
+							while (request.ReadLine() != "") { }
+							byte[] head = Encoding.ASCII.GetBytes((found ? "HTTP/1.0 200 OK" : "HTTP/1.0 404 Not Found") + "\r\nContent-Length: " + (found ? feed.Length : 0) + "\r\n\r\n");
+							client.GetStream().Write(head, 0, head.Length);
+							if (found)
+								client.GetStream().Write(feed, 0, feed.Length);
+						}
+				}
+				catch (SocketException) { }
+			}) { IsBackground = true }.Start();
+			Environment.SetEnvironmentVariable("http_proxy", "http://127.0.0.1:" + ((IPEndPoint)server.LocalEndpoint).Port);
+			WebRequest.DefaultWebProxy = new EnvironmentProxy();
+			main.BuyCoffeeToolStripMenuItem.PerformClick();
+			Child<BuyCoffee>().GetAllToolStripMenuItem.PerformClick();
+			server.Stop();
+			Assert.Equal(47, Child<BuyCoffee>().CoffeeGrid.Rows.Cast<DataGridViewRow>().Count(r => "Sweet Maria's".Equals(r.Cells["Vendor"].Value)));
 		}
 
 		[Fact]
