@@ -28,10 +28,10 @@ namespace RoasterThingishV3
                 this.ConnectionString = global::RoasterThingishV3.My.MyProject.Forms.BradarexForm.ConnectionString;
             }
 
-            this.CoffeeOrdersView = BradarexFunctions.CoffeeOrderGridName(this.ConnectionString);
-            this.CoffeeRoastsView = BradarexFunctions.CoffeeRoastsGridName(this.ConnectionString);
             this.CoffeeOrdersBindingSource.DataMember = this.CoffeeOrdersView;
             this.CoffeeRoastsBindingSource.DataMember = this.CoffeeRoastsView;
+            this.CoffeeOrdersView = BradarexFunctions.CoffeeOrderGridName(this.ConnectionString);
+            this.CoffeeRoastsView = BradarexFunctions.CoffeeRoastsGridName(this.ConnectionString);
             this.MeasureIn = BTFunctions.GetInteger("IMeasureIn", this.ConnectionString, 1);
             this.StockWeightLable.Text = BTConstants.WeightStrings[this.MeasureIn];
             this.StockWeightLable2.Text = BTConstants.WeightStrings[this.MeasureIn];
