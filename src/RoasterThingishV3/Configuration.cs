@@ -55,7 +55,7 @@ namespace RoasterThingishV3
 								{
 									try
 									{
-										if (!(Configuration_Reader.GetValue(i) is DBNull))
+										if (Configuration_Reader.GetValue(i) != null)
 										{
 											Data = Configuration_Reader.GetName(i).ToUpper();
 											switch (Type.GetTypeCode(Configuration_Reader[i].GetType()))
@@ -92,7 +92,7 @@ namespace RoasterThingishV3
 													break;
 												default:
 													Configurationx.Add(Configuration_Index.ToString().Trim() + "~Q~", Data);
-													Configurationx.Add(Data, Configuration_Index.ToString().Trim());
+													Configurationx.Add(Data, Configuration_Reader.GetValue(i));
 													Configuration_Index++;
 													break;
 											}

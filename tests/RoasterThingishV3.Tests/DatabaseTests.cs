@@ -88,6 +88,9 @@ namespace RoasterThingishV3.Tests
 			Assert.Equal(0, BTFunctions.GetInteger("NeverStored", cs, 5));
 			Assert.Equal("", BTFunctions.GetString("NeverStored", cs, "x"));
 			Assert.False(BTFunctions.GetBoolean("NeverStored", cs, true));
+			BTFunctions.PutString("Temperature1Legend", cs, "Bean");   // and takes one when it is given
+			BTFunctions.saveConfig(cs);
+			Assert.Equal("Bean", Shared.Scalar(cs, "select Temperature1Legend from Configuration"));
 		}
 
 		[Fact]
