@@ -348,13 +348,11 @@ namespace RoasterThingishV3.Tests
 		public void CoffeeEditorExportToWordWritesTheWeightsInTheUsersUnits()
 		{
 			CoffeeList list = AddCoffee("Kenya Gatomboya", "9", "6.50");
-			System.Windows.Forms.Timer ok = new System.Windows.Forms.Timer { Interval = 50 };   // "... has been created"
-			ok.Tick += (s, e) => { Form box = Application.OpenForms.Cast<Form>().FirstOrDefault(f => f.Modal && f.Visible); if (box != null) { ok.Dispose(); box.DialogResult = DialogResult.OK; } };
-			ok.Start();
 			CoffeeDetail2 detail = Edit(list, "Kenya Gatomboya");
 			detail.PreferedRoastSizeBox.Text = "8";   // ounces
 			detail.SaveToolStripMenuItem.PerformClick();
-			detail.ExportToWordToolStripMenuItem.PerformClick();
+			using (new Answers(DialogResult.OK))   // "... has been created"
+				detail.ExportToWordToolStripMenuItem.PerformClick();
 			string[] lines = File.ReadAllLines(Path.Combine(Path.GetDirectoryName(main.DataFile), "CoffeeReport.tab"));
 			Assert.Equal(new[] { "RoastSize", "8", "Weight", "9" }, new[] { lines[0].Split('\t')[5], lines[1].Split('\t')[5], lines[0].Split('\t')[8], lines[1].Split('\t')[8] });
 		}
