@@ -54,6 +54,7 @@ namespace RoasterThingishV3
 				Configuration config = (Configuration)ConfigCollection[ConnectionString];
 				config.load();
 				firstConfig = config;
+				FirstConnection = ConnectionString;
 			}
 			catch (Exception)
 			{
@@ -371,6 +372,7 @@ namespace RoasterThingishV3
 				Configuration config = (Configuration)ConfigCollection[ConnectionString];
 				config.PutString(Field.ToUpper(), Data);
 				firstConfig = config;
+				FirstConnection = ConnectionString;
 			}
 			catch (Exception)
 			{
@@ -383,6 +385,7 @@ namespace RoasterThingishV3
 				Configuration config = (Configuration)ConfigCollection[ConnectionString];
 				config.PutInteger(Field.ToUpper(), Data);
 				firstConfig = config;
+				FirstConnection = ConnectionString;
 			}
 			catch (Exception)
 			{
@@ -395,6 +398,7 @@ namespace RoasterThingishV3
 				Configuration config = (Configuration)ConfigCollection[ConnectionString];
 				config.PutBoolean(Field.ToUpper(), Data);
 				firstConfig = config;
+				FirstConnection = ConnectionString;
 			}
 			catch (Exception)
 			{
@@ -407,6 +411,7 @@ namespace RoasterThingishV3
 				Configuration config = (Configuration)ConfigCollection[ConnectionString];
 				config.PutDouble(Field.ToUpper(), Data);
 				firstConfig = config;
+				FirstConnection = ConnectionString;
 			}
 			catch (Exception)
 			{
@@ -419,6 +424,7 @@ namespace RoasterThingishV3
 				Configuration config = (Configuration)ConfigCollection[ConnectionString];
 				config.PutDecimal(Field.ToUpper(), Data);
 				firstConfig = config;
+				FirstConnection = ConnectionString;
 			}
 			catch (Exception)
 			{
@@ -431,6 +437,7 @@ namespace RoasterThingishV3
 				Configuration config = (Configuration)ConfigCollection[ConnectionString];
 				config.PutCint(Field.ToUpper() + "COLOR", Data);
 				firstConfig = config;
+				FirstConnection = ConnectionString;
 			}
 			catch (Exception)
 			{
@@ -443,6 +450,7 @@ namespace RoasterThingishV3
 				Configuration config = (Configuration)ConfigCollection[ConnectionString];
 				config.PutCint(Field.ToUpper() + "STYLE", Data);
 				firstConfig = config;
+				FirstConnection = ConnectionString;
 			}
 			catch (Exception)
 			{
@@ -455,6 +463,7 @@ namespace RoasterThingishV3
 				Configuration config = (Configuration)ConfigCollection[ConnectionString];
 				config.PutCdec(Field.ToUpper() + "TRANSPARENCY", new decimal(Data));
 				firstConfig = config;
+				FirstConnection = ConnectionString;
 			}
 			catch (Exception)
 			{
@@ -467,6 +476,7 @@ namespace RoasterThingishV3
 				Configuration config = (Configuration)ConfigCollection[ConnectionString];
 				config.PutCdec(Field.ToUpper() + "WIDTH", LimitDecimal(Data, 0.1m, 100m));
 				firstConfig = config;
+				FirstConnection = ConnectionString;
 			}
 			catch (Exception)
 			{

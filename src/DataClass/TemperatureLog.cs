@@ -28,7 +28,7 @@ namespace RoasterThingishV3
 			SlopeList = new List<float>();
 			int Number = (ListNumber >= 50) ? (ListNumber - 50) : ListNumber;
 			Legend = BTFunctions.GetString("Temperature" + Number.ToString().Trim() + "Legend", ConnectionString, "Temperature " + Number.ToString().Trim()).Trim();
-			// the settings have legends for probes 1 and 2 only (an unknown setting reads as "")
+			// a legend left empty in the settings reads as ""
 			if (Legend.Equals(""))
 				Legend = "Temperature " + Number.ToString().Trim();
 			if (ListNumber >= 50)

@@ -268,6 +268,8 @@ namespace RoasterThingishV3
 							string Element = this.Configurationx[i.ToString().Trim() + "~Q~"].ToString().Trim();
 							if (Operators.CompareString(Element.ToUpper(), Field.ToUpper().Trim(), false) == 0)
 							{
+								for (; this.Configurationx.Contains((i + 1).ToString().Trim() + "~Q~"); i++)
+									this.Configurationx[i.ToString().Trim() + "~Q~"] = this.Configurationx[(i + 1).ToString().Trim() + "~Q~"];
 								this.Configurationx.Remove(i.ToString().Trim() + "~Q~");
 								this.Configurationx.Remove(Field.ToUpper());
 								return;
@@ -323,7 +325,7 @@ namespace RoasterThingishV3
 			string Data;
 			try
 			{
-				Data = Conversions.ToString(Configurationx[Field.ToUpper()]);
+				Data = Conversions.ToString(Configurationx[Field.ToUpper()] ?? DefaultResult);
 			}
 			catch (Exception ex)
 			{
@@ -342,7 +344,7 @@ namespace RoasterThingishV3
 			int Data;
 			try
 			{
-				Data = Conversions.ToInteger(Configurationx[Field.ToUpper()]);
+				Data = Conversions.ToInteger(Configurationx[Field.ToUpper()] ?? DefaultResult);
 			}
 			catch (Exception ex)
 			{
@@ -361,7 +363,7 @@ namespace RoasterThingishV3
 			int Data;
 			try
 			{
-				Data = Conversions.ToInteger(Configurationx[Field.ToUpper()]);
+				Data = Conversions.ToInteger(Configurationx[Field.ToUpper()] ?? DefaultResult);
 			}
 			catch (Exception ex)
 			{
@@ -380,7 +382,7 @@ namespace RoasterThingishV3
 			bool Data;
 			try
 			{
-				Data = Conversions.ToBoolean(Configurationx[Field.ToUpper()]);
+				Data = Conversions.ToBoolean(Configurationx[Field.ToUpper()] ?? DefaultResult);
 			}
 			catch (Exception ex)
 			{
@@ -395,7 +397,7 @@ namespace RoasterThingishV3
 			decimal Data;
 			try
 			{
-				Data = Conversions.ToDecimal(Configurationx[Field.ToUpper()]);
+				Data = Conversions.ToDecimal(Configurationx[Field.ToUpper()] ?? DefaultResult);
 			}
 			catch (Exception ex)
 			{
@@ -414,7 +416,7 @@ namespace RoasterThingishV3
 			double Data;
 			try
 			{
-				Data = Conversions.ToDouble(Configurationx[Field.ToUpper()]);
+				Data = Conversions.ToDouble(Configurationx[Field.ToUpper()] ?? DefaultResult);
 			}
 			catch (Exception ex)
 			{
@@ -545,7 +547,7 @@ namespace RoasterThingishV3
 			int Data;
 			try
 			{
-				Data = Conversions.ToInteger(Colorx[Field.ToUpper()]);
+				Data = Conversions.ToInteger(Colorx[Field.ToUpper()] ?? DefaultResult);
 			}
 			catch (Exception ex)
 			{
@@ -564,7 +566,7 @@ namespace RoasterThingishV3
 			decimal Data;
 			try
 			{
-				Data = Conversions.ToDecimal(Colorx[Field.ToUpper()]);
+				Data = Conversions.ToDecimal(Colorx[Field.ToUpper()] ?? DefaultResult);
 			}
 			catch (Exception ex)
 			{

@@ -85,12 +85,19 @@ namespace RoasterThingishV3.Tests
 			Assert.Equal("Ann", BTFunctions.GetString("UserName", cs, "").Trim());
 			Assert.Equal(1.5m, BTFunctions.GetDecimal("FixedCost", cs, 0m));
 			Assert.Equal(3.5m, BTFunctions.GetWidth("ProfileLine", cs, 1m));
-			Assert.Equal(0, BTFunctions.GetInteger("NeverStored", cs, 5));
-			Assert.Equal("", BTFunctions.GetString("NeverStored", cs, "x"));
-			Assert.False(BTFunctions.GetBoolean("NeverStored", cs, true));
+			Assert.Equal(5, BTFunctions.GetInteger("NeverStored", cs, 5));   // one never stored reads as the default given
+			Assert.Equal("x", BTFunctions.GetString("NeverStored", cs, "x"));
+			Assert.True(BTFunctions.GetBoolean("NeverStored", cs, true));
 			BTFunctions.PutString("Temperature1Legend", cs, "Bean");   // and takes one when it is given
+			BTFunctions.KillItem("PreHeat", cs);   // a setting dropped from the save leaves the later ones in it
+			Assert.True(BTFunctions.IsItem("NoteFontSize", cs));
 			BTFunctions.saveConfig(cs);
 			Assert.Equal("Bean", Shared.Scalar(cs, "select Temperature1Legend from Configuration"));
+			string first = BTFunctions.FirstConnection, name = BTFunctions.GetString("UserName", first, "");
+			string other = NewDatabase();   // a second database open: its settings are its own
+			BTFunctions.LoadConfig(other);
+			BTFunctions.PutString("UserName", other, "Bob");
+			Assert.Equal(name, BTFunctions.GetString("UserName", first, ""));
 		}
 
 		[Fact]
