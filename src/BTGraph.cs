@@ -582,7 +582,7 @@ namespace RoasterThingishV3
                     profile = new double[,] { { 0.0, 70.0, 3.0 }, { 0.33, 70.0, 2.0 }, { 0.33, 80.0, 1.0 }, { 0.66, 80.0, 1.0 }, { 0.66, 95.0, 2.0 }, { StartSec + AddSec, 95.0, 0.0 } };
                     break;
             }
-            this.StartSec = (int)Math.Round(this.profile[0, 2]);
+            this.StartSec = this.StartSec; // the roast time stays; its setter lays the new profile's points over it
         }
 
         private void adjustpoints()

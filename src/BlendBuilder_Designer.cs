@@ -2196,6 +2196,7 @@ namespace RoasterThingishV3
 					{
 						ProjectData.SetProjectError(ex3);
 						Exception ex4 = ex3;
+						Interaction.MsgBox(ex4.Message, MsgBoxStyle.Critical, null);
 						ProjectData.ClearProjectError();
 					}
 				}

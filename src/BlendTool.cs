@@ -118,7 +118,7 @@ namespace RoasterThingishV3
 		{
 			try
 			{
-				var v = BTFunctions.GetDecimal("PercentLoss", ConnectionString, 85) / 10;
+				var v = BTFunctions.GetDecimal("PercentLoss", ConnectionString, 850) / 10;
 				if (v == 0)
 					v = 100;
 				PercentLoss.Value = v;

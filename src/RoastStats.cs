@@ -165,6 +165,7 @@ namespace RoasterThingishV3
             {
                 ProjectData.SetProjectError(exception1);
                 Exception exception = exception1;
+                Interaction.MsgBox(exception.Message, MsgBoxStyle.Critical, null);
                 ProjectData.ClearProjectError();
             }
             this.Close();

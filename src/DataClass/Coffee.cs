@@ -115,6 +115,7 @@ namespace RoasterThingishV3
 				}
 				}
 			} catch (Exception e) {
+				Interaction.MsgBox(e.Message, MsgBoxStyle.Critical, null);
 			}
 		}
 		
@@ -170,6 +171,7 @@ namespace RoasterThingishV3
 				} 
 				}
 			catch(Exception e){
+				Interaction.MsgBox(e.Message, MsgBoxStyle.Critical, null);
 			}
 		}
     }

@@ -226,6 +226,7 @@ namespace RoasterThingishV3
             }
             catch (Exception ex)
             {
+                Interaction.MsgBox(ex.Message, MsgBoxStyle.Critical);
             }
         }
 
@@ -250,6 +251,7 @@ namespace RoasterThingishV3
                         + "TemperatureOffset4 = @TemperatureOffset4  where (UniqueID = @UniqueID)";
 
                         cmd.ExecuteNonQuery();
+                        Fill();
                     }
                     catch (Exception ex)
                     {

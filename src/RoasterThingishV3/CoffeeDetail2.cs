@@ -230,6 +230,7 @@ namespace RoasterThingishV3
                 catch (Exception ex)
                 {
                     ProjectData.SetProjectError(ex);
+                    Interaction.MsgBox(ex.Message, MsgBoxStyle.Critical, null);
                     ProjectData.ClearProjectError();
                 }
             }

@@ -265,6 +265,8 @@ namespace RoasterThingishV3
                     }
                     catch (Exception Ex)
                     {
+                        UniqueID = -1;
+                        BTFunctions.emailSQL(command.CommandText, Ex.Message);
                     }
                 }
             }

@@ -582,7 +582,7 @@ namespace RoasterThingishV3
                 BradarexFunctions.UpdateGrids("roast", false, UserName);
                 BradarexFunctions.UpdateGrids("coffee", false, UserName);
             }
-            catch (Exception ex) { ProjectData.SetProjectError(ex); ProjectData.ClearProjectError(); }
+            catch (Exception ex) { ProjectData.SetProjectError(ex); Interaction.MsgBox(ex.Message, MsgBoxStyle.Critical, null); ProjectData.ClearProjectError(); }
         }
     }
 }

@@ -430,9 +430,13 @@ namespace RoasterThingishV3
                         catch (Exception exc)
                         {
                             ProjectData.SetProjectError(exc);
+                            BTFunctions.emailSQL(cmd.CommandText, exc.Message);
                             ProjectData.ClearProjectError();
+                            return;
                         }
                     }
+                    else
+                        return;
                     CoffeeOrdersDataGridView.Refresh();
                     this.WeightOnHandBox.SetText(Convert.ToDouble(WeightOnHandBox.DecimalValue + WeightOnHandBox2.DecimalValue));
                     this.WeightOnHandBox.Tag = this.WeightOnHandBox.Text;
@@ -486,11 +490,11 @@ namespace RoasterThingishV3
                 {
                     cmd.Parameters.Add("CoffeeUnique", this.CoffeeUnique);
                     cmd.Parameters.Add("OrderUnique", this.OrderUnique);
-                    cmd.Parameters.Add("Weight", VistaDBType.Float).Value = BTFunctions.StoreWeights(this.WeightOnHandBox2.DecimalValue, this.MeasureIn);
+                    cmd.Parameters.Add("Weight", VistaDBType.Float).Value = BTFunctions.StoreWeights(this.OrderWeight, this.MeasureIn);
                     cmd.CommandText = "delete from CoffeeOrders where (UniqueID = @OrderUnique);  update coffeeinventory set Weight = (Weight - @Weight) where (Uniqueid = @CoffeeUnique)";
                     cmd.ExecuteNonQuery();
                     CoffeeOrdersDataGridView.Refresh();
-                    this.WeightOnHandBox.SetText(Convert.ToDouble(this.WeightOnHandBox.DecimalValue - this.WeightOnHandBox2.DecimalValue));
+                    this.WeightOnHandBox.SetText(Convert.ToDouble(this.WeightOnHandBox.DecimalValue - this.OrderWeight));
                     this.WeightOnHandBox.Tag = (object)this.WeightOnHandBox.Text;
                     this.FixTotalCost(this.TotalCost);
                     BradarexFunctions.UpdateGrids("coffee", false, this.UserName);

@@ -294,7 +294,8 @@ namespace VistaDB.Provider
 			return value;
 		}
 
-		public string GetString(int i) { return System.Convert.ToString(NotNull(i), CultureInfo.CurrentCulture); }
+		// as the engine: text columns only; a number is read with its own Get
+		public string GetString(int i) { object value = NotNull(i); if (value is string) return (string)value; throw new InvalidCastException("Column " + GetName(i) + " is not text."); }
 		public int GetInt32(int i) { return System.Convert.ToInt32(NotNull(i), CultureInfo.InvariantCulture); }
 		public short GetInt16(int i) { return System.Convert.ToInt16(NotNull(i), CultureInfo.InvariantCulture); }
 		public double GetDouble(int i) { return System.Convert.ToDouble(NotNull(i), CultureInfo.InvariantCulture); }

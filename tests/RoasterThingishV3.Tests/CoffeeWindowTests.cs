@@ -156,6 +156,16 @@ namespace RoasterThingishV3.Tests
 			Assert.Equal(8.0, Pounds("Kenya Gatomboya"), 6);
 			Assert.Equal("$52.00", detail.Controls.Find("TotalCost", true).Single().Text);   // the stock's 8 lb at 6.50
 			Assert.Equal(8.0, Convert.ToDouble(Row(list.CoffeeGrid, "Coffee", "Kenya Gatomboya").Cells["XWeight"].Value), 6);
+			using (new Answers(DialogResult.No))   // the same order again, not added: the stock shown stays
+				detail.AddOrderButton.PerformClick();
+			Assert.Equal(8m, detail.WeightOnHandBox.DecimalValue);
+			// the order deleted after its weight box was changed: the stock loses the order's own 3 lb
+			detail.CoffeeOrdersDataGridView.CurrentCell = Row(detail.CoffeeOrdersDataGridView, "Invoice", "INV-2").Cells["Invoice"];
+			detail.WeightOnHandBox2.Text = "1";
+			using (new Answers(DialogResult.Yes))
+				detail.DeleteOrderButton.PerformClick();
+			Assert.Equal(5.0, Pounds("Kenya Gatomboya"), 6);
+			Assert.Equal(5m, detail.WeightOnHandBox.DecimalValue);
 		}
 
 		// File > New Blend in the coffee list: all of one coffee, saved
@@ -202,8 +212,11 @@ namespace RoasterThingishV3.Tests
 		{
 			CoffeeList list = AddCoffee("Kenya Gatomboya", "5", "6.50");
 			BlendBuilder blend = AddBlend(list, "House Blend", "Kenya Gatomboya");
+			Scalar("update Configuration set PercentLoss = NULL");   // with no loss stored the tool starts at 85% remaining
+			BTFunctions.ReLoadConfig(main.ConnectionString);
 			blend.BlendCoffeeToolStripMenuItem.PerformClick();
 			BlendTool tool = Child<BlendTool>();
+			Assert.Equal(85m, tool.PercentLoss.Value);
 			tool.iRoastIn.SelectedIndex = 0;   // pounds
 			tool.PercentLoss.Value = 100;
 			tool.CoffeeWeight.Value = 2;
@@ -246,6 +259,14 @@ namespace RoasterThingishV3.Tests
 			Assert.Equal(300, Convert.ToInt32(Scalar("select DryAromaScore from Cupping")));
 			detail.SaveToolStripMenuItem.PerformClick();   // the editor shows the score the cupping saved and keeps it
 			Assert.Equal(59.0, Convert.ToDouble(Scalar("select CuppingScore from CoffeeInventory where Coffee = 'Kenya Gatomboya'")));
+			// a cupping that cannot be read (a text without a value) is said, and the next one is saved as a new one
+			Scalar("update Cupping set CorrectionText = NULL");
+			using (Answers answers = new Answers(DialogResult.OK, DialogResult.OK))
+			{
+				Cup(detail, 4, "Second look");
+				Assert.Equal(2, answers.Titles.Count);
+			}
+			Assert.Equal(1, Convert.ToInt32(Scalar("select count(*) from Cupping where CupNotes = 'Second look'")));
 		}
 
 		[Fact]
@@ -469,6 +490,7 @@ namespace RoasterThingishV3.Tests
 				Assert.Equal("Ethiopia Yirgacheffe Kochere", detail.CoffeeName.Text);
 				Assert.Equal(7.25m, detail.CostPerUnitBox.DecimalValue);
 				detail.SaveToolStripMenuItem.PerformClick();
+				Assert.Contains("$6.75/pound", detail.AddNotesText.Text);   // 5 pounds at 33.75
 				detail.NewToolStripMenuItem.PerformClick();   // File > New Coffee
 				detail.Close();
 			});

@@ -296,6 +296,8 @@ namespace RoasterThingishV3.Tests
 			int start = BTFunctions.TimeLimits(BTFunctions.GetInteger("LineVoltage", Main.ConnectionString, 5), 1, 1, 2, 0);
 			Assert.Equal(start, f.STimeBox.SecondsValue);
 			Assert.Equal("P2", f.ProfileBox.Text);
+			f.BTGraph1.Whichmode = 2;   // the graph given its profile again keeps the roast time
+			Assert.Equal(start, f.BTGraph1.StartSec);
 			AnswerSaveWithOk();
 			f.SaveToolStripMenuItem1.PerformClick();
 			Assert.Equal(new object[] { "Bradarex 1600", 2, 3, 2, start }, LastRoast("rtrim(Drum), ButtonWeight, ButtonABCD, Profile, StartTime"));

@@ -82,8 +82,13 @@ namespace RoasterThingishV3.Tests
 			f = OpenRoasters();
 			f.RoastersGrid.CurrentCell = f.RoastersGrid.Rows[0].Cells[0];
 			Assert.Equal(new[] { 1m, 2m, 3m, 4m }, new[] { f.TemperatureOffset1.Value, f.TemperatureOffset2.Value, f.TemperatureOffset3.Value, f.TemperatureOffset4.Value });
+			f.TabControl1.SelectedTab = f.TabControl1.TabPages["TemperaturePage"];   // where the offsets and their Save are
+			f.TemperatureOffset1.Value = 5;   // and a saved offset shows on coming back to its roaster
 			f.SaveOffsets.PerformClick();
-			Assert.Equal(4, Convert.ToInt32(Scalar("select TemperatureOffset4 from Roasters where roaster = 'Behmor'")));
+			Assert.Equal(new[] { 5, 4 }, new[] { Convert.ToInt32(Scalar("select TemperatureOffset1 from Roasters where roaster = 'Behmor'")), Convert.ToInt32(Scalar("select TemperatureOffset4 from Roasters where roaster = 'Behmor'")) });
+			f.RoastersGrid.CurrentCell = f.RoastersGrid.Rows[1].Cells[0];
+			f.RoastersGrid.CurrentCell = f.RoastersGrid.Rows[0].Cells[0];
+			Assert.Equal(5m, f.TemperatureOffset1.Value);
 		}
 
 		[Fact]

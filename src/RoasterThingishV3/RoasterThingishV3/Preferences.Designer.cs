@@ -399,7 +399,7 @@ namespace RoasterThingishV3
 
 		private void LastTimeMarksSample_MouseClick(object sender, System.Windows.Forms.MouseEventArgs e)
 		{
-			LineTransparency[LastTimemarksColor] = System.Math.Max(0, System.Math.Min(255, checked((int)System.Math.Round(((e.X - 2) * 255) / (LastTimeMarksSample.Width * 0.95d)))));
+			LineTransparency[LastTimemarksColor] = System.Math.Max(0, System.Math.Min(100, checked((int)System.Math.Round(((e.X - 2) * 100) / (LastTimeMarksSample.Width * 0.95d)))));
 		}
 
 		private void dooropenTransparency_ValueChanged(object sender, System.EventArgs e)

@@ -381,6 +381,7 @@ namespace RoasterThingishV3
                             }
                             catch (Exception ex)
                             {
+                                BTFunctions.emailSQL(dcommand.CommandText, ex.Message);
                             }
                         }
                     }
@@ -396,6 +397,7 @@ namespace RoasterThingishV3
             }
             catch (Exception ex)
             {
+                MessageBox.Show(ex.Message, "", MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
         }
 
