@@ -65,6 +65,12 @@ namespace RoasterThingishV3
 						return;
 					case MsgBoxResult.Yes:
 						SaveRoast();
+						if (!Results().Equals(SavedResults))
+						{
+							// the save was refused and said why: the changes stay on screen
+							e.Cancel = true;
+							return;
+						}
 						break;
 				}
 			}

@@ -353,6 +353,11 @@ namespace RoasterThingishV3
 						command.CommandText = "insert into TemperatureData (RoastUnique, LogNumber, LogType, Legend, Temperature, TimePoint) values (@UniqueID, @LogNumber, @LogType, @Legend, @LogValues, @LogTimes)";
 						foreach (TemperatureLog Log in TemperatureList.Values)
 						{
+							// an earlier roast's logs (50 and up, from NewRoastFromRoast) are its own, not this roast's
+							if (Log.GetListNumber >= 50)
+							{
+								continue;
+							}
 							SaveLog(command, Log.GetListNumber, 1, Log.Legend, Log.GetTemperatureList, Log.GetTimeList);
 							SaveLog(command, Log.GetListNumber, 2, Log.Legend, Log.GetSlopeList, Log.GetTimeList);
 						}

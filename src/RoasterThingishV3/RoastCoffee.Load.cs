@@ -50,7 +50,7 @@ namespace RoasterThingishV3
                     BTFunctions.LoadComboBox(ActualRoastBox, 110, ActualRoastBox.Text.Trim(), cmd);
                     cmd.Parameters.Clear();
                     cmd.Parameters.Add("CoffeeUnique", CoffeeUnique);
-                    cmd.CommandText = "select top 1 Notes from Roasts where CoffeeUnique = @CoffeeUnique order by RoastDate desc";
+                    cmd.CommandText = "select top 1 isnull(Notes,'') from Roasts where CoffeeUnique = @CoffeeUnique order by RoastDate desc";
                     LastRoastNotesBox.Text = Conversions.ToString(cmd.ExecuteScalar());
                 }
             }
